@@ -1,9 +1,9 @@
 // DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 (a siren attack): its driver, as the melee attack EnemyMelee runs its
 // own (EnemyController.Update and CheckAttack; the timed loop _adf3a204 with its scream and vomit checks, which
-// AI_Follow_CringeState and attack_lightning_ticked copy): each frame the refresh and the attack check (its swing hd when
+// AI_Follow_CringeState and attack_lightning_ticked copy): each frame the refresh and the attack check (its swing SwingGenerator when
 // the chosen player stands ahead in reach with nothing solid between) and the vomit's cool-down; from its coming into
-// play a loop every 0.35 s (faster at a higher attack rate) renews the chosen player's key, runs the scream check (hh,
-// when its prefab calls for screams) and the vomit check (hf), and its engagement. Then the swing's steps.
+// play a loop every 0.35 s (faster at a higher attack rate) renews the chosen player's key, runs the scream check (ScreamAttackGenerator,
+// when its prefab calls for screams) and the vomit check (VomitAttackGenerator), and its engagement. Then the swing's steps.
 using System.Collections;
 using UnityEngine;
 
@@ -53,7 +53,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         if (ChosenInPlay())
         {
             if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(attackRadius))
-                StartCoroutine(new hd(this).GetEnumerator());
+                StartCoroutine(new SwingGenerator(this).GetEnumerator());
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
         }
@@ -94,7 +94,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             // The scream check (the melee attack's _417cf0a9): one in screamRatio, or the first time.
             if (callbackTarget && chosen && (SeededRandom.Rand(1, screamRatio) == 1 || DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0 && !DFRR28_0b5a820893bb9e6670cd051f61365314f6834b50)
                 && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && targetPlayer.activeSelf && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343)
-                StartCoroutine(new hh(this).GetEnumerator());
+                StartCoroutine(new ScreamAttackGenerator(this).GetEnumerator());
             // The vomit check (the melee attack's _68222e43): with its head on, fully faded in, the vomit cooled down, the
             // player in its vomit box, no attack running and nothing solid ahead within the vomit's reach; the first
             // player's enemies vomit only while the game allows it and the player's vomit count holds.
@@ -102,7 +102,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
                 && !(DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18 == 0 && (GameSession.windowOpen || SecureValue.Decode(BarricadeStore.DFRR28_d4d74844e46ae80245a475681945b108079e8b06) == 0))
                 && fadeAlpha >= 1f && fadeDirection == 0 && DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 <= 0 && vomitBox && DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af && DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b
                 && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(theVomitRadius))
-                StartCoroutine(new hf(this).GetEnumerator());
+                StartCoroutine(new VomitAttackGenerator(this).GetEnumerator());
             DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b = chosen && targetPlayer.activeSelf && !down[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && !hidden[DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18] && DFRR28_1449da56df57e1eba045ccdeb8a762966ef6b5bf && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
         }
     }

@@ -44,16 +44,16 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         }
     }
 
-    internal sealed partial class hd
+    internal sealed partial class SwingGenerator
     {
-        internal sealed partial class he
+        internal sealed partial class SwingEnumerator
         {
             // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
             private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
 
             public override bool MoveNext()
             {
-                if (steps == null) steps = bcw.SwingSteps();
+                if (steps == null) steps = owner.SwingSteps();
                 if (steps.MoveNext()) return Yield(2, steps.Current);
                 YieldDefault(1);
                 return false;

@@ -5,10 +5,10 @@ using UnityEngine;
 
 public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
 {
-	internal sealed partial class hd
+	internal sealed partial class SwingGenerator
 	{
 		[Serializable]
-		internal sealed partial class he : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed partial class SwingEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			/// <summary>
 			/// These fields keep the routine's values alive across each WaitForSeconds yield; a new
@@ -60,14 +60,14 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
 
 			internal Rigidbody bcv;
 
-			internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 bcw;
+			internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 owner;
 
 			/// <summary>
 			/// Only the owning component is set here; everything else waits for the routine to run.
 			/// </summary>
-			public he(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
+			public SwingEnumerator(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
 			{
-				bcw = self_;
+				owner = self_;
 			}
 		}
 	}

@@ -8,21 +8,21 @@ using UnityEngine;
 public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
 {
 	[Serializable]
-	internal sealed partial class hd : GenericGenerator<WaitForSeconds>
+	internal sealed partial class SwingGenerator : GenericGenerator<WaitForSeconds>
 	{
-		internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 bby;
+		internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 owner;
 
-		public hd(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
+		public SwingGenerator(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
 		{
-			bby = self_;
+			owner = self_;
 		}
 
 		/// <summary>
-		/// Each enumeration builds a new he, so the routine restarts with fresh state every time.
+		/// Each enumeration builds a new SwingEnumerator, so the routine restarts with fresh state every time.
 		/// </summary>
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new he(bby);
+			return new SwingEnumerator(owner);
 		}
 	}
 }

@@ -11,11 +11,11 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
     /// time it is enumerated.
     /// </summary>
     [System.Serializable]
-    internal sealed class hf : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed class VomitAttackGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 owner;
 
-        public hf(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
+        public VomitAttackGenerator(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
         {
             owner = self_;
         }
@@ -166,11 +166,11 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
     /// time it is enumerated.
     /// </summary>
     [System.Serializable]
-    internal sealed class hh : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed class ScreamAttackGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 owner;
 
-        public hh(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
+        public ScreamAttackGenerator(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 self_)
         {
             owner = self_;
         }

@@ -59,26 +59,26 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
     public bool DFRR28_f0dc97778741873356ae8741718e392889ab0ef9;
     public int DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     public float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
-    // Fields of the coroutine state machine DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132.kw.kx.
-    internal sealed partial class kw
+    // Fields of the coroutine state machine DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132.SwingGenerator.SwingEnumerator.
+    internal sealed partial class SwingGenerator
     {
-        internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 cat;
+        internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 owner;
 
-        public kw(DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 self_)
+        public SwingGenerator(DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 self_)
         {
-            cat = self_;
+            owner = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new kx(cat);
+            return new SwingEnumerator(owner);
         }
 
-        internal sealed partial class kx
+        internal sealed partial class SwingEnumerator
         {
-            public kx(DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 self_)
+            public SwingEnumerator(DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 self_)
             {
-                cbr = self_;
+                owner = self_;
             }
 
             internal int cau;
@@ -104,7 +104,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
             internal int cbo;
             internal PlayerHandler cbp;
             internal Rigidbody cbq;
-            internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 cbr;
+            internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 owner;
         }
     }
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.

@@ -102,16 +102,16 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         if (movementComp) movementComp.ResetForReuse();
     }
 
-    internal sealed partial class le
+    internal sealed partial class SwingGenerator
     {
-        internal sealed partial class lf
+        internal sealed partial class SwingEnumerator
         {
             // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
             private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
 
             public override bool MoveNext()
             {
-                if (steps == null) steps = cdi.SwingSteps();
+                if (steps == null) steps = owner.SwingSteps();
                 if (steps.MoveNext()) return Yield(2, steps.Current);
                 YieldDefault(1);
                 return false;

@@ -24,21 +24,21 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
     }
 
     [System.Serializable]
-    internal sealed partial class le : GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class SwingGenerator : GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 cck;
+        internal DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 owner;
 
-        public le(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self_) { cck = self_; }
+        public SwingGenerator(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self_) { owner = self_; }
 
         public override IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
             // Each enumeration gets a new enumerator with its own state, so a restart never
             // resumes an earlier run.
-            return new le.lf(cck);
+            return new SwingGenerator.SwingEnumerator(owner);
         }
 
         [System.Serializable]
-        internal sealed partial class lf : GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, IEnumerator
+        internal sealed partial class SwingEnumerator : GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, IEnumerator
         {
             internal int ccl;
             internal string ccm = default(string);
@@ -63,9 +63,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : UnityEngi
             internal int cdf = default(int);
             internal PlayerHandler cdg;
             internal UnityEngine.Rigidbody cdh = default(UnityEngine.Rigidbody);
-            internal DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 cdi;
+            internal DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 owner;
 
-            public lf(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self_) { cdi = self_; }
+            public SwingEnumerator(DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 self_) { owner = self_; }
         }
     }
 }

@@ -1,7 +1,7 @@
 // DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 (a siren attack): its wake and driver, as the siren _59650806's
 // wake and the melee attack EnemyMelee's driver run (EnemyAttackBehaviour.Awake, EnemyController.Update; the timed loop
 // _adf3a204 with its scream and vomit checks, which AI_Follow_CringeState copies): each frame the refresh and the attack
-// check (its swing le when the chosen player stands ahead in reach with nothing solid between) and the vomit's
+// check (its swing SwingGenerator when the chosen player stands ahead in reach with nothing solid between) and the vomit's
 // cool-down; from its coming into play a loop every 0.35 s renews the chosen player's key, runs the scream check
 // (ScreamAttackGenerator, when its prefab calls for screams) and the vomit check (VomitAttackGenerator), and its
 // engagement. Then the swing's steps.
@@ -106,7 +106,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
         if (ChosenInPlay())
         {
             if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Encode(targetPlayer.name) && !DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b && !DFRR28_9bd441be36063c07b7cd65076df67bfac7073343 && !DFRR28_e273cf00a0c6bb3604c6056ffb44f403a2634b47(attackRadius))
-                StartCoroutine(new le(this).GetEnumerator());
+                StartCoroutine(new SwingGenerator(this).GetEnumerator());
             if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 && attackFollowsPlayer)
                 transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(targetPlayer.transform.position - transform.position), Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
         }

@@ -86,16 +86,16 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
         }
     }
 
-    internal sealed partial class lu
+    internal sealed partial class SwingGenerator
     {
-        internal sealed partial class lv
+        internal sealed partial class SwingEnumerator
         {
             // The swing's steps (SwingSteps, in the driver's file), which its driver starts.
             private System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> steps;
 
             public override bool MoveNext()
             {
-                if (steps == null) steps = cfu.SwingSteps();
+                if (steps == null) steps = owner.SwingSteps();
                 if (steps.MoveNext()) return Yield(2, steps.Current);
                 YieldDefault(1);
                 return false;

@@ -415,17 +415,17 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 	}
 
     [System.Serializable]
-    internal sealed partial class lu : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class SwingGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a cew;
+        internal DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a owner;
 
         /// <summary>
         /// Holds the behaviour instance so that each enumerator created below works on the same
         /// object.
         /// </summary>
-        public lu(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a self_)
+        public SwingGenerator(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a self_)
         {
-            cew = self_;
+            owner = self_;
         }
 
         /// <summary>
@@ -434,11 +434,11 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
         /// </summary>
         public override IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.lu.lv(cew);
+            return new DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.SwingGenerator.SwingEnumerator(owner);
         }
 
         [System.Serializable]
-        internal sealed partial class lv : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, IEnumerator
+        internal sealed partial class SwingEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, IEnumerator
         {
             internal int cex;
             internal string cey;
@@ -463,14 +463,14 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             internal int cfr;
             internal PlayerHandler cfs;
             internal Rigidbody cft;
-            internal DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a cfu;
+            internal DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a owner;
 
             /// <summary>
             /// The behaviour reference is fixed at construction.
             /// </summary>
-            public lv(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a self_)
+            public SwingEnumerator(DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a self_)
             {
-                cfu = self_;
+                owner = self_;
             }
         }
     }

@@ -136,7 +136,7 @@ public partial class EnemyMelee
         return new gz(this).GetEnumerator();
     }
 
-    // The attack's generator form (kx of _b7f06024 is its state machine): it runs the attack routine.
+    // The attack's generator form (SwingEnumerator of _b7f06024 is its state machine): it runs the attack routine.
     internal sealed partial class gv
     {
         internal sealed partial class gw

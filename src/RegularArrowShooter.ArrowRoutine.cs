@@ -7,7 +7,7 @@ public partial class RegularArrowShooter
     {
         internal sealed partial class eo
         {
-            // No file holds the steps of this arrow routine (nor of its look-alike SpawnRules's jb; the siren's he,
+            // No file holds the steps of this arrow routine (nor of its look-alike SpawnRules's jb; the siren's SwingEnumerator,
             // of the same shape, runs the siren's own swing, SwingSteps) and nothing starts it: it ends at once.
             public override bool MoveNext()
             {

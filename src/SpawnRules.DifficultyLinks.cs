@@ -133,7 +133,7 @@ public partial class SpawnRules
         internal sealed partial class jb
         {
             // The routine's steps are held by no file, nor are its look-alike's (the arrow shooter's en.eo; the
-            // siren's he, of the same shape, runs the siren's own swing, SwingSteps), and nothing starts it: it
+            // siren's SwingEnumerator, of the same shape, runs the siren's own swing, SwingSteps), and nothing starts it: it
             // ends at once.
             public override bool MoveNext()
             {

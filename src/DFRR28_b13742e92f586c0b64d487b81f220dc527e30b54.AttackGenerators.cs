@@ -7,22 +7,22 @@ using UnityEngine;
 public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehaviour
 {
     [Serializable]
-    internal sealed class ep : GenericGenerator<WaitForSeconds>
+    internal sealed class VomitAttackGenerator : GenericGenerator<WaitForSeconds>
     {
         internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self;
 
-        public ep(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
+        public VomitAttackGenerator(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
         {
             self = self_;
         }
 
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new eq(self);
+            return new VomitAttackEnumerator(self);
         }
 
         [Serializable]
-        internal sealed class eq : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed class VomitAttackEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal float currentFade;
 
@@ -40,7 +40,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
 
             internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self;
 
-            public eq(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
+            public VomitAttackEnumerator(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
             {
                 self = self_;
             }
@@ -228,34 +228,34 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
     }
 
     [Serializable]
-    internal sealed partial class er : GenericGenerator<WaitForSeconds>
+    internal sealed partial class ScreamAttackGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 ajt;
+        internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 owner;
 
-        public er(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
+        public ScreamAttackGenerator(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
         {
-            ajt = self_;
+            owner = self_;
         }
 
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new es(ajt);
+            return new ScreamAttackEnumerator(owner);
         }
 
         [Serializable]
-        internal sealed partial class es : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class ScreamAttackEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
-            internal float aju;
+            internal float fade;
 
-            internal float ajv;
+            internal float burstInterval;
 
-            internal int ajw;
+            internal int burst;
 
-            internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 ajx;
+            internal DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 owner;
 
-            public es(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
+            public ScreamAttackEnumerator(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 self_)
             {
-                ajx = self_;
+                owner = self_;
             }
         }
     }

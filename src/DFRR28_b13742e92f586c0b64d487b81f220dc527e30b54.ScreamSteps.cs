@@ -2,9 +2,9 @@ using UnityEngine;
 
 public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehaviour
 {
-    internal sealed partial class er : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class ScreamAttackGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class es : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class ScreamAttackEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Coroutine states: 0 runs the entry checks, 2 and 3 are the frost wind-up, 4 and 5
@@ -31,11 +31,11 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         // This blast fires before the counter is reset, so it comes on top of the
                         // ones fired by the NextExplosion loop.
                         Explode();
-                        ajw = 0;
+                        burst = 0;
                         return NextExplosion();
                     case 5:
-                        // The counter is advanced only after a wait, so blasts stay spaced by ajv.
-                        ajw++;
+                        // The counter is advanced only after a wait, so blasts stay spaced by burstInterval.
+                        burst++;
                         return NextExplosion();
                     case 6:
                         DFRR28_6e3289907335cfd5b9477e0cf4e316496b1e9dd7 =
@@ -47,42 +47,42 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
 
                 // Defaults to 1 so that, without the checked component, the fade test below
                 // passes.
-                aju = 1f;
-                if (ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
+                fade = 1f;
+                if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
                 {
-                    aju = ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
+                    fade = owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
                     DFRR28_d1fc3c8ebe858708a095b2d167b3afa120bd1f92 = (int)(22 + DFRR28_92d3a273a775a6ba9bf131006afb58a6b19a29f6);
                 }
 
-                ajx.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
+                owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
                 DFRR28_f747043a11f0be791e9e13555559e7e60395740d = (int)b;
                 // Abort if the attack clip is missing, a scream is already running, the visibility
                 // flag differs from true, the object is inactive, or it has not fully faded in
                 // (alpha below 1).
-                if (!ajx.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || ajx.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || ajx.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != c || !ajx.gameObject.activeSelf || aju < 1f)
+                if (!owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != c || !owner.gameObject.activeSelf || fade < 1f)
                 {
                     return Finish();
                 }
 
                 // Everything from here runs only once the scream is committed.
-                ajx.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
+                owner.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28++;
                 DFRR28_cb5229da3b0030a599d8d703b2c904509408640d = DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935 + DFRR28_cb5229da3b0030a599d8d703b2c904509408640d;
-                ajx.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
+                owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                 DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935 = (int)(DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 - DFRR28_43e9e4749b7fa5bb41194f889da6784684df5a36);
-                ajx.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
+                owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
                 DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = DFRR28_d51e531c3eef93b3d5a0b60f1d8ef62edf88839e + DFRR28_d1fc3c8ebe858708a095b2d167b3afa120bd1f92;
                 // Set before the first yield, so a second start during this scream fails the guard
                 // above; Recover clears it.
-                ajx.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
+                owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 DFRR28_548b81adbf5281ce8f9335875cec3ec808d7589b = 71;
                 // Only the frost variant gets the wind-up and the repeated blasts; the plain
                 // variant goes straight to the animation.
-                if (!ajx.isFrostbiteSiren)
+                if (!owner.isFrostbiteSiren)
                 {
                     return StartScream();
                 }
 
-                ajx.snowScreamStart.SetActive(true);
+                owner.snowScreamStart.SetActive(true);
                 DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 = DFRR28_b4427ed875df88deeda092187a6cb6bde052b3ea - DFRR28_5f55e0ef21f4c15614e2f50d372a0fa509933f76;
                 return YieldDefault(2);
             }
@@ -92,35 +92,35 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 var e = 31.5f;
                 var g = 115.75f;
                 // Movement is halted for the whole scream and turned back on in Recover.
-                if (ajx.movementComp)
-                    ajx.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
+                if (owner.movementComp)
+                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
                         false,
                         0
                     );
-                ajx.animationMesh.CrossFade(
+                owner.animationMesh.CrossFade(
                     Difficulty
                         .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                 );
                 if (
-                    ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
-                    && ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
+                    owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
+                    && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
                         .DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
                         .DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
                 )
-                    ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
+                    owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
                         .DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
                         .DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
                         .DFRR28_9c418596b99090d457d861dfaed19987effbef64();
-                ajx.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
+                owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
                 DFRR28_bf9c69fd033294a14e6e115e8184380502ab3352 = (int)e;
                 // The plain variant fires no blasts: it waits 70% of the clip and then ends the
                 // scream.
-                if (!ajx.isFrostbiteSiren)
+                if (!owner.isFrostbiteSiren)
                 {
                     return Yield(
                         6,
                         new WaitForSeconds(
-                            ajx.animationMesh[
+                            owner.animationMesh[
                                 Difficulty
                                     .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                             ].length * 0.7f
@@ -128,15 +128,15 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                     );
                 }
 
-                ajx.snowScreamStart.SetActive(false);
+                owner.snowScreamStart.SetActive(false);
                 DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597 =
                     22.25f + DFRR28_cebb9a65ebfe5b3d129d49851f8b1f05f786634a;
-                ajx.snowScreamCurrent.SetActive(true);
+                owner.snowScreamCurrent.SetActive(true);
                 DFRR28_d446c8321867e19f0f40a08eb246a171ba97800c = (int)g;
                 // Spacing between blasts: a quarter of 70% of the clip, plus 0.25 s. For a 2 s
                 // clip that is 0.25 + 1.4 / 4 = 0.6 s.
-                ajv = 0.25f
-                      + ajx.animationMesh[
+                burstInterval = 0.25f
+                      + owner.animationMesh[
                           Difficulty
                               .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                       ].length
@@ -152,32 +152,32 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 if (
                     !(
                         SecureValue.Restore(
-                            ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
+                            owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                         ) <= 0
                     )
                 )
                     EffectPools
                         .SpawnWinterBloodExplosion(
-                            ajx.transform.position,
+                            owner.transform.position,
                             0,
                             SecureValue
                                 .Restore(
-                                    ajx.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
+                                    owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.explodeDamage
                                 ),
                             4f,
                             true,
-                            ajx.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
+                            owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
                         );
             }
 
             private bool NextExplosion()
             {
-                // Fires while ajw is 0 to 3, waiting ajv after each one, then moves on to ending
+                // Fires while burst is 0 to 3, waiting burstInterval after each one, then moves on to ending
                 // the scream.
-                if (ajw < 4)
+                if (burst < 4)
                 {
                     Explode();
-                    return Yield(5, new WaitForSeconds(ajv));
+                    return Yield(5, new WaitForSeconds(burstInterval));
                 }
 
                 return EndScream();
@@ -195,27 +195,27 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                     Difficulty.BeginRush(3);
                 // The target alert is sent twice with the same arguments.
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
-                    ajx.targetPlayer,
+                    owner.targetPlayer,
                     30f,
-                    ajx.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
+                    owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
                 );
                 DFRR28_d0a153ea0d4f19f9fe5c279385c02f1b588240b9 =
                     DFRR28_58fb755e1aada50bf120f8134402684702bf27a3 - DFRR28_f9e26ee2eec5d45fd3e1868da2578b8642d51935;
                 Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(
-                    ajx.targetPlayer,
+                    owner.targetPlayer,
                     30f,
-                    ajx.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
+                    owner.DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18
                 );
                 DFRR28_8975a0ca016855fe46051f2e4719f94cac6ad182 =
                     18 + DFRR28_7aa173f4444219a70f6846ab22e8b2cb2b401246;
                 // Both frost effects are switched off here, since Recover does not touch them.
-                if (ajx.isFrostbiteSiren)
+                if (owner.isFrostbiteSiren)
                 {
-                    ajx.snowScreamStart.SetActive(false);
+                    owner.snowScreamStart.SetActive(false);
                     DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 = (int)(
                         88.25f + DFRR28_58fb755e1aada50bf120f8134402684702bf27a3
                     );
-                    ajx.snowScreamCurrent.SetActive(false);
+                    owner.snowScreamCurrent.SetActive(false);
                     DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 = (int)(
                         19.25f + DFRR28_8975a0ca016855fe46051f2e4719f94cac6ad182
                     );
@@ -226,7 +226,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 return Yield(
                     7,
                     new WaitForSeconds(
-                        ajx.animationMesh[
+                        owner.animationMesh[
                             Difficulty
                                 .DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e
                         ].length * 0.3f
@@ -239,14 +239,14 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 var h = 123.5f;
                 DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = (int)h;
                 // Re-enables the movement that StartScream halted.
-                if (ajx.movementComp)
-                    ajx.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
+                if (owner.movementComp)
+                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
                         true,
                         0
                     );
                 // Clearing both flags lets the next call pass the entry guard again.
-                ajx.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
-                ajx.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
+                owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
+                owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
                 DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 =
                     (int)(
                         DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597
@@ -259,7 +259,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
             {
                 // Every exit path, early abort or normal end, comes through here and marks the
                 // coroutine finished.
-                ajx.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
+                owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
                 DFRR28_63abaa12f6ae2856ad5d8abf46988f5f545a9e9c = 0.5f;
                 YieldDefault(1);
                 return false;

@@ -81,29 +81,29 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132
                 owner = self_;
             }
 
-            internal int cau;
-            internal string cav;
-            internal int caw;
-            internal int cax;
-            internal float cay;
-            internal string caz;
-            internal float cba;
-            internal float cbb;
-            internal float cbc;
-            internal float cbd;
-            internal Vector3 cbe;
-            internal RaycastHit cbf;
-            internal int cbg;
-            internal PlayerHandler cbh;
-            internal Rigidbody cbi;
-            internal bool cbj;
-            internal float cbk;
-            internal float cbl;
-            internal Vector3 cbm;
-            internal RaycastHit cbn;
-            internal int cbo;
-            internal PlayerHandler cbp;
-            internal Rigidbody cbq;
+            internal int stepCount;
+            internal string anim;
+            internal int round;
+            internal int comboStep;
+            internal float fade;
+            internal string previousState;
+            internal float attackDuration;
+            internal float speedFactor;
+            internal float hitDistance;
+            internal float targetDistance;
+            internal Vector3 forward;
+            internal RaycastHit rayHit;
+            internal int mask;
+            internal PlayerHandler player;
+            internal Rigidbody playerBody;
+            internal bool sirenHit;
+            internal float obstacleDistance;
+            internal float playerDistance;
+            internal Vector3 direction;
+            internal RaycastHit hit;
+            internal int layerMask;
+            internal PlayerHandler targetScript;
+            internal Rigidbody targetBody;
             internal DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 owner;
         }
     }

@@ -40,14 +40,12 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
         float endValue = 177.5f;
         float finalValue = 143.25f;
         DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
-        int num = ((int)startValue);
-        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f = num;
+        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f = (int)startValue;
         float fade = 1f;
         if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392))
         {
             fade = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
-            int num2 = (DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_d2331d39fa190ce3a9a68233ae5ee9af35ea0aea - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f);
-            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef = num2;
+            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef = DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_d2331d39fa190ce3a9a68233ae5ee9af35ea0aea - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f;
         }
         // The attack starts only when no other attack holds the busy flag, both required flags are
         // true, the object is active and it is fully faded in. Otherwise the else branch runs and
@@ -123,8 +121,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                     vomitBox.EnableDamage(SecureValue.Restore(vomitDamage), 0);
             }
             DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 = DFRR28_046f3e92ff15954272ee809bdb9d8bc25ebd6568 + 1;
-            int num3 = (16 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22);
-            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f = num3;
+            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_344c203914bb3fd86a40228f42ba47603dcd178f = 16 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_f3543df0ce7ee60f3901d27913fa60d01bfdcf22;
             // When the attack clip is missing, a fixed one-second wait is used instead of the clip
             // length. With a clip, the wait is the clip length minus 0.35 s, so a 1.2 s clip waits
             // 0.85 s after the 0.9 s windup. A clip shorter than 0.35 s gives a negative wait,
@@ -194,12 +191,10 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
         if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392))
         {
             fade = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
-            int num = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658);
-            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_30b4130ce7e60514aebfaf790491e7fc4762ad1b = num;
+            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_30b4130ce7e60514aebfaf790491e7fc4762ad1b = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658);
         }
         DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-        int num2 = (int)(30.5f - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8);
-        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e = num2;
+        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_fe6fb888ecbde1ed5202f4678d3a4bca8b0fc25e = (int)(30.5f - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8);
         // The scream needs its clip to exist, and it checks the same busy flag as the vomit
         // attack, so the two never overlap. Unlike the vomit attack, it does not look at the
         // second required flag.
@@ -229,8 +224,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-            int num3 = ((int)screamValue);
-            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8 = num3;
+            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8 = (int)screamValue;
             if (isFrostbiteSiren)
             {
                 snowScreamStart.SetActive(false);
@@ -289,11 +283,9 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             // If the coroutine is stopped partway, these flags stay set.
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
-            int num4 = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_a089fe9fc60c19ae370c0e9dc82567aa5ffed53e - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_ad8a80b9b7da4b9ca3bf82ed84e7f73a4da4b07c);
-            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_d2331d39fa190ce3a9a68233ae5ee9af35ea0aea = num4;
+            DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_d2331d39fa190ce3a9a68233ae5ee9af35ea0aea = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_a089fe9fc60c19ae370c0e9dc82567aa5ffed53e - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_ad8a80b9b7da4b9ca3bf82ed84e7f73a4da4b07c);
         }
         DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
-        int num5 = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_2f7df26433455f409ff7207f6af8204499acccb3 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658);
-        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7f14120d0aa1d1e7c7881aa52dd879c999230530 = num5;
+        DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7f14120d0aa1d1e7c7881aa52dd879c999230530 = (int)(DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_2f7df26433455f409ff7207f6af8204499acccb3 - DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658);
     }
 }

@@ -56,8 +56,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		}
 		// The target is rechecked after the wait. On a mismatch the busy flag set above must be
 		// cleared, or the enemy could never attack again.
-		if ((UnityEngine.Object)(object)targetPlayer != (UnityEngine.Object)(object)null && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a !=
-			SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name)) {
+		if (targetPlayer != null && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a !=
+			SecureValue.Protect(targetPlayer.name)) {
 			DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
 			DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 += 4;
 			yield break;
@@ -184,7 +184,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				// A grab needs the same target, the object still active, the scene fully visible
 				// and the comparison flags unchanged.
 				if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-					SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b
+					SecureValue.Protect(targetPlayer.name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b
 					&& DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf &&
 					!(fade < 1f)) {
 					// Both distances start at 9999. With no blocking ray hit, the obstacle counts
@@ -192,7 +192,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					// 9999 and fails the range check, so nothing happens.
 					float hitDistance = 9999f;
 					float targetDistance = 9999f;
-					if ((bool)(UnityEngine.Object)(object)lookNozzle && (bool)(UnityEngine.Object)(object)targetPlayer) {
+					if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
 						// Distance is the sum of the x and z gaps, with height ignored.
 						targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z -
 							lookNozzle.transform.position.z);
@@ -208,29 +208,29 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						// The ray reaches 1.5 times the range. Trigger colliders and the two
 						// tagged kinds are ignored, so they never block.
 						if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, forward, out rayHit, attackRadius * 1.5f, mask) &&
-							!rayHit.collider.isTrigger && !((UnityEngine.Component)(object)rayHit.collider).CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
-							&& !((UnityEngine.Component)(object)rayHit.collider).CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+							!rayHit.collider.isTrigger && !rayHit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+							&& !rayHit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 							hitDistance = Mathf.Abs(rayHit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(rayHit.point.z - lookNozzle.transform.position.z);
 							DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)cam;
 						}
 					}
 					// A hit needs an unobstructed line, meaning the obstacle is strictly farther
 					// than the target. The target must also be closer than 2.5 times the range.
-					if (!(hitDistance <= targetDistance) && !(targetDistance >= attackRadius * 2.5f)) if ((bool)(UnityEngine.Object)(object)targetPlayer) {
+					if (!(hitDistance <= targetDistance) && !(targetDistance >= attackRadius * 2.5f)) if ((bool)(UnityEngine.Object)targetPlayer) {
 						PlayerHandler player = targetPlayer.GetComponent<PlayerHandler>();
-						if ((bool)(UnityEngine.Object)(object)player) {
+						if ((bool)(UnityEngine.Object)player) {
 							UnityEngine.Rigidbody playerBody = player.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41();
 							// Only player 0 with a rigidbody can be grabbed. A mass of 99999 pins
 							// the body, and the extra body is pinned as well. The mass is restored
 							// after the attack from the other component's stored value.
-							if (player.playerNum == 0 && (bool)(UnityEngine.Object)(object)playerBody) {
+							if (player.playerNum == 0 && (bool)(UnityEngine.Object)playerBody) {
 								player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = true;
 								DFRR28_ad8c8aaddc0916dcfde8db63ebb230681a81e2bc = 139;
 								playerBody.mass = 99999f;
 								DFRR28_bb5efc9bef2447e4a07ba1066f314fb2176ba87f = (int)(36f + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311);
 								DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = player;
 								DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275 = 4 + DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311;
-								if ((bool)(UnityEngine.Object)(object)physicsBody) physicsBody.mass = 99999f;
+								if ((bool)(UnityEngine.Object)physicsBody) physicsBody.mass = 99999f;
 							}
 						}
 					}
@@ -245,15 +245,15 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		bool sirenHit = false;
 		// The target and state checks are repeated after the wait, because the target may have
 		// changed or faded meanwhile.
-		if ((bool)(UnityEngine.Object)(object)targetPlayer) if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-			SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b &&
+		if ((bool)(UnityEngine.Object)targetPlayer) if (DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
+			SecureValue.Protect(targetPlayer.name) && !DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b &&
 			DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && gameObject.activeSelf &&
 			!(fade < 1f)) {
 			++stepCount;
 			DFRR28_017f60283d0322c36d68583542bd2cc4ec065cfb = 20.5f + DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc;
 			float obstacleDistance = 9999f;
 			float playerDistance = 9999f;
-			if ((bool)(UnityEngine.Object)(object)lookNozzle && (bool)(UnityEngine.Object)(object)targetPlayer) {
+			if ((bool)(UnityEngine.Object)lookNozzle && (bool)(UnityEngine.Object)targetPlayer) {
 				playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z
 					- lookNozzle.transform.position.z);
 				UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
@@ -264,8 +264,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				++stepCount;
 				DFRR28_be8d7edefe9eb03d4fe7f5e3333076ac7f7c60c7 = (int)(14f + DFRR28_cb2b112483d57181bf6874395a92e6b80237e997);
 				if (UnityEngine.Physics.Raycast(lookNozzle.transform.position, direction,
-					out hit, attackRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !((UnityEngine.Component)(object)hit.collider).CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
-					&& !((UnityEngine.Component)(object)hit.collider).CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
+					out hit, attackRadius * 1.5f, layerMask) && !hit.collider.isTrigger && !hit.collider.CompareTag(Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f())
+					&& !hit.collider.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf())) {
 					obstacleDistance = Mathf.Abs(hit.point.x - lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - lookNozzle.transform.position.z);
 					DFRR28_c04f0a950459e29c52aadf8c4b4f11baa97bf2da = (int)col;
 				}
@@ -326,7 +326,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					yield return new WaitForSeconds(attackDuration * 0.3f);
 					DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58 = DFRR28_1954edb2ee582663f23b466a5fd2deb26bb714be + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58;
 					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
+						SecureValue.Protect(targetPlayer.name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e = (int)cwx;
@@ -335,7 +335,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					}
 					yield return new WaitForSeconds(attackDuration * 0.03f);
 					DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
-					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) &&
+					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(targetPlayer.name) &&
 						DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == @and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = 41;
@@ -345,7 +345,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					yield return new WaitForSeconds(attackDuration * 0.24f);
 					DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
 					if ((bool)targetPlayer && DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a ==
-						SecureValue.Protect(((UnityEngine.Object)(object)targetPlayer).name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
+						SecureValue.Protect(targetPlayer.name) && DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b ==
 						@and && gameObject.activeSelf && !(fade < 1f)) {
 						targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
 						DFRR28_278f41419410b72e7903f008aadf3e6610789066 = 60f;

@@ -41,7 +41,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         // Each follow-up hit repeats the full target check, because the player may
                         // have changed, left or faded during the wait.
                         if ((bool)owner.targetPlayer && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
-                                ((UnityEngine.Object)owner.targetPlayer).name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
+                                owner.targetPlayer.name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
                         {
                             targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e = (int)SecondHitOffset;
@@ -55,7 +55,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     case 7:
                         DFRR28_33fa77dd229c9a07fbb7e6de5e55c303dcd9b7ff = 98.5f;
                         if ((bool)owner.targetPlayer && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
-                                ((UnityEngine.Object)owner.targetPlayer).name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
+                                owner.targetPlayer.name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
                         {
                             targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = 41;
@@ -67,7 +67,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     case 8:
                         DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)(DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 + DFRR28_d89cb0b42a906900c0ae0a23d9880c3a26ec1a58);
                         if ((bool)owner.targetPlayer && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
-                                ((UnityEngine.Object)owner.targetPlayer).name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
+                                owner.targetPlayer.name) && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.gameObject.activeSelf && !(fade < 1f))
                         {
                             targetScript.DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
                             DFRR28_278f41419410b72e7903f008aadf3e6610789066 = 60f;
@@ -171,7 +171,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
             {
                 // If the stored target name no longer matches, the busy flag is cleared so the
                 // next attack can start.
-                if ((UnityEngine.Object)owner.targetPlayer != (UnityEngine.Object)null && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.Protect(((UnityEngine.Object)owner.targetPlayer).name))
+                if (owner.targetPlayer != null && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a != SecureValue.Protect(owner.targetPlayer.name))
                 {
                     owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
                     owner.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 = owner.DFRR28_253d5fb8ae5378b6671826e8e9c17a3ab5021e11 + 4;
@@ -320,7 +320,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
             {
                 DFRR28_1975bcc036e6c78c46eda6b8cbf2d22a370f36fb = (int)(26 + DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742);
                 if ((bool)owner.targetPlayer && owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
-                        ((UnityEngine.Object)owner.targetPlayer).name) && !owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && owner.gameObject.activeSelf && !(fade < 1f))
+                        owner.targetPlayer.name) && !owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b && owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b == ExpectedFlag && owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 == 0 && owner.gameObject.activeSelf && !(fade < 1f))
                 {
                     hitDistance = 9999f;
                     targetDistance = 9999f;
@@ -399,7 +399,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     return FinishStrike();
                 }
                 if (!(owner.DFRR28_5c829ba1d8441db46882c5c1c6444a761b42a72a == SecureValue.Protect(
-                              ((UnityEngine.Object)owner.targetPlayer).name)) || owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != ExpectedFlag ||
+                              owner.targetPlayer.name)) || owner.DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != ExpectedFlag ||
                     owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 != 0 || !owner.gameObject.activeSelf ||
                     fade < 1f)
                 {

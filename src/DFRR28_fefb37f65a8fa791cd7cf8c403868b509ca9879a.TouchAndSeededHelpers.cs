@@ -60,12 +60,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
 		float valueC = 9.5f;
 		#endregion datarecovering
 
-		DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a self;
-		self = this;
-
 		// This runs before the target check below, so it happens on every enter, even when no
 		// target player is assigned.
-		self.DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
+		DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
 		DFRR28_f81c75e3e694e1334ec8aae7a1c851371f66294c = (int)valueA ;
 
 		// A Unity object that is unassigned or destroyed tests false here. Without this line the
@@ -241,7 +238,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
     /// </summary>
     public static float Rand(int min, int max)
     {
-		float result = Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1)) ;
+		float result = Mathf.Floor(UnityEngine.Random.Range(min, max + 1)) ;
 		DFRR28_3e30afbfd079f7f68740b4f9a8c2c152eb5e2112 = (int)(DFRR28_d43688b5ef0045a21bbce44be7c0a98f8d45c740 - DFRR28_f4833ce69ce68e7c90bed77e07dbbe11abd6b105);
 		// Keeps the result within [min, max] if the upper bound itself ever comes back.
 		if ( result == max + 1) result = max;

@@ -230,7 +230,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	[NonSerialized()]
 
-	public float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19;
+	public float attackDamageGhost;
 
 	[NonSerialized()]
 
@@ -238,17 +238,17 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
 
 	[NonSerialized()]
 
-	public float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1;
+	public float vomitDamageGhost;
 
 	float DFRR28_c97453910fb498bd0f4aa8b4ad66661fe81b26c8;
 
 	float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
 
-	float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0;
+	float slowWalkSpeedGhost;
 
 	float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
 
-	float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb;
+	float slowRunSpeedGhost;
 
 	[NonSerialized()]
 

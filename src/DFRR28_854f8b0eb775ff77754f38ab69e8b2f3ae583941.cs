@@ -121,16 +121,16 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : MonoBehav
 	[System.NonSerialized]
 	public float DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = 0f;
 	[System.NonSerialized]
-	public float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = 0f;
+	public float attackDamageGhost = 0f;
 	[System.NonSerialized]
 	public float vomitDamage = 0f;
 	[System.NonSerialized]
-	public float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = 0f;
+	public float vomitDamageGhost = 0f;
 	private float DFRR28_c97453910fb498bd0f4aa8b4ad66661fe81b26c8 = 0f;
 	private float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = 0f;
-	private float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = 0f;
+	private float slowWalkSpeedGhost = 0f;
 	private float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = 0f;
-	private float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = 0f;
+	private float slowRunSpeedGhost = 0f;
 	[System.NonSerialized]
 	public bool DFRR28_491c481b19a2ea0b1b4afa989f8c895ee6805335 = false;
 	[System.NonSerialized]

@@ -54,13 +54,13 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54
     public virtual void SetSlowWalkSpeed(float value)
     {
         DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Protect(value);
-        DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
+        slowWalkSpeedGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
     public virtual void SetSlowRunSpeed(float value)
     {
         DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Protect(value);
-        DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
+        slowRunSpeedGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
     }
 
     // The two attack stats read back (plain), as the siren _becd3b61 hands out its own.

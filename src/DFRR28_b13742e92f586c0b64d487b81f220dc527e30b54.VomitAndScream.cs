@@ -53,9 +53,9 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             // at once.
             DFRR28_3e633c903893a23e6728df6a558bcdb406146247();
             DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597 = DFRR28_d7f9e2b963e223bb08f5e3b3e3738d8124f9cdc7 - DFRR28_8975a0ca016855fe46051f2e4719f94cac6ad182;
-            if (isHalloweenMother && DFRR28_66c64840415a330cedae8f3f830fe172ce953ddc != null)
+            if (isHalloweenMother && halloweenHandler != null)
             {
-                DFRR28_66c64840415a330cedae8f3f830fe172ce953ddc.DFRR28_6d1aa4fa75897124c0e6908e5781cb1467a98825();
+                halloweenHandler.DFRR28_6d1aa4fa75897124c0e6908e5781cb1467a98825();
                 DFRR28_f747043a11f0be791e9e13555559e7e60395740d = ((int) motherSeed);
             }
             // The 0.9 s delay lets the spray build up before the hit test.

@@ -21,7 +21,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     public float attackFollowSpeed = 1.0f;
     public bool attackWhileMoving;
     public bool isHalloweenMother;
-    private enemyHalloweenHandler DFRR28_66c64840415a330cedae8f3f830fe172ce953ddc;
+    private enemyHalloweenHandler halloweenHandler;
     public bool isFrostbiteSiren;
     public UnityEngine.GameObject snowScreamStart;
     public UnityEngine.GameObject snowScreamCurrent;
@@ -94,16 +94,16 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     [System.NonSerialized]
     public float DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
     [System.NonSerialized]
-    public float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19;
+    public float attackDamageGhost;
     [System.NonSerialized]
     public float vomitDamage;
     [System.NonSerialized]
-    public float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1;
+    public float vomitDamageGhost;
     private float DFRR28_c97453910fb498bd0f4aa8b4ad66661fe81b26c8;
     private float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
-    private float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0;
+    private float slowWalkSpeedGhost;
     private float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
-    private float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb;
+    private float slowRunSpeedGhost;
     [System.NonSerialized]
     public bool DFRR28_491c481b19a2ea0b1b4afa989f8c895ee6805335;
     [System.NonSerialized]

@@ -58,12 +58,12 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67
     public float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
     // Fields the fuller sirens (_59650806, _b13742e9) declare, with their types.
     public ParticleEmitter DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af;
-    public float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0;
+    public float slowWalkSpeedGhost;
     public float DFRR28_9b578acda64b0abc70cd85dd2cfab99886620329;
     public EnemyHealth DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1;
     public float DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64;
     public VomitBox vomitBox;
-    public float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb;
+    public float slowRunSpeedGhost;
 
     /// <summary>
     /// Stun interrupt, as the siren _b13742e9 has it: while the body is stunned the vomit box and

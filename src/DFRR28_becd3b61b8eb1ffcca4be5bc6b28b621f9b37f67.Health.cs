@@ -19,7 +19,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
         DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c = SecureValue.Protect(value);
         // The cast drops the fraction, so this stores 60.
         DFRR28_190f8c5b0339bdb3570d4819a17e4e7f0a5ed246 = (int)initial;
-        DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
+        slowWalkSpeedGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
         // The result is 3 minus the current field value. A field value above 3 makes it negative.
         DFRR28_a62034e7ed04c18ec0b55a45b739d54f167fc424 = 3f - DFRR28_3d3da5b5028e5f870ec83959c315ef6b540649be;
     }
@@ -30,7 +30,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
     {
         DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3 = SecureValue.Protect(value);
         DFRR28_1f0eb40ee1f5882cf3c24379a1f0a9d2beeb4d1b = 133.5f;
-        DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
+        slowRunSpeedGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(value);
         DFRR28_1d59b8367d0570ed207925e6a4695521b56e2df6 = -46.25f;
     }
 

@@ -217,9 +217,9 @@ public partial class EnemyRoot : MonoBehaviour
         }
 
         attackComponent.DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
-        attackComponent.DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
+        attackComponent.attackDamageGhost = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_7318b7cfed335edc4dabda35467115167a32f6b5f())));
         attackComponent.vomitDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
-        attackComponent.DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1 = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
+        attackComponent.vomitDamageGhost = attackComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_257daebc23974617ed2f15d04e5bb3eb7bd7692cf())));
 
         // The two calls inside run only when this stat parses to a positive number; zero or a
         // negative value leaves the attack component as it was.

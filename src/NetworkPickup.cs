@@ -47,13 +47,13 @@ public partial class NetworkPickup : MonoBehaviour
 		// Later checks overwrite earlier ones, so when several fields fail only the
 		// highest-numbered one is reported.
 		int failedField = 0;
-		if (IsValueTampered(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf, DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19))
+		if (IsValueTampered(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf, attackDamageGhost))
 			failedField = 1;
-		if (IsValueTampered(vomitDamage, DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1))
+		if (IsValueTampered(vomitDamage, vomitDamageGhost))
 			failedField = 2;
-		if (IsValueTampered(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c, DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0))
+		if (IsValueTampered(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c, slowWalkSpeedGhost))
 			failedField = 3;
-		if (IsValueTampered(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3, DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb))
+		if (IsValueTampered(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3, slowRunSpeedGhost))
 			failedField = 4;
 		if (failedField > 0) {
 			IntegrityGuard.Err("SF DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67 DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 " + failedField, string.Empty);
@@ -67,13 +67,13 @@ public partial class NetworkPickup : MonoBehaviour
 
 	// Protected values and the copies they are checked against.
 	float DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf;
-	float DFRR28_921973fba2b70ef2369c8e34bbe8a61579e52b19;
+	float attackDamageGhost;
 	float vomitDamage;
-	float DFRR28_2340c5c700d4d79207543acb834aa88766fb71f1;
+	float vomitDamageGhost;
 	float DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c;
-	float DFRR28_16a5e5ce8f70278161707ddb09bb392171aa2ab0;
+	float slowWalkSpeedGhost;
 	float DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3;
-	float DFRR28_cd6ac6909f22262cfd3205acfc223c27693aebbb;
+	float slowRunSpeedGhost;
 
 	// The value boxing of the protected values: the value goes through unchanged.
 	private float DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(float value)

@@ -82,6 +82,6 @@ public partial class BarricadeManager
     // The progress the stage end reports (the store's report with its tries).
     static class ProgressTracker
     {
-        public static void Track(string key, int context, int tries) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(key, context, tries); }
+        public static void Track(string key, int context, int tries) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(key, context, tries); }
     }
 }

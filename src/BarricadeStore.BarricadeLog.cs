@@ -403,7 +403,7 @@ public partial class BarricadeStore : MonoBehaviour
                         // later call. This keeps the finish from running twice.
                         DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571 = 1;
                         DFRR28_651acd2cd2f80c03867114167643df73b9e27789 = (int)fillerG;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(
                             Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0,
                             100);
                         DFRR28_aec5325b2a33821c17532e401aa69bb72717ce2d =

@@ -11,7 +11,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
         DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 1;
         SecureValue.SetAndCommit(Keys.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
         GameSession.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(), 0);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(), 0);
     }
     public static void DFRR28_2107db85e3b6f77636519bd8f6af9095bce61d43() {
         OpenExternalPage();
@@ -50,7 +50,7 @@ public partial class BarricadeStore : UnityEngine.MonoBehaviour {
     }
     private static void CloseExternalPage() {
         UnityEngine.Application.ExternalEval(Keys.DFRR28_1ab4352ba8fc54dc8687b315064118e364df62fef());
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5 = 1;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.externalPageClosed = 1;
         // Clearing this flag blocks OpenExternalPage until it is set true again.
         DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;
         DFRR28_55780ddd9d34316c3ce010a5dcd6f0a0b1192fc0 = true;

@@ -47,8 +47,8 @@ public partial class ClonedMain
     // The web API: an action request, the page-closed mark the next request reports, a result sent.
     private static class Hud
     {
-        public static void Announcement(object action, object context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context); }
-        public static int pendingMode { get { return DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5; } set { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5 = value; } }
+        public static void Announcement(object action, object context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(action, context); }
+        public static int pendingMode { get { return DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.externalPageClosed; } set { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.externalPageClosed = value; } }
         public static void OpenPanel(int first, int second, string text, bool flagA, bool flagB) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendResult(first, second, text, flagA, flagB); }
     }
 

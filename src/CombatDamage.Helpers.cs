@@ -130,7 +130,7 @@ public partial class CombatDamage
     private static class HitEffects
     {
         public static void PlayHurt(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(reload); }
-        public static void Play(string action, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context); }
+        public static void Play(string action, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(action, context); }
     }
 
     /// <summary>Difficulty's rush.</summary>

@@ -300,7 +300,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                         BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
                         BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_4671ed795797079af875b6ed408fdc5950837dc5 = (int) waitValue;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( (object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0 );
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest( (object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0 );
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) waitOffset;
                     }
                 }

@@ -110,7 +110,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : MonoBehav
                         // not stop this timer.
                         if (!(Time.realtimeSinceStartup - DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime < (float)30) && BarricadeStore.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f == 1 && BarricadeStore.DFRR28_6b085420a68d058c3210686e52cf6135a6764475 == 1 && BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 == 0 && BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 == 0 && BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e == 0)
                         {
-                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
+                            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 1);
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f7ca8818a8bd39f81e15dca6d5596bfaf7a798c8 = 31.5f;
                             handled = true;
                             DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_f3c5835c088223adaf5c142c4a20da8cff52c05a = (int)(7.75f + DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8.DFRR28_1cd62708489255ebe5843e8f6ad286f95f6bde8e);

@@ -106,7 +106,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
             // it can no longer take the integer 1, fails only at runtime.
             Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571", 1);
             DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(31 + DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f);
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0);
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), 0);
             DFRR28_b250e699d3530585dd6238592ccdfc81f7ec660a = 52 + DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
         }
         else

@@ -323,7 +323,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
                 DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 153.75f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_ad9b2e5f47a96264f6f394ef9b9709143e4f6f2f = 47.75f - DFRR28_12ea3bf07bca8617f60f578f16d4f411dc6d339e;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), 0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), 0);
                 DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = 71f - DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2;
 
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;

@@ -29,7 +29,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
         DFRR28_9e53c943c5d421ff79944c8490470a096d499a96 = (int)a;
         GameSession.DFRR28_9064dcfbab0dbf2e160cc3187b198120744d9872();
         DFRR28_e19158c3d267d9df40e6de4d58503db1f8cc8ee7 = DFRR28_248a100a1e4a54ff5ee24234cd83a1e88506130f + DFRR28_a79e0533ac775280e98f06d29b3ee4480ba7d932;
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(),0);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f(),0);
         DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 76.25F - DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8;
     }
 
@@ -88,7 +88,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : MonoBehav
 
     private static void RunExternalCallback() {
         Application.ExternalEval(Keys.DFRR28_1ab4352ba8fc54dc8687b315064118e364df62fef());
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5 = 1;
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.externalPageClosed = 1;
         DFRR28_fc44cb098ac52a80f9a361c923829a576eb61a82 = 39F + DFRR28_5360e3361992b930296ee7406180a89cf2bc1ab8;
         // Clearing this stops OpenExternalPage from running again.
         DFRR28_3a17ca1dcbc95c3ac9bc09b1aeeb67a09a4d5f23 = false;

@@ -101,7 +101,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
             DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = -95;
             Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571",1);
             DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 = DFRR28_00ca7cae9576e9d36623cd10c34356bcf4986de6 - DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a( Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(),0);
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest( Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(),0);
             DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = ( int ) v;
         } else {
             // mx and my are added through Boo's dynamic operator, so any boxed number works as

@@ -357,7 +357,7 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
                 DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_eda42d65ecf28c13b9774fb074371a3b2e8c387b + DFRR28_d1589c9b91d92dec2090b6377ed19db60ecea98f;
                 DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                 DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 = DFRR28_3d1d8ee06ced358df8ab569790680206c1b316ea + DFRR28_b6d011360850019c61ccc7b656f5b851d7319cca;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
                 DFRR28_c5c483dc413998a7b1f165add4cf40bcb659793b = -11;
                 DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                 DFRR28_2d4a1ff3920bdeb626beab51618716be6ec81c76 = (int)filler10;

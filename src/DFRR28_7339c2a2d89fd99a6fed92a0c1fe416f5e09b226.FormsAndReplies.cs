@@ -8,7 +8,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	/// Builds the outgoing form: a time field, a second fixed field, the stored token pair when
 	/// present, the caller's fields, and last a signature over all of these.
 	/// </summary>
-	private static UnityEngine.WWWForm DFRR28_10636aff8a3c3685bbde05b8639d0f4001c7f43f(string url, object fieldNames, object fieldValues)
+	private static UnityEngine.WWWForm BuildSignedForm(string url, object fieldNames, object fieldValues)
 	{
 		float seedA = 1;
 		float seedB = 82.75F;
@@ -101,16 +101,16 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		return form;
 	}
 
-	public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> DFRR28_54cc7444b4b1448ddbe04e6b8d10f8522bd17ac8(string query)
+	public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> ParseQuery(string query)
 	{
-		return DFRR28_272fc370da225ec8b210fa53fb8f5a9c0763f24f(query);
+		return SplitQuery(query);
 	}
 	
 	/// <summary>
 	/// Splits "a=1&amp;b=2" into keys [a, b] and values [1, 2]. A part with no "=" is dropped, so a
 	/// trailing "&amp;" or an empty reply gives empty lists, never a blank entry.
 	/// </summary>
-	private static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> DFRR28_272fc370da225ec8b210fa53fb8f5a9c0763f24f(string query)
+	private static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> SplitQuery(string query)
 	{
 		float seed = 74.5F;
 		int separator;
@@ -139,9 +139,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		return new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(keys, values);
 	}
 	
-	public static void DFRR28_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(object responseType, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
+	public static void HandleResponse(object responseType, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
 	{
-		DFRR28_eb8dce9b13130f7d7178afae792ebc110cd6729f(responseType, response, context);
+		DispatchResponse(responseType, response, context);
 		DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 26.5F;
 	}
 	
@@ -149,11 +149,11 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 	/// Each type is tested separately with no early exit, so a type matching several references
 	/// runs each matching handler in turn, and an unknown type runs none.
 	/// </summary>
-	private static void DFRR28_eb8dce9b13130f7d7178afae792ebc110cd6729f(object responseType, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
+	private static void DispatchResponse(object responseType, System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
 	{
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af())) DFRR28_63c6cc884ca78a9d69f57e4f2b2de8d0adb51032(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af())) HandlePlayerDataReply(response, context);
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_fe3754736cc4ea4da031f1b94b5267fd337a7219f())) DFRR28_8e9048a3811ab2e8cb237d4c37323990b04679c4(response);
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())) DFRR28_56d392d002629c66da540037b197dafd7d838496(response, context);
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f())) HandlePageBatchReply(response, context);
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_d11ac22b902950aca80b299409ad90e310799fd1f())) DFRR28_e3c8ca11936028bb846a0894310366c992750969(response, context);
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_5659e721d015387f9ac3d660bd54b44bac1b3756f())) DFRR28_e6e110e2daf1d366836a9dbf4e9e950331f7c22f(response, context);
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(responseType, Keys.DFRR28_4697fcf75fd52e3a553fd59e0a655c5f3446a288f())) DFRR28_fc79329bcb1c50a3f7749c8adadeedcad841f3db(response);

@@ -20,12 +20,12 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     // The text a reply's signature is checked over, rebuilt for each reply.
     private static System.Text.StringBuilder signatureText = new System.Text.StringBuilder(2000);
 
-    public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> DFRR28_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(UnityEngine.WWW www)
+    public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> ReadResponse(UnityEngine.WWW www)
     {
         return ParseResponse(www);
     }
 
-    public static int DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(int context)
+    public static int GetSequence(int context)
     {
         int sequence;
         sequences.TryGetValue(context, out sequence);
@@ -35,7 +35,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     // The reply to a player-data request: its values are imported and, when the request asked for it,
     // the player is reloaded. PlayerDataSync.ImportData is the readable copy of this routine (it
     // shares this class's scratch values).
-    private static void DFRR28_63c6cc884ca78a9d69f57e4f2b2de8d0adb51032(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
+    private static void HandlePlayerDataReply(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
     {
         PlayerDataSync.ImportData(response, context);
     }
@@ -49,7 +49,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 
     // The page batch's reply: gameControl2.Update2 is its readable copy (per-page keys, join and leave flags, resets);
     // no file sends its action (Keys._33384b37).
-    private static void DFRR28_56d392d002629c66da540037b197dafd7d838496(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
+    private static void HandlePageBatchReply(System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> response, object context)
     {
         PlayerDataSync.ImportData(response, false);
     }
@@ -117,47 +117,47 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
     private static float DFRR28_fa6bc56c1ea3ef5f1c301af0c971545dd67c1eaf;
 
     // Set to 1 when the external page closes (the next request reports it).
-    public static int DFRR28_c51fa5d30f0e9e779b6e554bcd62d2fe652ef2b5;
+    public static int externalPageClosed;
 
     // Starts a request of an action for a context: the context's next sequence number (a reply of an
     // older one is dropped), the send time kept for the main loop's idle check, and the request handed
     // to the server bridge's queue (three tries, dropped quietly when refused).
-    public static void DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object context)
+    public static void StartRequest(object action, object context)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
+        StartRequest(action, context, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>());
     }
 
     // The same with the number of tries given.
-    public static void DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object context, object tries)
+    public static void StartRequest(object action, object context, object tries)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(tries));
+        StartRequest(action, context, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(tries));
     }
 
-    private static void DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object context, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
+    private static void StartRequest(object action, object context, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context, keys, values, 3);
+        StartRequest(action, context, keys, values, 3);
     }
 
-    private static void DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(object action, object context, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values, int tries)
+    private static void StartRequest(object action, object context, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values, int tries)
     {
         int key = context is int ? (int)context : 0;
-        int sequence = DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(key) + 1;
+        int sequence = GetSequence(key) + 1;
         sequences[key] = sequence;
         lastRequestTime = UnityEngine.Time.realtimeSinceStartup;
         SceneCache.instance.cached_dfServerObject.DFRR28_33c7264ea5902fcc70c7da131477f31e1f077b7d(GameSettings.ServerUrl, action.ToString(), sequence, tries, 0, keys, values, context);
     }
 
     // The same for the save step (its caller passes 1 as the context).
-    public static void DFRR28_7e2775c216f23e15389c13a61322699f9f6f589e(object action, object context)
+    public static void StartSaveRequest(object action, object context)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context);
+        StartRequest(action, context);
     }
 
     // Asks for the player's data; the context says whether the reply reloads the player (the
     // player-data reply's handler takes it so).
     public static void RequestPlayerData(object reload)
     {
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), reload);
+        StartRequest(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), reload);
     }
 
     // Sends a saved value to the server (the request of this entry's own action).
@@ -167,7 +167,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
         keys.Add(Keys.NamedText(nameof(SendSavedValue)));
         values.Add(value);
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.NamedText(nameof(SendSavedValue)), context, keys, values);
+        StartRequest(Keys.NamedText(nameof(SendSavedValue)), context, keys, values);
     }
 
     // Sends a result (two numbers, a saved text and two flags) to the server.
@@ -177,12 +177,12 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
         System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
         string name = Keys.NamedText(nameof(SendResult));
         keys.Add(name); values.Add(string.Concat(first, "|", second, "|", text, "|", flagA ? 1 : 0, "|", flagB ? 1 : 0));
-        DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(name, 0, keys, values);
+        StartRequest(name, 0, keys, values);
     }
 
     // For the account actions the server bridge adds the account once, before the first try: the user
     // id and the session, each under its own name.
-    public static void DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
+    public static void AddAccountFields(System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
     {
         keys.Add(Keys.NamedText(nameof(ServerConnectionData.userId)));
         values.Add(ServerConnectionData.userId.ToString());

@@ -21,7 +21,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		}
 		else
 		{
-			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> response = DFRR28_54cc7444b4b1448ddbe04e6b8d10f8522bd17ac8(System.Text.Encoding.UTF8.GetString(www.bytes));
+			System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>,System.Collections.Generic.List<string>> response = ParseQuery(System.Text.Encoding.UTF8.GetString(www.bytes));
 			string signature = string.Empty;
 			string timestamp = string.Empty;
 			string errorMessage = string.Empty;
@@ -270,9 +270,9 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 			DFRR28_c0710464f47232fe87d64e30399e4936825571d4 = 96f + DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2;
 		}
 	}
-	public static UnityEngine.WWWForm DFRR28_7da671000ad7491f05d2c511491c6dd2af553392(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values)
+	public static UnityEngine.WWWForm BuildForm(string url, UnityScript.Lang.Array keys, UnityScript.Lang.Array values)
 	{
-		return DFRR28_10636aff8a3c3685bbde05b8639d0f4001c7f43f(url, keys, values);
+		return BuildSignedForm(url, keys, values);
 	}
 	private static void AdjustState(object first, object second, object third, object fourth, object fifth)
 	{
@@ -281,7 +281,7 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 		DFRR28_ddc940c56096cba7df4ac9929007886ede799422 = 25 + DFRR28_369f6831fdcd0ff82ecf475032c504043866e3a2;
 		DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = 172.25f;
 	}
-	public static UnityEngine.WWWForm DFRR28_7da671000ad7491f05d2c511491c6dd2af553392(string url, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
+	public static UnityEngine.WWWForm BuildForm(string url, System.Collections.Generic.List<string> keys, System.Collections.Generic.List<string> values)
 	{
 		return BuildSignedForm(url, keys, values);
 	}

@@ -285,7 +285,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             url = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5((string) rawUrl, Keys.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
         }
 
-        object formObject = UnityRuntimeServices.Invoke(typeof(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226), "DFRR28_7da671000ad7491f05d2c511491c6dd2af553392", new object[] {url, keys, values}, typeof(MonoBehaviour));
+        object formObject = UnityRuntimeServices.Invoke(typeof(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226), "BuildForm", new object[] {url, keys, values}, typeof(MonoBehaviour));
         if (!(formObject is WWWForm)) formObject = RuntimeServices.Coerce(formObject, typeof(WWWForm));
         WWWForm form = (WWWForm)formObject;
         object postUrl = url;
@@ -316,7 +316,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             }
         }
 
-        KeyValuePair<List<string>, List<string>> response = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
+        KeyValuePair<List<string>, List<string>> response = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.ReadResponse(www);
         // A response with both lists null counts as a failure and leads to a retry, the same as a
         // timeout.
         if (RuntimeServices.EqualityOperator((object) response.Key, (object) null) && RuntimeServices.EqualityOperator((object) response.Value, (object) null))
@@ -327,7 +327,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
         // For this action, a response whose sequence no longer matches the current one for the
         // context is dropped. It is still marked 1 so that no retry happens.
-        if (RuntimeServices.EqualityOperator(action, (object) Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()) && !RuntimeServices.EqualityOperator(sequence, (object) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(context))))
+        if (RuntimeServices.EqualityOperator(action, (object) Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f()) && !RuntimeServices.EqualityOperator(sequence, (object) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.GetSequence(RuntimeServices.UnboxInt32(context))))
         {
             requestResults[RuntimeServices.UnboxInt32(requestId)] = 1;
             yield break;
@@ -335,7 +335,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
 
         // The result is set to 1 only after the handler returns. If the handler throws, the slot
         // stays at 0 and the caller posts again.
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(action, response, context);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.HandleResponse(action, response, context);
         requestResults[RuntimeServices.UnboxInt32(requestId)] = 1;
         if (www != null)
             www.Dispose();
@@ -365,12 +365,12 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
         // For these actions the keys and values are passed to a helper once, before the first
         // attempt, and not again on retries.
         if (request.GetAction() == Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af() || request.GetAction() == Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf() || request.GetAction() == Keys.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f() || request.GetAction() == Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f() || request.GetAction() == Keys.DFRR28_c6d96346f967ee321ee4c64cdf839c3c2b0564d1f())
-            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_13da935b2d760db569ac6bde6bdec1b1fd57f187(request.GetKeys(), request.GetValues());
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.AddAccountFields(request.GetKeys(), request.GetValues());
         while (true)
         {
             // This is checked before every send, so a request made stale by a newer sequence ends
             // as a success without going to the network.
-            if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
+            if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.GetSequence(RuntimeServices.UnboxInt32(request.GetContext())))
             {
                 request.SetStatus(1);
                 request.SetFinished(true);
@@ -489,7 +489,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             requestUrl = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, Keys.DFRR28_a82dfe973276932d3dfba8d6de49eeb9d52e6e4df());
         else
             requestUrl = Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(requestUrl, Keys.DFRR28_0d1f0634cba750a64004e096bc7919d976a429d8f());
-        WWWForm form = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_7da671000ad7491f05d2c511491c6dd2af553392(requestUrl, keys, values);
+        WWWForm form = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.BuildForm(requestUrl, keys, values);
         WWW www = new WWW(requestUrl, form);
         while (true)
         {
@@ -511,7 +511,7 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             }
         }
 
-        KeyValuePair<List<string>, List<string>> response = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_389ec7029c61e4abbbd0c8a923ee2faf2aa37964(www);
+        KeyValuePair<List<string>, List<string>> response = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.ReadResponse(www);
         // The WWW is disposed right after its response is read, before any early return, so every
         // exit releases it.
         if (www != null)
@@ -522,14 +522,14 @@ public class DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3 : MonoBehaviour
             yield break;
         }
 
-        if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(RuntimeServices.UnboxInt32(request.GetContext())))
+        if (request.GetAction() == Keys.DFRR28_33384b37e2215dbd569f2b6bb1a53e5e8ccf27c5f() && request.GetSequence() != DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.GetSequence(RuntimeServices.UnboxInt32(request.GetContext())))
         {
             request.SetStatus(1);
             request.SetFinished(true);
             yield break;
         }
 
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_ff2747e5a02b0e2f4136ad5a9ecbc3772346458b(request.GetAction(), response, request.GetContext());
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.HandleResponse(request.GetAction(), response, request.GetContext());
         request.SetStatus(1);
         yield break;
     }

@@ -289,7 +289,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         // breaks this only at run time, not at compile time.
                         Boo.Lang.Runtime.RuntimeServices.SetProperty((object)typeof(DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496), "DFRR28_2827d58c0ac02cbf4f4b65ee508627d563942571", (object)1);
                         DFRR28_c26e617437a23c7de94d05eb5e6985a37f1b7945 = 19.75f + DFRR28_a0f67e73b0e0f756801d63f8a42c18824f8510f8;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), (object)0, (object)100);
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest((object)Keys.DFRR28_2a3b2c899911210c9caae68eae4a00134efeef3cf(), (object)0, (object)100);
                         DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = 12 + DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843;
                         // Clearing the flag here stops a later call from finishing the stage a
                         // second time.

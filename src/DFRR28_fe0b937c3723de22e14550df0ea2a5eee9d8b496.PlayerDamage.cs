@@ -372,7 +372,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
                         DFRR28_61e929685588c0f1a7bddf82721ce5adfe76f369 = -87;
                         DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 1;
                         DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc = 55.75f;
-                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
+                        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest((object)Keys.DFRR28_9a47b57bc4f2da1440b6c2bff0ec48a3fbe6bc06f(), (object)0);
                         DFRR28_9d2a228c8349640def30e1e35963c2a76afebd15 = (int)value14;
                         DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3++;
                         DFRR28_45fa2efccb282377e73972b13a4f392042646829 = 93.75f;

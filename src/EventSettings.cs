@@ -223,7 +223,7 @@ public partial class EventSettings : MonoBehaviour
         DFRR28_2de8acc0530a83370e13157998f231fe12d9bd71 = 27.5F;
         // The save step runs with the second argument fixed at 1. It runs after the timestamp is
         // stored, so that step reads the new time.
-        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_7e2775c216f23e15389c13a61322699f9f6f589e(Keys.DFRR28_b7414d2b1ecf4c0f35690ef360e5fd47a29e7aaaf(), 1);
+        DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartSaveRequest(Keys.DFRR28_b7414d2b1ecf4c0f35690ef360e5fd47a29e7aaaf(), 1);
         DFRR28_1b6214bab48c4fc452157e03e1943ab74b906fff = 84;
     }
 

@@ -110,7 +110,7 @@ public partial class Level2Manager
     private static class CheckpointManager
     {
         public static void SetControlsEnabled(bool reload) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.RequestPlayerData(reload); }
-        public static void SetLayerRespawn(string level, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(level, context); }
+        public static void SetLayerRespawn(string level, int context) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(level, context); }
     }
 
     // AccountPrefs' checksum check and its saved numbers.

@@ -50,7 +50,7 @@ public static class LevelManager
         // before some areas) on the server bridge's direct path (the queue's pump starts with the
         // background routines, after the level); its reply, awaited before the area's level loads,
         // brings the server's time, which the level setup's weather step reads.
-        var request = new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(1) + 1, GameSettings.ServerUrl, Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 3, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), 1);
+        var request = new DFRR28_7252dd602e6fe9c0b164dcc3f4cd4f9ce3164495(DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.GetSequence(1) + 1, GameSettings.ServerUrl, Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), 3, 1, new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), 1);
         SceneCache.instance.cached_dfServerObject.DFRR28_e3fbd814a5ee7f5bca9c16d97fe067ee660af7af(request);
         // A server that does not answer makes the handler move on to the next: each is tried once.
         for (int tries = 0; !GameSession.singlePlayerOn && !multiplayer.isInRoom && tries < multiplayer.serverIPs.Length; tries++)

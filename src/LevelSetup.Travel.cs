@@ -320,7 +320,7 @@ public partial class LevelSetup : LoadingObject
                 BarricadeStore.DFRR28_7b5d36eab31c35076728b452a75c903ae74ba6dd = 1;
                 BarricadeStore.DFRR28_0637c061c8c13ee8d094734f92efbc661e5e4cf2 = 1;
                 LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 84.25f + LevelSetup.DFRR28_1e690cd5bb7f3446d2f0ac8980eaf642107f15dd;
-                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a((object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
+                DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest((object) Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), (object) 0);
                 LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -23;
                 return WaitForFlagsCleared();
             }

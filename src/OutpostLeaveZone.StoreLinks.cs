@@ -51,6 +51,6 @@ public partial class OutpostLeaveZone
     // The web API's request of an action for a context, with its tries.
     static class Analytics
     {
-        public static void LogEvent(string action, int context, int tries) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(action, context, tries); }
+        public static void LogEvent(string action, int context, int tries) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(action, context, tries); }
     }
 }

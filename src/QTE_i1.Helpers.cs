@@ -28,7 +28,7 @@ public partial class QTE_i1
     {
         public static float lastUpdateTime => DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.lastRequestTime;
         // The play-time unit is the player-data request, as the idle check sends it.
-        public static void Add(string key, int amount) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), amount); }
+        public static void Add(string key, int amount) { DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_0f9427e3e59b060a41e36c043a97540dd6a52a1af(), amount); }
     }
 
     static class AutoSave

@@ -42,7 +42,7 @@ public partial class StatsRecorder
     // The sequence number of the next request of a context (the web requests' counter).
     private static int GetOption(int context)
     {
-        return DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_6af3c1259ee432eca331f19e7efbc1a65a83f6eb(context) + 1;
+        return DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.GetSequence(context) + 1;
     }
 
     private static void SubmitPairs(KeyValuePair<List<string>, List<string>> pairs)

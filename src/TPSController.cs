@@ -671,7 +671,7 @@ public partial class TPSController : MonoBehaviour  {
 		if (player) player.GetComponent<Rigidbody>().mass = 99999.0f;
 		GameSession.ShowNotice(Keys.DFRR28_e4ae3af819246c4bb0822851415ee1ed05bd9ec7f(), 3);
 		SecureValue.SetAndCommit(Keys.DFRR28_7e1524a13df753840f1166549c9c2dffd737f08ff(), 1);
-		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.DFRR28_a3253aa829e5a00386f73275a44f2df1f864ca1a(Keys.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
+		DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.StartRequest(Keys.DFRR28_848381c99cf1740660ef95002adefe8c6006b3d8f(), 0);
 	}
 	
 	public virtual void StartExitCountdown()

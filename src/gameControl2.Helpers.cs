@@ -1,4 +1,4 @@
-// gameControl2: the readable copy of the web API's page batch reply (_7339c2a2._56d392d0, the action
+// gameControl2: the readable copy of the web API's page batch reply (_7339c2a2.HandlePageBatchReply, the action
 // Keys._33384b37): per-page saved keys, the join and leave flags, the resets. No file sends that action, so nothing
 // reaches this copy (the reply handler imports the pairs as the other actions' handlers do, README 3.7). Its own
 // members, typed from their use; the names it reads stand for the game's where one holds them: the saved values

@@ -37,7 +37,7 @@ public partial class BarricadeStore
 
     public static void Send(object flag)
     {
-        DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(flag);
+        DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.SendPlayerState(flag);
     }
 
     public static int ackState

@@ -118,7 +118,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
                         }
                         else targetPlayerStatsScript.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(explosionDamage/5*additional, 0,false,memberID, playerNum, false);
                     }
-                    if (playerNum == 0) DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayerStatsScript.playerNum);
+                    if (playerNum == 0) DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(targetPlayerStatsScript.playerNum);
                 }
             }
         }

@@ -170,7 +170,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8
     {
         while (true)
         {
-            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(false);
+            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.SendPlayerState(false);
             yield return new UnityEngine.WaitForSeconds(0.5f);
         }
     }

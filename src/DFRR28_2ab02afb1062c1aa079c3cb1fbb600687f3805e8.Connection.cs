@@ -19,7 +19,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
       DFRR28_b22c34c06eaa062ab2ef628210f1d4d57ab3251c = SecureValue.Protect(true);
       // The cast truncates toward zero, so 30.75f is stored as 30.
       DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = ((int) (defaultValue));
-      DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce((object) true);
+      SendPlayerState((object) true);
       DFRR28_4bd0646c52f4cf74d7bea8965ad71a30faccbbe7 = ((int) ((DFRR28_0f85a171d55d79ba3c1d4b0758b5c689c8932f0f) - (DFRR28_af15155f1b1f0b8889bbee379755addf29020f95)));
    }
 
@@ -42,12 +42,12 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
       if (!DFRR28_f20296af55aad208d1cf2bb253a44b7bc105df78) return;
       if (SFSObject.isConnected == expectedConnected)
       {
-         DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce((object) false, (object) 0, (object) 0, (object) true);
+         SendPlayerState((object) false, (object) 0, (object) 0, (object) true);
          DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = ((29) + (DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f));
       }
    }
 
-   public static void DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(object playerNum)
+   public static void CountPlayerHit(object playerNum)
    {
       IncrementPlayerCount(playerNum);
       DFRR28_3e44c6273a733d640185f7fb8e4face3e6cd0e7b = ((92.25f) + (DFRR28_8aefcc9d6ff7f8067f81e0fe6e414c06500ca206));
@@ -62,7 +62,7 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
       else DFRR28_f90201cf79ec043e7cba2de54244d08163f5abb6[playerNum] = (object) 1;
    }
 
-   public static void DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(object key)
+   public static void CountEnemyHit(object key)
    {
       IncrementCount(key);
       DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = ((4) + (DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f));

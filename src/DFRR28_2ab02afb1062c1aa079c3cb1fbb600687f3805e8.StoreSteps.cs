@@ -113,12 +113,12 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8
     }
 
     // The state send: its steps are its readable copy's (PlayerStateSender).
-    internal static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag)
+    internal static void SendPlayerState(object flag)
     {
         PlayerStateSender.Send(flag, 0, 0, false);
     }
 
-    private static void DFRR28_6c35e7a572350db7e35b26c2b5db38981fdd80ce(object flag, object x, object z, object refresh)
+    private static void SendPlayerState(object flag, object x, object z, object refresh)
     {
         PlayerStateSender.Send(flag, x, z, refresh);
     }

@@ -122,7 +122,7 @@ using System;
          // This step runs only for source 0, after damage has already been applied.
          if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(penetrationSource, 0))
          {
-             DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(targetInfo.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+             DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(targetInfo.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
              scratchValue27 = 75 + scratchValue04;
          }
          // The hit count is updated by name at runtime. The weapons object must expose a readable

@@ -273,7 +273,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : UnityEngi
                                         // Only hits caused by player 0 report which player was
                                         // struck.
                                         if (cao.playerNum == 0)
-                                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(((object) ((int) cal.playerNum)));
+                                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(((object) ((int) cal.playerNum)));
                                     }
                                 }
                             }

@@ -138,7 +138,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     {
         // This call runs before the field update below, so the helper sees the field's previous
         // value.
-        DFRR28_b1433740faf7ef5bf833bd70b369937a4da77acf(state);
+        StoreFlag(state);
         DFRR28_303e1a024269907ddae3a9f7c274f0e570fdba3d = (int) (DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843 - DFRR28_3c161e1d2bcc9aad8a6efe9c219c84b7f2d13574);
     }
 
@@ -160,7 +160,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// <summary>
     /// Passes a resolved name together with the requested state to the other class's method.
     /// </summary>
-    private static void DFRR28_b1433740faf7ef5bf833bd70b369937a4da77acf(bool state)
+    private static void StoreFlag(bool state)
     {
         global::DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.SendSavedValue(StringPrefs.GetSavedValue(global::Keys.DFRR28_00f2b1064b3966b2cd6af7356e55b7344412f1f8f()), state);
         DFRR28_c639e123b13b11bbe7f6198d9008583a393513d4 = 37f;
@@ -185,7 +185,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// </summary>
     public static void DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(object x, object z)
     {
-        DFRR28_60f33564a8b4fe239c3755eb775d3be90a225d82(x, z);
+        CheckEdgeTransition(x, z);
         DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = -11.5f;
     }
 

@@ -99,7 +99,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : MonoBehav
     /// </summary>
     public static void EndRun(object died, object first, object second, object flag)
     {
-        DFRR28_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(died, first, second, flag);
+        SendPlayerState(died, first, second, flag);
         DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = 74.25f;
     }
 }

@@ -30,7 +30,7 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
 
     // The player's position handed on each frame of a match: the map travel class's area-edge check, as
     // BarricadeStore's entry of the same name leads there.
-    private static void DFRR28_60f33564a8b4fe239c3755eb775d3be90a225d82(object x, object z)
+    private static void CheckEdgeTransition(object x, object z)
     {
         DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_13a1d06c6c76412c56596c8f523424f68b3b3668(x, z);
     }
@@ -42,9 +42,9 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496
     }
 
     // The end of a run (EndRun): this store's copy of the map travel class's state send, of the same shape and
-    // defaults (force, the two values, last update; _2ab02afb._6c35e7a5): the local state goes out with the
+    // defaults (force, the two values, last update; _2ab02afb.SendPlayerState): the local state goes out with the
     // points the run earned.
-    private static void DFRR28_09084bdd7cb87427f85bebd3ac6c28b72e0b69af(object died, object first, object second, object flag)
+    private static void SendPlayerState(object died, object first, object second, object flag)
     {
         PlayerStateSender.Send(died, first, second, flag);
     }

@@ -259,7 +259,7 @@ public partial class DelayedExplosion : UnityEngine.MonoBehaviour
 						// Only explosions owned by player 0 record the struck player's number.
 						if (bnx.playerNum == 0)
 						{
-							DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3((object)bnv.playerNum);
+							DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit((object)bnv.playerNum);
 						}
 					}
 				}

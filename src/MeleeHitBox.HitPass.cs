@@ -107,7 +107,7 @@ public partial class MeleeHitBox : MonoBehaviour
 				target .DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa (baseDamage * damageFactor, crit, DFRR28_f9b8c640229ddcb6839486ba64cdd93cf9abcb64, memberID, playerNum, false);
 				DFRR28_3e17a67e38c2e24af02d877cc3aed008bc57b947 = 69.5f + DFRR28_395a6d2e4ec9b9a44bf51e76b82293c0b0b3c8fe;
 				if( playerNum == 0 )
-					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3 (target .playerNum);
+					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . CountPlayerHit (target .playerNum);
 				if( pWeapon )
 					pWeapon . ReportHitsLanded (1, wSelected);
 			}
@@ -157,7 +157,7 @@ public partial class MeleeHitBox : MonoBehaviour
 							DFRR28_58571067593f0331cad2b12158909f4616bf180f = (int)damageShift;
 							if( playerNum == 0 )
 							{
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1 (targets [ index ].GetComponent<EnemyMovement> ().DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 . CountEnemyHit (targets [ index ].GetComponent<EnemyMovement> ().DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 								DFRR28_8ea848bc60a75411cd2087462e29ae31edddaf59 = -11f;
 							}
 							// The weapon hook fires at most once, and only when entry 0 is hit.

@@ -1,4 +1,4 @@
-// PlayerNetSync: a readable copy of the map travel class's state send (_2ab02afb._6c35e7a5), whose steps
+// PlayerNetSync: a readable copy of the map travel class's state send (_2ab02afb.SendPlayerState), whose steps
 // PlayerStateSender runs (nothing calls this copy). Its own fields, typed from their use; the names it reads
 // stand for what the running copy reads: GameMode MatchSettings, Squad UnitManager, TeamInfo SquadInfo, PlayerList
 // PlayerRegistry, Stats' hit counter PendingMessage's points, AppInfo the build version.

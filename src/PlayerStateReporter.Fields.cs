@@ -1,4 +1,4 @@
-// PlayerStateReporter: a readable copy of the map travel class's state send (_2ab02afb._6c35e7a5), whose steps
+// PlayerStateReporter: a readable copy of the map travel class's state send (_2ab02afb.SendPlayerState), whose steps
 // PlayerStateSender runs (nothing calls this copy). Its own fields, typed from their use; the names it reads are
 // joined as PlayerNetSync's (GlobalUsings.cs).
 using System.Collections;

@@ -1,4 +1,4 @@
-// PlayerStateSender: the readable copy of the map travel class's state send (_2ab02afb._6c35e7a5, which leads
+// PlayerStateSender: the readable copy of the map travel class's state send (_2ab02afb.SendPlayerState, which leads
 // here; PlayerNetSync, PlayerStateReporter and PingGUI are three more copies of it and stay out). Its values are the
 // game's: the travel class's connection and handler, the barricade store's position record, in-play flag and load
 // state (the player handler writes the record and sets its flag once it has placed the local player), the account

@@ -393,7 +393,7 @@ public class StraightProjectile : MonoBehaviour
             if (ownerPlayerNum == 0)
             {
                 sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);
-                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(enemyInfo.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(enemyInfo.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
             }
             enemyHealth.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damage, this.knockback * this.knockbackMultiplier, ownerPlayerNum, this.critValue, true, 0, 0f, true, false, SecureValues.Decode(this.sourceWeapon.wElementalType), SecureValues.Decode(this.sourceWeapon.wElementalDuration), SecureValues.Decode(this.sourceWeapon.wElementalAmount), this.uniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), this.staggerPower);
             ApplyElementalEffect(enemyHealth);
@@ -457,7 +457,7 @@ public class StraightProjectile : MonoBehaviour
                         }
                         EffectPools.ShowDamageNumber(0, GameController.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, this.projectileMoveDirection, this.critValue);
                     }
-                    DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayer.playerNum);
+                    DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(targetPlayer.playerNum);
                     sourceWeapon.ReduceDurability(1, sourceWeapon.equipId);
                 }
             }

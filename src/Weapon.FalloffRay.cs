@@ -87,7 +87,7 @@ public partial class Weapon : MonoBehaviour
 							// The stat update for the target and the damage numbers above happen
 							// only when playerNum is 0.
 							if (playerNum == (0))
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.transform.parent.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
 							AddHitsLanded( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
@@ -97,7 +97,7 @@ public partial class Weapon : MonoBehaviour
 							DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = (int)(DFRR28_4bee1cc3fd81d40ffa44e10b8dbc0def92c2d370 + DFRR28_cc913dea0d9c149953fc1fcc280143beeecd2972);
 
 							if (playerNum == (0))
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit( UnityScript.Lang.UnityRuntimeServices.GetProperty( hit.collider.gameObject.GetComponent( typeof( EnemyMovement ) ), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b" ));
 
 							AddHitsLanded( 1 , DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a );
 						}
@@ -150,7 +150,7 @@ public partial class Weapon : MonoBehaviour
 
 							if (playerNum == (0))
 							{
-								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3( UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ));
+								DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit( UnityScript.Lang.UnityRuntimeServices.GetProperty( targetPlayer , "playerNum" ));
 								DFRR28_1c2644a06b5a9dbb965d9dc89aac2095194bb727 = 60 + DFRR28_b4b5dbc8a9f7f90fb05d211134d57fec1dcd2f0c;
 							}
 

@@ -94,7 +94,7 @@ public partial class Weapon : MonoBehaviour
                             // Only shooter 0 reports the target's value from the second component.
                             if (playerNum == 0)
                             {
-                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
+                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "transform"), "parent"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
                             AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
@@ -119,7 +119,7 @@ public partial class Weapon : MonoBehaviour
                             DFRR28_55bf34aaeac663f368859c471019f2db2d4ced41 = (int)(DFRR28_e406e406faaa30daf54efffaa39ba40bfb529d92 + DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2);
                             if (playerNum == 0)
                             {
-                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
+                                DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(UnityRuntimeServices.GetProperty(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(hitList[i], "collider"), "gameObject"), "GetComponent", new object[1] { typeof(EnemyMovement) }, typeof(MonoBehaviour)), "DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b"));
                             }
                             AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
                         }
@@ -182,7 +182,7 @@ public partial class Weapon : MonoBehaviour
                         // Only shooter 0 reports the target's playerNum.
                         if (playerNum == 0)
                         {
-                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(UnityRuntimeServices.GetProperty(target, "playerNum"));
+                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(UnityRuntimeServices.GetProperty(target, "playerNum"));
                             DFRR28_6d6126e05533d00cecef1152deda0feed7c07b53 = -58;
                         }
                         // Passes the scaled damage together with crit, memberID and the shooter's

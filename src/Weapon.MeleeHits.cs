@@ -116,7 +116,7 @@ public partial class Weapon : MonoBehaviour
 			{
 				// Only player 0 records the enemy's identifier here, so other local players leave
 				// this record unchanged.
-				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(((EnemyMovement)((Object)hit.collider.transform.parent.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
 			AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
@@ -125,7 +125,7 @@ public partial class Weapon : MonoBehaviour
 			((EnemyHealth)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyHealth)))).DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(RuntimeServices.UnboxSingle(damage), (Vector3)force, RuntimeServices.UnboxSingle(forceAmount), crit, true, SecureValue.Restore(this.wShotsFired), hitZone, true, false, SecureValue.Restore(this.wElementalType), SecureValue.Restore(this.wElementalDuration), SecureValue.Restore(this.wElementalAmount), this.wUniqueAttributes, SceneCache.instance.cached_mainCamera.WorldToScreenPoint(hit.point), SecureValue.Restore(meleeKnockbackFactor));
 			if (this.playerNum == 0)
 			{
-				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
+				DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(((EnemyMovement)((Object)hit.collider.gameObject.GetComponent(typeof(EnemyMovement)))).DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b);
 			}
 			AddHitsLanded(1, DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a);
 		}
@@ -210,7 +210,7 @@ public partial class Weapon : MonoBehaviour
 					if (this.playerNum == 0)
 					{
 						// Only player 0 records which player it hit.
-						DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(targetPlayer.playerNum);
+						DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(targetPlayer.playerNum);
 					}
 					// The crit value is unboxed as an Int32, so it must arrive as an int. The
 					// attacker's member ID and player number travel with the damage.

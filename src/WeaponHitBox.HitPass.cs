@@ -217,7 +217,7 @@ public partial class WeaponHitBox : MonoBehaviour
                 DFRR28_f0c495ab86681eb71c4c74193c6cfae2aed669ca = 105.5f;
                 // Hit statistics are recorded only for player 0.
                 if (playerNum == 0)
-                    DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(
+                    DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(
                         targetUnit.playerNum
                     );
                 if (pWeapon)
@@ -322,7 +322,7 @@ public partial class WeaponHitBox : MonoBehaviour
                         DFRR28_1bd757cb06144e39dfe369959ebfce55e5513747 = 86 + DFRR28_31247afb4b7509d7e660e287bf15ef33b2ec6f22;
                         if (playerNum == 0)
                         {
-                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_5821efa9691bb964868328b7d509e2b10ab45dc1(
+                            DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountEnemyHit(
                                 nearbyTargets[targetIndex].GetComponent<EnemyMovement>()
                                     .DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b
                             );

@@ -66,7 +66,7 @@ public partial class curses
     class OverlayCapture
     {
         public readonly List<GameObject> dispelParticles = new List<GameObject>();
-        public void showDamageEffectAtPosition(int player) { DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(player); }
+        public void showDamageEffectAtPosition(int player) { DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(player); }
         public void queueDispellParticle(GameObject particle) { dispelParticles.Add(particle); }
     }
 

@@ -265,7 +265,7 @@ public class item_firebombsphere : MonoBehaviour {
 				// Only player 0's bombs register friendly hits in stats, including hits on itself.
 				if (this.playerNum == 0)
 				{
-					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_e6633ee4d446478338106a5f5f384483ffc8edf3(playerHealth.playerNum);
+					DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.CountPlayerHit(playerHealth.playerNum);
 				}
 			}
 		}

@@ -81,7 +81,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         }
     }
 
-    private void DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
+    private void RandomizeMaterials(
             object renderers,
             UnityEngine.Material[] mats,
             object chance) {

@@ -145,6 +145,6 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 	public override void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(object renderers, Material[] mats, object mode)
 	{
 		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
-		RoomReplacement.DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(renderers, mats, mode);
+		RoomReplacement.RandomizeMaterials(renderers, mats, mode);
 	}
 }

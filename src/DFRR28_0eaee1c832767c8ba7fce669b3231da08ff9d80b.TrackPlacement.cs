@@ -193,10 +193,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This returns a new enumerator on each call, built around the given argument and this
     /// spawner. The caller has to run it as a coroutine for any placement to happen.
     /// </summary>
-    public override IEnumerator PlacePlayerRoutine(object DFRR28_c27095d8f49b1d5233ab6d4db3677c693e2d724f)
+    public override IEnumerator PlacePlayerRoutine(object argument)
     {
         // Passing this lets the routine reach this spawner's members while it steps.
-        return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fs(DFRR28_c27095d8f49b1d5233ab6d4db3677c693e2d724f, this).GetEnumerator();
+        return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fs(argument, this).GetEnumerator();
     }
     
     static void MixState7(object arg1, object arg2, object arg3, object arg4, object arg5)
@@ -228,9 +228,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This starts the placement routine for grid size x by y, with the car and misc sets. Each
     /// call builds a fresh routine object, so two calls give two routines that run on their own.
     /// </summary>
-    public override IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object DFRR28_c9c442d53bf174b55045a561b402535e8604b012, object DFRR28_e3f368b2d11f2afb2cbb61ef6e5d08fc3f647946, object DFRR28_cd41612aff1a3c23b512d60e309b8cae3bd76176)
+    public override IEnumerator FillAreaRoutine(int x, int y, object cars, object misc, object items, object extras, object spare)
     {
-        return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fu(x, y, cars, misc, DFRR28_c9c442d53bf174b55045a561b402535e8604b012, DFRR28_e3f368b2d11f2afb2cbb61ef6e5d08fc3f647946, this).GetEnumerator();
+        return new DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.fu(x, y, cars, misc, items, extras, this).GetEnumerator();
     }
     
     static void MixState8(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -118,7 +118,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// static fields. The statements are order-dependent, because later ones read values written
     /// earlier in the same call.
     /// </summary>
-    private static void DFRR28_4c4372542d3450e1ab323df44c77628bbe160d3a(object DFRR28_fe9fb8b5d2cfd7c665a8a560531884e2cd62c724, object DFRR28_ea46b8c09e7186c551f81c283ea10d25ae14bb4a, object DFRR28_262248eda6e1f936488f9e5cc22f9ba3d11a9c56, object DFRR28_d9a7c89db28dd237f8af7a768fdcd08c73997781, object DFRR28_fd46ab2ab4a16798d40e80862eac647e5ce4c680) {
+    private static void DFRR28_4c4372542d3450e1ab323df44c77628bbe160d3a(object arg1, object arg2, object arg3, object arg4, object arg5) {
         float limit = 148f;
         // On a first call 8.75 >= 63 is false, so this field becomes -50 before the subtraction
         // below reads it.
@@ -154,7 +154,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// The five arguments are passed through untouched as object. Their types are only checked
     /// inside the coroutine, so a mismatch surfaces there and not at this call.
     /// </summary>
-    public override void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b) {
+    public override void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object mode) {
         float value = 82f;
         // The coroutine is built from a local copy of this, so it belongs to this component.
         // Disabling or destroying the component stops it.
@@ -162,7 +162,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // The coroutine's first step runs synchronously inside this call, before control returns
         // here. So anything it reads from the shared static fields sees their values from before
         // the assignment below.
-        StartCoroutine_Auto(self.TravelRoutine(fade, x, z, angle, DFRR28_f230ccab55df09732edc445b4b9dc03ab910cd3b));
+        StartCoroutine_Auto(self.TravelRoutine(fade, x, z, angle, mode));
         // (int)82f is exactly 82. This write happens after the coroutine has started, and it
         // changes a static that every instance shares.
         DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908 = (int) value;
@@ -172,7 +172,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// This method is also static and ignores its parameters. Results differ between calls, because
     /// each call rewrites fields that later comparisons read.
     /// </summary>
-    private static void DFRR28_66445181018c2d5e5d10fc0f1d86fbff2cbb0f22(object DFRR28_e34799ec793203eefa0bb481eaf8f681f8ed87ef, object DFRR28_297088e1c007e74e79336fa7a4ca6df07a788d9d, object DFRR28_b5549d42250b34ce43847778983283df83c59e7f, object DFRR28_de1d25349a4eacda0029fe2ff6528b7b15452de3, object DFRR28_3eb254376f51dcf4898408c9fe22eb8114c7f74b) {
+    private static void DFRR28_66445181018c2d5e5d10fc0f1d86fbff2cbb0f22(object arg1, object arg2, object arg3, object arg4, object arg5) {
         float first = -76.25f;
         float second = 5.25f;
         DFRR28_79c7c3cb0016d52ece4f15ccd0c13a47e3b8989b = 74.5f + DFRR28_e3b794c6e772ae91269c6ddbe9fa1a205c77dbd2;

@@ -16,7 +16,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         object chance)
     {
         float value = 109.25f;
-        DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
+        RandomizeMaterials(
             renderers,
             mats,
             chance);
@@ -83,7 +83,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         }
     }
 
-    private void DFRR28_e18ac667198150be7d9591d8492c738e3f1380cb(
+    private void RandomizeMaterials(
         object renderers,
         Material[] mats,
         object chance)

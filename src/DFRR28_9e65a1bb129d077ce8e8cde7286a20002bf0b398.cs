@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehaviour
 {
-    public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 DFRR28_d2c1ecf72fdd9f237c93510c20582b3668b6adde()
+    public virtual DFRR28_c785f090268eab564da435ca6a279e1449a3ed34 AddBanditUnit()
     {
         // Each call adds another instance of this component type to the object rather than reusing
         // one, and the field keeps only the newest, so repeated calls leave earlier copies

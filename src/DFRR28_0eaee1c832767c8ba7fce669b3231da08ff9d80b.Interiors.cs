@@ -8,8 +8,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 {
 	public virtual void Initialize ()
 	{
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b self = this;
-		self.SetupInteriors ();
+		SetupInteriors ();
 		DFRR28_644e0a501003dbebcf81d1bd73e4b091ab42e9ee = (int) (97f + DFRR28_ede433c19da8223dbd26293f0b306432c00875ce);
 	}
 
@@ -100,14 +99,10 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 	/// </summary>
 	public virtual void LoadInterior (object x, object y, object interiorName, object extra)
 	{
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b owner = this;
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b routineOwner = this;
-		object posX = x;
-		object posY = y;
 		object nameValue = interiorName;
 		// Non-string names are coerced through the Boo runtime so the string cast below succeeds.
 		if (!(interiorName is string)) nameValue = RuntimeServices.Coerce (nameValue, typeof (string));
-		owner.StartCoroutine_Auto (routineOwner.DFRR28_2359a7f5e52454597c57586920a94d81b796da33 (posX, posY, (string) nameValue, extra));
+		StartCoroutine_Auto (DFRR28_2359a7f5e52454597c57586920a94d81b796da33 (x, y, (string) nameValue, extra));
 		DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) (DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 - DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3);
 	}
 }

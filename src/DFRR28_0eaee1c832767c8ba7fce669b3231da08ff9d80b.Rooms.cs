@@ -32,8 +32,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 
 	public override void DFRR28_3d31a52b0fc83dba09e25f7605e70a8aee2e3071(object skipRooms)
 	{
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
-		RoomReplacement.DFRR28_ee637758451efccdfd0d28a005468d17c590b223(skipRooms);
+		DFRR28_ee637758451efccdfd0d28a005468d17c590b223(skipRooms);
 	}
 
 	private void DFRR28_ee637758451efccdfd0d28a005468d17c590b223(object skipRooms)
@@ -94,8 +93,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 
 	public override void DFRR28_1ccce6822734df1c4fb7ee6f9c321289944a347a(object renderers, Material[] mats, object keepOrder)
 	{
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
-		RoomReplacement.DFRR28_21b183189e6a79df39e5c5b113df7b93c249ccd6(renderers, mats, keepOrder);
+		DFRR28_21b183189e6a79df39e5c5b113df7b93c249ccd6(renderers, mats, keepOrder);
 	}
 
 	private void DFRR28_21b183189e6a79df39e5c5b113df7b93c249ccd6(object renderers, Material[] mats, object keepOrder)
@@ -144,7 +142,6 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
 
 	public override void DFRR28_a584483f0eff419f4b656299c9b3575d6984ff8a(object renderers, Material[] mats, object mode)
 	{
-		DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b RoomReplacement = this;
-		RoomReplacement.RandomizeMaterials(renderers, mats, mode);
+		RandomizeMaterials(renderers, mats, mode);
 	}
 }

@@ -255,10 +255,9 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     public override void RefreshPlacementBounds()
     {
         float counterValue = 164.25f;
-        DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b target = this;
         // The start call is made on this instance, so the routines it starts belong to this
         // spawner.
-        target.FindPlacementBounds();
+        FindPlacementBounds();
         DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = ((int) (counterValue));
     }
     

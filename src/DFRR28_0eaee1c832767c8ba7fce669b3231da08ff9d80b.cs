@@ -156,13 +156,11 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
     /// </summary>
     public override void DFRR28_4d9ae9f0bef8e6acbaad0d96c5415c83d8ea0db3(object fade, object x, object z, object angle, object mode) {
         float value = 82f;
-        // The coroutine is built from a local copy of this, so it belongs to this component.
-        // Disabling or destroying the component stops it.
-        DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b self = this;
+        // The coroutine belongs to this component: disabling or destroying the component stops it.
         // The coroutine's first step runs synchronously inside this call, before control returns
         // here. So anything it reads from the shared static fields sees their values from before
         // the assignment below.
-        StartCoroutine_Auto(self.TravelRoutine(fade, x, z, angle, mode));
+        StartCoroutine_Auto(TravelRoutine(fade, x, z, angle, mode));
         // (int)82f is exactly 82. This write happens after the coroutine has started, and it
         // changes a static that every instance shares.
         DFRR28_a41fa444173dbe5e6d26d2a64f4c78c659285908 = (int) value;

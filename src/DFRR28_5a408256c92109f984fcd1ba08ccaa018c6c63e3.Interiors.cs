@@ -77,11 +77,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 
     public virtual void SetupInteriors ()
     {
-        var self_ = this;
-
         // Entrances are refreshed before the field below is written, so that write sees any value
         // RefreshEntrances stored when a listed entrance was found.
-        self_.RefreshEntrances();
+        RefreshEntrances();
 
         // The cast to int truncates the sum toward zero.
         DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267
@@ -498,20 +496,16 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         object state
     )
     {
-        var self_ = this;
-        object arg2 = x;
-        object arg3 = y;
-        object arg4 = interiorName;
+        object nameObject = interiorName;
         // The interior name is coerced to string through the Boo runtime when it arrives as
         // another type. A value that cannot be coerced throws here, before the coroutine is
         // started.
-        if (!(arg4 is System.String)) arg4 = Boo.Lang.Runtime.RuntimeServices.Coerce(arg4, typeof(System.String));
-        var arg5 = (System.String)arg4;
-        object arg6 = state;
+        if (!(nameObject is System.String)) nameObject = Boo.Lang.Runtime.RuntimeServices.Coerce(nameObject, typeof(System.String));
+        var nameText = (System.String)nameObject;
 
         // StartCoroutine_Auto ties the loading coroutine to this component. It stops if this
         // object is destroyed or deactivated, and this method returns before loading finishes.
-        StartCoroutine_Auto(self_.DFRR28_2359a7f5e52454597c57586920a94d81b796da33(arg2, arg3, arg5, arg6));
+        StartCoroutine_Auto(DFRR28_2359a7f5e52454597c57586920a94d81b796da33(x, y, nameText, state));
 
         // This value is set as soon as the coroutine is started, not when loading ends.
         DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974

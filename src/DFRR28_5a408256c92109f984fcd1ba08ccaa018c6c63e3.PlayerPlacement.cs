@@ -102,8 +102,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
 	
 	public override void RefreshPlacementBounds()
 	{
-		DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 _context = this;
-		_context.FindPlacementBounds();
+		FindPlacementBounds();
         DFRR28_b4318df4837d8c095707ad080074e627ec0138e4 = (int) ( DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 );
 	}
 }

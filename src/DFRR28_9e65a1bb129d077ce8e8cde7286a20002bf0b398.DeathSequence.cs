@@ -23,11 +23,10 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
     /// </summary>
     private void DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c()
     {
-        DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 playerManager = this;
         int mismatch = 0;
         // The recompute must go through the same parseInt and conversion chain the death sequence
         // used, or equal inputs would compare unequal.
-        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, playerManager.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
+        if (DFRR28_3eb917c63053596780c57044c12e22e96c01295e && !RuntimeServices.EqualityOperator((object)DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12, DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67((object)UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f())))))
             mismatch = 1;
         // mismatch is only ever 0 or 1 here, so this branch runs once per call at most.
         if (mismatch > 0)

@@ -256,7 +256,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
         // vertical axis through a fixed pivot; a root that was not found is not turned.
         if (levelRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(rotation, 0))
             levelRoot.transform.RotateAround(
-                new Vector3(100.6f, (float)0, 100.1f), Vector3.up,
+                new Vector3(100.6f, 0f, 100.1f), Vector3.up,
                 Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotation));
         if (!WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9)
             EventSettings.DFRR28_236c4ef3816e9fecf06bbf3adbb20e3fa02a4d1c();

@@ -245,7 +245,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
             DFRR28_2e589e00c3f3feeca5ed32afb81d25d70755bc69 = (DFRR28_75f1971abb08f7164ea46c5eeaa12d5dcc98620a - DFRR28_b57009ae83d8b43534ed5df55a9a5d98fe38966d);
         }
         DFRR28_61853169b35efa3f2349491ffb29e00456e766f2 = 88.5f;
-        DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3 = ((float) (119));
+        DFRR28_7d78dd96a6cfda9621483a08aa8d11c686c032f3 = 119f;
     }
     
     /// <summary>

@@ -84,10 +84,10 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
             public override bool MoveNext()
             {
                 float dog = 117.5f;
-                float dig = (float) - 9.25;
+                float dig = -9.25f;
                 const bool fitz = true;
                 float puppy = 19.75f;
-                float kitty = (float) - 21;
+                float kitty = -21f;
 
                 switch (this._state)
                 {
@@ -301,9 +301,9 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                         // point places the vehicle. Its height is raised to at least 0.2, so a
                         // saved y of 0.05 comes back as 0.2.
                         this.startPosition = this.player.transform.position;
-                        if (!(this.startPosition.y >= (float)0.2f))
+                        if (!(this.startPosition.y >= 0.2f))
                         {
-                            this.startPosition.y = (float)0.2f;
+                            this.startPosition.y = 0.2f;
                         }
                         // The vehicle is parked far above the level while the next frames pass, so
                         // nothing touches it before it is placed.

@@ -38,7 +38,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                 // The cell is turned about the same pivot, (100.6, 0, 100.1), that the
                 // single-block placements below use, so cell and blocks share one centre of
                 // rotation.
-                GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotationAngle));
+                GameObject.Find(Keys.DFRR28_90137870e74b4c95b255b4dc5469dff82d467346f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(rotationAngle));
                 // Leave the wait loop on the first frame the load is done; the rotation above runs
                 // exactly once.
                 break;
@@ -161,7 +161,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             // range 0 to 3 is inclusive this is 0, 90, 180 or 270.
                             rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 = (int)(DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 + DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040);
-                            rotationPivot = new Vector3((float)64.8486, 0f, (float)136.0201);
+                            rotationPivot = new Vector3(64.8486f, 0f, 136.0201f);
                             DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = -59.5f;
                             if (WorldFlags.lotBlocks[(x), (y), (1), (0)] == blockId)
                             {
@@ -169,7 +169,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)pad3;
                                 rotationAmount = 0;
                                 DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 69.5f + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = 67 + DFRR28_ab756350fd28890541bd47326c66017cef4cafec;
                             }
                             if (WorldFlags.lotBlocks[(x), (y), (0), (1)] == blockId)
@@ -178,7 +178,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = 80.5f + DFRR28_15703581986ef5915ddb78d387eb93c7e667022f;
                                 rotationAmount = 270;
                                 DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = 157.5f;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = (int)(DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc + DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037);
                             }
                         }
@@ -191,7 +191,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             blockPosition = new Vector3(47.61055f + basePosition.x, .03f, 21.36634f + basePosition.z);
                             rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_87c6b1c4c2483600728f2fc20d0719a651a64d5a = 25f;
-                            rotationPivot = new Vector3((float)136.7946, 0f, (float)136.0201);
+                            rotationPivot = new Vector3(136.7946f, 0f, 136.0201f);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)pad4;
                             if (WorldFlags.lotBlocks[(x), (y), (0), (0)] == blockId)
                             {
@@ -199,14 +199,14 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                 DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = 43 - DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313;
                                 rotationAmount = 0;
                                 DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = 79 - DFRR28_07f397add46cece7602471eb2124abbcafefd1b1;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_51365c72d8a566d6d98852e58edb9299d0fa88bc = 46.25f;
                             }
                             if (WorldFlags.lotBlocks[(x), (y), (1), (1)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)pad5;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b = (int)(8 - DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af);
                                 rotationAmount = 90;
                                 DFRR28_70c596355aa9456033d0b2090f356d74ae270abe = 164.75f;
@@ -217,13 +217,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             blockPosition = new Vector3(-24.5f + basePosition.x, .03f, -50.63365f + basePosition.z);
                             rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_ace381196552f8d2f089c4ccf629030ddbca3267 + DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8;
-                            rotationPivot = new Vector3((float)64.8486, 0f, (float)63.9866);
+                            rotationPivot = new Vector3(64.8486f, 0f, 63.9866f);
                             DFRR28_07a1d0478bc8bb64ed357723db7cde3238aeb037 = DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974 + DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf;
                             if (WorldFlags.lotBlocks[(x), (y), (0), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 41;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_15703581986ef5915ddb78d387eb93c7e667022f = (int)pad6;
                                 rotationAmount = 90;
                                 DFRR28_30d41bc42b3d9017bac832a6f536b71ae0b139fa = DFRR28_ab756350fd28890541bd47326c66017cef4cafec - DFRR28_6bff038c59236987439e4dcc51455b3571a3297c;
@@ -232,7 +232,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_e98e61c2579f5461bc1d20ecb66ce145ff194313 = (int)pad7;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)(DFRR28_861dd72ec43371f38eec99b5837df3e06c63db66 - DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af);
                                 rotationAmount = 180;
                                 DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = -58;
@@ -250,13 +250,13 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             // it.
                             rotationAmount = 180;
                             DFRR28_e1d288875aed2562659f99ee087673e81b96fbcf = (int)(77 + DFRR28_b8a69af366005d418b57a6d8f22095e3ba21bc1f);
-                            rotationPivot = new Vector3((float)136.7946, 0f, (float)63.9866);
+                            rotationPivot = new Vector3(136.7946f, 0f, 63.9866f);
                             DFRR28_c0ff927fe74afd6e29f343a83c3f020ce8acc567 = (int)(DFRR28_96ad15641108d5759aeb43fa85e1d32001062b5b - DFRR28_cab6f0e1a5513814292e92a0a591ef3dbc0d3974);
                             if (WorldFlags.lotBlocks[(x), (y), (1), (0)] == blockId)
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_18f228cbe39feacfeb2b7e4fc3bf2c9ba4db0040 = 116;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_07f397add46cece7602471eb2124abbcafefd1b1 = 12 + DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0;
                                 rotationAmount = 180;
                                 DFRR28_7a40d3da791242040c5b27a62975500f62aca580 = 66.5f;
@@ -265,7 +265,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             {
                                 blockPosition = new Vector3(-24.5f + basePosition.x, .03f, 21.36634f + basePosition.z);
                                 DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
-                                rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                                rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                                 DFRR28_32606ab9dfe565baea07e3ed2ca2c34de7cc111c = (int)(22.25f - DFRR28_07f397add46cece7602471eb2124abbcafefd1b1);
                                 rotationAmount = 90;
                                 DFRR28_4a57953c0bcb386cd9bdf25ef4314b7bf0413039 = (int)pad8;
@@ -279,7 +279,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                             DFRR28_0c4433abb26b9e08e17fef4e2a3eb292eaea11ff = (int)pad9;
                             rotationAmount = SeededRandom.NextTableRandom(0,3)*90;
                             DFRR28_1f8c7cf1fb7531f75f494b45ca00f87257a231a0 = 105;
-                            rotationPivot = new Vector3((float)100.6, 0f, (float)100.1);
+                            rotationPivot = new Vector3(100.6f, 0f, 100.1f);
                             DFRR28_4e7850231c8710d3940478e7e782a26fab83aee8 = DFRR28_7a40d3da791242040c5b27a62975500f62aca580 - DFRR28_f3069d48484481ade4c2fe18e23f590888b94325;
                         }
                         // Each block is loaded and awaited on its own so that the object found
@@ -303,7 +303,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
                                     // moves the block around the pivot from its new position;
                                     // swapping the two gives a different placement.
                                     temp.transform.position = new Vector3(blockPosition.x, blockPosition.y, blockPosition.z);
-                                    temp.transform.RotateAround(rotationPivot, Vector3.up, (float)rotationAmount);
+                                    temp.transform.RotateAround(rotationPivot, Vector3.up, rotationAmount);
                                     DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd = 57.25f;
                                     temp.name = (Keys.DFRR28_127e224823d23356f8667b52ddac2085cd3482a2f());
                                     DFRR28_ab756350fd28890541bd47326c66017cef4cafec = (int)(DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af + DFRR28_f3069d48484481ade4c2fe18e23f590888b94325);
@@ -321,7 +321,7 @@ public partial class DFRR28_5a408256c92109f984fcd1ba08ccaa018c6c63e3 : LoadingOb
         {
             // The cell-wide turn for this x and y is applied to the anchor object last, after the
             // blocks were placed from its unturned position.
-            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3((float)100.6, 0f, (float)100.1), Vector3.up, (float)WorldFlags.streetRotations[(x), (y)]);
+            GameObject.Find(Keys.DFRR28_5d88852567fb3b7ef6d909246c584d1891d9bc69f()).transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, WorldFlags.streetRotations[(x), (y)]);
             DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af = DFRR28_13b4fb2e51ced13d94aae35fd771d3c23a36c0bd + DFRR28_464f88c7553a8f14ac2b2c9e57864596c49671af;
         }
         // New empty parent for the combined pieces; the two objects found below become its

@@ -239,7 +239,7 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
             // another 1.5 s before clearing the counter, 4.5 s in all.
             if (playerNum == 0)
             {
-                yield return new WaitForSeconds((float) 3);
+                yield return new WaitForSeconds(3f);
                 DFRR28_738c731468d9347c8b0a71d0849dbc0eb25aca80 = -17.5f;
                 GameSession.ResetWindows();
                 DFRR28_bbf443249a1900591f4f9e3aa83a505286e2b543 = 87 - DFRR28_7af82ef537eb2fcd83ea01f30656d5ff55e0b348;

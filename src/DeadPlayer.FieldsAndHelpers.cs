@@ -1,5 +1,5 @@
 // DeadPlayer: the readable copy of the handler PlayerHandler's death routine and of the death stamp's integrity check (as the
-// look-alike handler _8dc2fe58 has it). Its fields are the handler's (the voice body, the manifest, the rigidbody and
+// look-alike handler PlayerCore has it). Its fields are the handler's (the voice body, the manifest, the rigidbody and
 // collider, the death stamp and dead flag), its parts the handler's (the animator's bodies, the bandit record's loot
 // share, the four parts told of the death); the scratch values its filler steps write and read back are typed from
 // their use; its helpers are the calls the routine makes in their place. The attacker's weapon it reads is the weapon

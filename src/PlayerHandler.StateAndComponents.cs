@@ -109,7 +109,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public virtual RemotePlayerSync DFRR28_b4eaa7cb7df5a2a0c3b9e40b446f9d19721a1a56() => DFRR28_23dc7cbc7457506cfbd76f8447b3a79b0cbd2787;
     public virtual TPSController DFRR28_6c2d74b1b0ca37ba82a206297fa5db24ce63f43a() => DFRR28_676d6eb098892674896be740a424fe9ce718ff47;
     // The health indicator component and the debug-view test, as the player class (_9e65a1bb) hands
-    // them out; the PvP status and the two markers (_8dc2fe58's sL, mL) a remote copy drops.
+    // them out; the PvP status and the two markers (PlayerCore's sL, mL) a remote copy drops.
     public PlayerEffects DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public virtual PlayerEffects DFRR28_cc86d49a3c55aa2548f6ac51b1cb13cbde87b830() => DFRR28_47775d633bf46841690df4ca38a81dee3e337646;
     public virtual bool DFRR28_1c3a6023a93e37cfea7f9dbee794d73fb771f826() => wDbg;
@@ -119,7 +119,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public GameObject sL;
     public GameObject mL;
     // The name and look the spawn (ObjectCacheMethods) gives the character (the name is the one the party list
-    // and the score board draw, below), the status bar a non-local copy drops (_8dc2fe58's pSB), and its slot,
+    // and the score board draw, below), the status bar a non-local copy drops (PlayerCore's pSB), and its slot,
     // set as the other components' SetPlayerNum.
     public string playerName { get { return DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689; } set { DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689 = value; } }
     public string playerLook;
@@ -146,7 +146,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public virtual Collider DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4() => playerCollider;
 
     // The damage the explosions, hitboxes and projectiles deal to a player: the public entry of the damage routine
-    // (as DFRR28_8dc2fe58's entry of the same name hands its arguments to its own routine).
+    // (as PlayerCore's entry of the same name hands its arguments to its own routine).
     public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float amount, int index, bool enabled, int id, int pn, bool local)
     {
         TakeHitFrom(amount, index, enabled, id, pn, local);
@@ -162,14 +162,14 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         if (hitEffectLength > 0) hitEffectLength--;
     }
 
-    // The name and clan the score board draws over the player (as the look-alike handler _8dc2fe58 holds them).
+    // The name and clan the score board draws over the player (as the look-alike handler PlayerCore holds them).
     public string DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689 = string.Empty;
     public string DFRR28_20ad7af66a6dea6249d0dfabb12af3ae796a5cf8 = string.Empty;
 
     // The rates table the damage routines read (reduction, its chance, the survive chance), as the look-alike
     // handler's GetRates hands out its own.
-    private System.Collections.Generic.Dictionary<string, string> DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84 = new System.Collections.Generic.Dictionary<string, string>();
-    public virtual System.Collections.Generic.Dictionary<string, string> DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6() => DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84;
+    private System.Collections.Generic.Dictionary<string, string> rates = new System.Collections.Generic.Dictionary<string, string>();
+    public virtual System.Collections.Generic.Dictionary<string, string> DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6() => rates;
 
     // Each physics step runs the frame routine (map bounds, the main player's position record, stray copies
     // removed), as the classes of the same shape (_15f1c812, _158e757d) and the handler's readable copies (Player,
@@ -180,7 +180,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     }
 
     // The frame's refresh (the look PlayerEffects also asks for it after its update): the lights, as the look-alike
-    // player core _8dc2fe58 (Update = UpdateLights) switches them: spot, male and female torches on at night or
+    // player core PlayerCore (Update = UpdateLights) switches them: spot, male and female torches on at night or
     // indoors while alive, off otherwise; the spot and male torch stay off with lights disabled or at low quality.
     public GameObject mFL;
     public GameObject fFL;

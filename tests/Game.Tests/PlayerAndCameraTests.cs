@@ -392,7 +392,7 @@ public class PlayerAndCameraTests
         PlayerLoop.Reset();
         DayCycle.appliedTimeOfDay = "-1";
         WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 = false;
-        DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de core = new GameObject("Player").AddComponent<DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de>();
+        PlayerCore core = new GameObject("Player").AddComponent<PlayerCore>();
         core.fFL = new GameObject("Flashlight");
         core.fFL.SetActive(false);
         PlayerLoop.RunFrame();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour {
+public partial class PlayerCore : MonoBehaviour {
 
 	public virtual Rigidbody GetRigidbody() {
 		return DFRR28_8c5eb4f202cdddf5f32c6a28f133dff4b47eeaa3;
@@ -30,12 +30,12 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 	}
 
 	public virtual Dictionary<string,string> GetRates() {
-		return DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84;
+		return rates;
 	}
 
 	public virtual void LoadRates() {
 	// Cleared first, so an early return below leaves an empty table, not stale rates.
-	DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84.Clear();
+	rates.Clear();
 	int index = DataTables.DFRR28_359e7746d56c5b4330b7360346a9ca056c733fc8(
 			StringPrefs.GetSavedValue(
 				Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(
@@ -59,7 +59,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
 				}
 				// Keys and values are trimmed before conversion. A repeated key keeps its last
 				// value.
-				DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84[SecureValue.Protect(pair[0].Trim())] = SecureValue.Protect(pair[1].Trim());
+				rates[SecureValue.Protect(pair[0].Trim())] = SecureValue.Protect(pair[1].Trim());
 			}
 		}
 }

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour
+public partial class PlayerCore : MonoBehaviour
 {
     public virtual void DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(float amount, int index, bool enabled, int id, int pn, bool local)
     {

@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour
+public partial class PlayerCore : MonoBehaviour
 {
     public bool wDbg;
     public bool cCall;
@@ -68,7 +68,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehav
     /// <summary>
     /// Created with the component, so this dictionary is never null unless it is reassigned.
     /// </summary>
-    private System.Collections.Generic.Dictionary<string, string> DFRR28_06440ac965a0c09ea32e46729f5605bc186f9c84 = new System.Collections.Generic.Dictionary<string, string>();
+    private System.Collections.Generic.Dictionary<string, string> rates = new System.Collections.Generic.Dictionary<string, string>();
     [NonSerialized]
     public int DFRR28_913d4614bcb2e5e2bc0664bea1a1dc50733691f3 = 0;
     private float DFRR28_95e58903fa810b14941048bfec7ce828443812ab = 0f;

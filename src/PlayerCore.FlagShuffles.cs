@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : MonoBehaviour
+public partial class PlayerCore : MonoBehaviour
 {
     /// <summary>
     /// Mixes the shared values from fixed constants and ignores all five arguments. The order

@@ -10,7 +10,7 @@ using Boo.Lang.Runtime.DynamicDispatching;
 using System.ComponentModel;
 using Boo.Lang.Runtime.Execution;
 
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngine.MonoBehaviour
+public partial class PlayerCore : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Any input containing a comma returns false before parsing, so comma-separated or
@@ -63,15 +63,15 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
     internal sealed class ji : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         internal object passValue;
-        internal DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de owner;
-        public ji(object pass,DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self)
+        internal PlayerCore owner;
+        public ji(object pass,PlayerCore self)
         {
             passValue = pass;
             owner = self;
         }
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.ji.jj(passValue, owner);
+            return new PlayerCore.ji.jj(passValue, owner);
         }
         [Serializable]
         internal sealed class jj : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
@@ -84,8 +84,8 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             internal Weapon shooter;
             internal UnityEngine.Vector3 shotDirection;
             internal object passValue;
-            internal DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de owner;
-            public jj(object pass,DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de self)
+            internal PlayerCore owner;
+            public jj(object pass,PlayerCore self)
             {
                 passValue = pass;
                 owner = self;
@@ -122,7 +122,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // This is made kinematic here, and the same object is destroyed further down.
                 // Physics stops acting on it for the rest of this frame.
                 owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41().isKinematic = true;
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = ((int)(DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19));
+                PlayerCore.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = ((int)(PlayerCore.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d + PlayerCore.DFRR28_1563fbd505df3a1399abe59f34a35b496b4a0a19));
                 audioSource = owner.bodyObject.GetComponent<UnityEngine.AudioSource>();
                 // Stop first so the old clip does not keep playing when the clip is replaced.
                 audioSource.Stop();
@@ -130,22 +130,22 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(clip is UnityEngine.AudioClip))clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip,typeof(UnityEngine.AudioClip));
                 source.clip = ((UnityEngine.AudioClip)(clip));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(filler1);
+                PlayerCore.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(filler1);
                 audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 26f;
+                PlayerCore.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 26f;
                 // Volume comes from the character's world position, so the death sound scales with
                 // where the body is.
                 audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component)(owner)).transform.position);
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler2);
+                PlayerCore.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler2);
                 audioSource.Play();
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = -58;
+                PlayerCore.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4 = -58;
                 // The female spawn point is the default. It is replaced only when gender matches
                 // the value below, so any other gender value gets the female point.
                 spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainFemale;
                 if(owner.gender == Keys.DFRR28_ee659dc21bfcc0ec9972ef7c0b8d67d3546edf55f())
                 {
                     spawnPoint = owner.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().mainMale;
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
+                    PlayerCore.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7 = PlayerCore.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 - PlayerCore.DFRR28_f2247240648ca6e806c06ef059115ac08dd5c1a4;
                 }
                 object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetObject", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_087f9c6363553a96b944b94ae8f072442246a99bf()))},typeof(UnityEngine.MonoBehaviour));
                 if(!(prefab is UnityEngine.Object))prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab,typeof(UnityEngine.Object));
@@ -169,34 +169,34 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                     // clip with the same volume rule. Its lifetime follows the ragdoll, not the
                     // original source.
                     audioSource = ((UnityEngine.Component)(spawned)).gameObject.AddComponent<UnityEngine.AudioSource>();
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b = (int)(filler3);
+                    PlayerCore.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b = (int)(filler3);
                     audioSource.Stop();
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(filler4);
+                    PlayerCore.DFRR28_ee7fbba4d394753b28c7b7d359b03d39bdcac3dd = (int)(filler4);
                     UnityEngine.AudioSource newSource = audioSource;
                     object newClip = UnityScript.Lang.UnityRuntimeServices.Invoke(owner.manifest, "GetAudioClip", new object[]{(object)(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(owner.gender,Keys.DFRR28_f292068eb58955ebccd037988e9d0757159c7873f()))},typeof(UnityEngine.MonoBehaviour));
                     if(!(newClip is UnityEngine.AudioClip))newClip = Boo.Lang.Runtime.RuntimeServices.Coerce(newClip,typeof(UnityEngine.AudioClip));
                     newSource.clip = ((UnityEngine.AudioClip)(newClip));
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
+                    PlayerCore.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = (int)(13.75f - PlayerCore.DFRR28_f8abf580e98f0d2d5c4f3ffe59b749a8faccc63e);
                     audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = 10;
+                    PlayerCore.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = 10;
                     audioSource.volume = BarricadeStore.ProximityWeight(((UnityEngine.Component)(owner)).transform.position);
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 77;
+                    PlayerCore.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = 77;
                     audioSource.Play();
-                    DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
+                    PlayerCore.DFRR28_e007839441d02f672553921eac5e9512876f00e3 = PlayerCore.DFRR28_e752aa132fc52367c64209d29f01c799f5744b22 + PlayerCore.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
                 }
                 // This runs while spawnPoint is still active, because the spawn point is disabled
                 // right after.
                 Difficulty.CopyTransformsRecursively(spawnPoint,spawned);
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler5);
+                PlayerCore.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666 = (int)(filler5);
                 ((UnityEngine.Component)(spawnPoint)).gameObject.SetActive(false);
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 67.25f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
+                PlayerCore.DFRR28_64b602f755a7544e93b0cb3765525971e6a82c65 = 67.25f + PlayerCore.DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd;
                 // The two objects are destroyed only after their state has been read and the
                 // ragdoll has been placed. Moving these earlier would break the calls above that
                 // use them.
                 UnityEngine.Object.Destroy(((UnityEngine.Object)(owner.DFRR28_767b48667e7fc84dc23189859f66872940ed5a41())));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_d86291428046bb11447bc352227af90712e93943 = (int)(filler6);
+                PlayerCore.DFRR28_d86291428046bb11447bc352227af90712e93943 = (int)(filler6);
                 UnityEngine.Object.Destroy(((UnityEngine.Object)(owner.DFRR28_4758b1e198f3cd7f2e9ee3c983ca9bd3e05d91a4())));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = (int)(filler7);
+                PlayerCore.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552 = (int)(filler7);
                 // Bandits never get the impact push. Other characters get it only if a last hitter
                 // is recorded.
                 if(!owner.isABandit && owner.lastHitByPlayerGO != null)
@@ -225,14 +225,14 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
                 // The fetched string goes through UnityScript parseInt before conversion. The
                 // result is stored as Int32 here, while the same value is stored as Int64 below.
                 owner.DFRR28_d50fc0c4d711917c49d554f7ff8ea9a917777d12 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(owner.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
+                PlayerCore.DFRR28_13ab065af084c9975e570c6387d01849a8592064 = PlayerCore.DFRR28_202b15c905269b94bfb638e44b133663f6e24762 + PlayerCore.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 owner.DFRR28_3eb917c63053596780c57044c12e22e96c01295e = true;
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 84.5f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
+                PlayerCore.DFRR28_13971c89b0ff7df339e6ff530d321517dd195d4d = 84.5f + PlayerCore.DFRR28_6cb3a93e4a44b89aec8c9e07b010e56fbb2bb8f1;
                 // playerNum indexes the shared arrays directly, so it must be within their length.
                 NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[owner.playerNum] = true;
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
+                PlayerCore.DFRR28_729cf4d96d0deecc8267ee8eace5934c0c13e064 = 74 - PlayerCore.DFRR28_e007839441d02f672553921eac5e9512876f00e3;
                 NetworkSettings.DFRR28_fbf096bd7f606598149773d5d7cd32d83e207a1c[owner.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(NetworkSettings.DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(UnityScript.Lang.UnityBuiltins.parseInt(StringPrefs.GetSavedValue(Keys.DFRR28_b16707d1f39f83e6b989b66f855558e602058dc2f()))));
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 124.75f;
+                PlayerCore.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 124.75f;
                 // Any nonzero playerNum ends here with no waits. Only playerNum 0 goes on to the
                 // timed steps.
                 if(owner.playerNum != 0)
@@ -247,22 +247,22 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngi
             }
             private bool ResumeAfterFirstWait()
             {
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = 78.75f + DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
+                PlayerCore.DFRR28_55fdb3f17792eeec678b74a47ce40c79f8a284f7 = 78.75f + PlayerCore.DFRR28_891fd247a502ca87c983744c74424508e5c0cfe7;
                 // These two calls run back to back after the first wait, in this order.
                 GameSession.ResetWindows();
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 = 24;
+                PlayerCore.DFRR28_70a5ac3c564728b18fffe32d527fb6e4cfdc9d68 = 24;
                 GameSession.DFRR28_2e4c6463ca3fc2b28e9b2cb328a7839f6d53cce3();
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 50 - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552;
+                PlayerCore.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = 50 - PlayerCore.DFRR28_0ee8b6af4e1a60cbb7ce922bdd3d983e31c53552;
                 // Wait a further 1.5 s, so the final step runs about 4.5 s after the death
                 // started.
                 return Yield(3, new UnityEngine.WaitForSeconds(1.5f));
             }
             private void ResumeAfterSecondWait()
             {
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 80;
+                PlayerCore.DFRR28_bb2323b14cdee4f91477ca054a36de67bd81fc1f = 80;
                 // Reset to 0 as the last effect of the sequence.
                 BarricadeStore.DFRR28_b9fbc82777fb251285e65504aeb96c9b8df6cc9f = 0;
-                DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b - DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;
+                PlayerCore.DFRR28_753feb27f8a188d715a47146ca6ae91cceb205f7 = PlayerCore.DFRR28_6361e65fc7515574abaccdb6e1769b80cd62446b - PlayerCore.DFRR28_c26201d64418fc918b124d2d1a05109aa8cdf666;
             }
             private bool Finish()
             {

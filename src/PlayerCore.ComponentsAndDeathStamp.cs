@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de: members its parts use and no file holds, typed from their use.
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de : UnityEngine.MonoBehaviour
+// PlayerCore: members its parts use and no file holds, typed from their use.
+public partial class PlayerCore : UnityEngine.MonoBehaviour
 {
 
     // Values the files use and no file declares, typed from their use.

@@ -1,7 +1,7 @@
 using String = System.String;
 using BindingFlags = System.Reflection.BindingFlags;
 
-public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
+public partial class PlayerCore
     : UnityEngine.MonoBehaviour
 {
     /// <summary>
@@ -13,7 +13,6 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         bool t0 = (bool)true;
         float t1 = (float)24.75f;
         float t2 = (float)88.5f;
-        DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de t3 = (DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de)this;
         // Clamping is skipped in debug mode. Otherwise it runs only when the first shared flag is
         // off or the second one is true.
         if (!this.wDbg)
@@ -98,7 +97,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
                     (this.playerNum, (System.Object)this.wDbg);
                 }
             }
-        t3.DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
+        DFRR28_c68ce3be2474fed1202eeeacb1f10e0ca466269c();
         DFRR28_b29c29b997b5e110f91c563557a4d4256cffeadd = (int)t1;
         // Only player 0 writes the shared main-player position. Other fighters never update it.
         if (this.playerNum
@@ -144,7 +143,7 @@ public partial class DFRR28_8dc2fe58ac0fba1c92c689e0d9dd8f4a8d8970de
         if (!this.wDbg && (UnityEngine.Object)NetworkSettings
         .playerObjects[this.playerNum] != (UnityEngine.Object)this.gameObject)
             UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
-        t3.DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
+        DFRR28_89fe35fec9ee86c720d62970b712532dc739ca3c();
         DFRR28_202b15c905269b94bfb638e44b133663f6e24762 = (int)(38 + DFRR28_3fb0dcd2490c3590b4d4486debd8ffa9742618cc);
     }
 

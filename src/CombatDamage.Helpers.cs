@@ -108,7 +108,7 @@ public partial class CombatDamage
     /// <summary>The quality level the hit scaling reads as a rank.</summary>
     private static class Progression
     {
-        public static float rank { get { return GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0; } }
+        public static float rank { get { return GraphicsOptions.averageFrameRate; } }
     }
 
     private static class SettingsStore

@@ -41,22 +41,22 @@ public partial class DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8 : MonoBehav
 
         // Only hits with attackerId above zero are scaled by tier, each tier from its bound down to
         // the next one's: at 15, 10 damage becomes 15; at 10, it becomes 20.
-        if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12 && GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 20 && attackerId > 0) {
+        if (GraphicsOptions.averageFrameRate >= 12 && GraphicsOptions.averageFrameRate < 20 && attackerId > 0) {
             hurtDamage = hurtDamage * 1.5f;
             DFRR28_844cb30fd7d8a187bf97e5b34549424496729b5e = (int)fillerA;
-        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6 && GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 12 && attackerId > 0) {
+        } else if (GraphicsOptions.averageFrameRate >= 6 && GraphicsOptions.averageFrameRate < 12 && attackerId > 0) {
             hurtDamage = hurtDamage * 2;
             DFRR28_fb485122523c7e9383af0b4c3f6924e42dd8b024 = 79.25f - DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
-        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3 && GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 6 && attackerId > 0) {
+        } else if (GraphicsOptions.averageFrameRate >= 3 && GraphicsOptions.averageFrameRate < 6 && attackerId > 0) {
             hurtDamage = hurtDamage * 4;
             DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a = (int)(35.75f + DFRR28_7c48ca6559fe04ce71ee624342f6a625d2fbdd5a);
-        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2 && GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 3 && attackerId > 0) {
+        } else if (GraphicsOptions.averageFrameRate >= 2 && GraphicsOptions.averageFrameRate < 3 && attackerId > 0) {
             hurtDamage = hurtDamage * 8;
             DFRR28_24df98abfaedc279d056c1439fe5200985016b3b = (int)(59 + DFRR28_e1cfc7ef3bcebc481efe42b330d08ce875b63268);
-        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1 && GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 2 && attackerId > 0) {
+        } else if (GraphicsOptions.averageFrameRate >= 1 && GraphicsOptions.averageFrameRate < 2 && attackerId > 0) {
             hurtDamage = hurtDamage * 16;
             DFRR28_1df372694fa7c19c6c99ce78757ac6c0017b0570 = -36.25f;
-        } else if (GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 1 && attackerId > 0) {
+        } else if (GraphicsOptions.averageFrameRate < 1 && attackerId > 0) {
             hurtDamage = hurtDamage * 32;
             DFRR28_0bf1661c9d9f8f35580f41fd6ef5392ef0baa5b2 = DFRR28_05505ac89cb960c9d69a16b9d1e7c84138a9955f - DFRR28_1f3d4c0f99c6541d41701ce8eb0f6261706898ea;
         }

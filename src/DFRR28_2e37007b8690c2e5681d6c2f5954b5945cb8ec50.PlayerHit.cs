@@ -48,32 +48,32 @@ public partial class DFRR28_2e37007b8690c2e5681d6c2f5954b5945cb8ec50 : UnityEngi
         // Damage is scaled up when this value is low and there is a real attacker (attackerId >
         // 0). Each step holds the values from its threshold down to the next one, so the lower
         // the value, the steeper the multiplier. Example: value 10, damage 8 gives 16.
-        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 12) && attackerId > 0)
+        if (!(GraphicsOptions.averageFrameRate >= 20) && !(GraphicsOptions.averageFrameRate < 12) && attackerId > 0)
         {
             damage *= 1.5f;
             DFRR28_f5102771839ae630d05572ddea4d4cfed63e052d = (int)(DFRR28_21203315bb17184bbad6e30026ee3876100c0e75 + DFRR28_c5a125ba98100432c5eb066180605eb3b06500d9);
         }
-        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 6) && attackerId > 0)
+        else if (!(GraphicsOptions.averageFrameRate >= 12) && !(GraphicsOptions.averageFrameRate < 6) && attackerId > 0)
         {
             damage *= 2f;
             DFRR28_b95c4e8fd76f59973bf631e05a1286857d0d1c1b = -16.5f;
         }
-        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 3) && attackerId > 0)
+        else if (!(GraphicsOptions.averageFrameRate >= 6) && !(GraphicsOptions.averageFrameRate < 3) && attackerId > 0)
         {
             damage *= 4f;
             DFRR28_844d303c256e6dac91d2a5a3aad86a393c369c43 = DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78 - DFRR28_84d05f5b631f3ad376fd48d6a744490da2652038;
         }
-        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 2) && attackerId > 0)
+        else if (!(GraphicsOptions.averageFrameRate >= 3) && !(GraphicsOptions.averageFrameRate < 2) && attackerId > 0)
         {
             damage *= 8f;
             DFRR28_4e676fde1fe36315957ebc58d30dade77fa473b6 = (int)(27 - DFRR28_9848a71d0e9956dbf79206e2101f1995245cdc78);
         }
-        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 1) && attackerId > 0)
+        else if (!(GraphicsOptions.averageFrameRate >= 2) && !(GraphicsOptions.averageFrameRate < 1) && attackerId > 0)
         {
             damage *= 16f;
             DFRR28_6ea8db20619a5a1855cc073da29678a06db1fb1e = (int)(DFRR28_b4349a9e239044a1030cfefe50fe2b0d8f8eddfe - DFRR28_31fff141b0b34a47342a9014aa817b0165d150d6);
         }
-        else if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
+        else if (!(GraphicsOptions.averageFrameRate >= 1) && attackerId > 0)
         {
             damage *= 32f;
             DFRR28_bc1ab4d8cc2a98d443db10164190c377dfe57b99 = 91;

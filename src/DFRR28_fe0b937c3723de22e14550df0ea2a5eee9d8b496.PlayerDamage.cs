@@ -48,37 +48,37 @@ public partial class DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496 : UnityEngi
         DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656 = (int)value2;
         // The tests run in order and the first one that holds applies. A value of 20 or more
         // leaves damage unscaled. Hits with attackerId 0 or below are never scaled here.
-        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 12) && attackerId > 0)
+        if (!(GraphicsOptions.averageFrameRate >= 20) && !(GraphicsOptions.averageFrameRate < 12) && attackerId > 0)
             {
                 damage *= 1.5f;
                 DFRR28_e0ba5a8b38aefed201aa4c2a0358a3c684e29a38 = (int)value3;
             }
         else
-            if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 12) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 6) && attackerId > 0)
+            if (!(GraphicsOptions.averageFrameRate >= 12) && !(GraphicsOptions.averageFrameRate < 6) && attackerId > 0)
                 {
                     damage *= 2f;
                     DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 = 99.25f;
                 }
             else
-                if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 6) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 3) && attackerId > 0)
+                if (!(GraphicsOptions.averageFrameRate >= 6) && !(GraphicsOptions.averageFrameRate < 3) && attackerId > 0)
                     {
                         damage *= 4f;
                         DFRR28_6555b3313d83da0080db37d94bf3f874ebe8c843 = (int)(DFRR28_cc6753e42689d69f040bb4debc8ab04214f268e4 + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc);
                     }
                 else
-                    if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 3) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 2) && attackerId > 0)
+                    if (!(GraphicsOptions.averageFrameRate >= 3) && !(GraphicsOptions.averageFrameRate < 2) && attackerId > 0)
                         {
                             damage *= 8f;
                             DFRR28_85e1b1650c5fff2f5fa556f0f75c0a779b019610 = 70.25f + DFRR28_f4e02b835494333d4edb316b341e338c2d1658bc;
                         }
                     else
-                        if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 2) && !(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 < 1) && attackerId > 0)
+                        if (!(GraphicsOptions.averageFrameRate >= 2) && !(GraphicsOptions.averageFrameRate < 1) && attackerId > 0)
                             {
                                 damage *= 16f;
                                 DFRR28_296d83066a200ee34098d059a6a18e845ac63348 = (int)value4;
                             }
                         else
-                            if (!(GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 1) && attackerId > 0)
+                            if (!(GraphicsOptions.averageFrameRate >= 1) && attackerId > 0)
                                 {
                                     damage *= 32f;
                                     DFRR28_45fa2efccb282377e73972b13a4f392042646829 = DFRR28_1f169e36686f4b88f4c32cc5e3a7569da44bc656 - DFRR28_d70295b8cd21659a2273d444ae61b12329afaa68;

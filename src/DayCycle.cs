@@ -154,7 +154,7 @@ public class DayCycle : MonoBehaviour
             // targets. That method clears the flag once everything is close enough.
             DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce = true;
         }
-        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 >= 2)
+        if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && GraphicsOptions.graphicsLevel >= 2)
         {
             DFRR28_1d37a29aaf46bb467d9bfea746cd081eda65e139 = (string)RuntimeServices.Coerce(timeOfDay, typeof(string));
             DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7[] found = (DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7[])UnityEngine.Object.FindObjectsOfType(typeof(DFRR28_26fb5200f89c0b3e98c5cd638353eac94a016ee7));
@@ -168,7 +168,7 @@ public class DayCycle : MonoBehaviour
         // At values 0 and 1 of this setting, every scene light is switched off except the cached
         // sun light and lights matched by root tag, own name or root name. This runs on every
         // apply, so lights enabled in between are switched off again.
-        if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+        if (GraphicsOptions.graphicsLevel == 0 || GraphicsOptions.graphicsLevel == 1)
         {
             Light[] foundLights = (Light[])UnityEngine.Object.FindObjectsOfType(typeof(Light));
             int lightIndex = 0;
@@ -259,7 +259,7 @@ public class DayCycle : MonoBehaviour
             DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0f;
         }
         RenderSettings.ambientLight = new Color(GameSession.ambientBrightness, GameSession.ambientBrightness, GameSession.ambientBrightness, 1f);
-        if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+        if (GraphicsOptions.graphicsLevel == 0)
         {
             // The eased ambient tint is added on top only when the setting is 0. Adding it to a
             // colour that is already bright can push channels above 1.

@@ -4,6 +4,6 @@ public static class DeviceInfo
 {
     public static bool IsLowEnd()
     {
-        return GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0;
+        return GraphicsOptions.graphicsLevel == 0;
     }
 }

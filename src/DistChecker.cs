@@ -131,7 +131,7 @@ public class DistChecker : MonoBehaviour
 
 							foreach (Light light in lights)
 							{
-								if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
+								if (GraphicsOptions.graphicsLevel <= 1)
 								{
 									light.enabled = false;
 								}
@@ -172,7 +172,7 @@ public class DistChecker : MonoBehaviour
 							{
 								// Large objects also lose their lights on low-end devices, while
 								// small ones check the quality level alone.
-								if (DeviceInfo.IsLowEnd() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 <= 1)
+								if (DeviceInfo.IsLowEnd() || GraphicsOptions.graphicsLevel <= 1)
 								{
 									bigLight.enabled = false;
 								}

@@ -262,7 +262,7 @@ public partial class EffectPools : MonoBehaviour
 		GameObject grenade = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)grenadeExplosion, (Vector3)position, Quaternion.identity), typeof(GameObject));
 		// Smoke follows the global setting at spawn time. Changing the setting later does not
 		// affect explosions already placed.
-		grenade.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		grenade.GetComponent<Detonator>().SetSmoke(GraphicsOptions.explosionSmoke);
 		DFRR28_158e757d50ddc7cb326953bb66136b652864b266 component = (DFRR28_158e757d50ddc7cb326953bb66136b652864b266)grenade.GetComponent(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -306,7 +306,7 @@ public partial class EffectPools : MonoBehaviour
 		// Blood-based explosions spawn 2 units above the given position. position must support
 		// adding a Vector3.
 		GameObject bloodExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "bloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
-		bloodExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		bloodExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.explosionSmoke);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)bloodExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -321,7 +321,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Same setup as the plain blood explosion, using the winter prefab.
 		GameObject winterExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "winterBloodExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
-		winterExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		winterExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.explosionSmoke);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a component = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)winterExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -335,7 +335,7 @@ public partial class EffectPools : MonoBehaviour
 	{
 		// Same setup as the plain blood explosion, using the scream prefab.
 		GameObject screamExplosion = (GameObject)Boo.Lang.Runtime.RuntimeServices.Coerce(UnityEngine.Object.Instantiate((UnityEngine.Object)UnityScript.Lang.UnityRuntimeServices.GetProperty(effectManifest, "screamExplosion"), (Vector3)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", position, new Vector3(0f, 2f, 0f)), Quaternion.identity), typeof(GameObject));
-		screamExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+		screamExplosion.GetComponent<Detonator>().SetSmoke(GraphicsOptions.explosionSmoke);
 		DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a mainComponent = (DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a)screamExplosion.GetComponent(typeof(DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a));
 		mainComponent.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		mainComponent.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
@@ -354,7 +354,7 @@ public partial class EffectPools : MonoBehaviour
 	public static void DFRR28_5884e888bc74cd3f5c7398f3d94ace63978731ac(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
 	{
 		// With the global blood switch off, no spray, decal or timestamp is produced.
-		if (!GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		if (!GraphicsOptions.bloodEffects) return;
 		float spread = range / 10f;
 		// Stores the real time of the latest blood spray. realtimeSinceStartup keeps counting
 		// while the game is paused or time-scaled.
@@ -413,7 +413,7 @@ public partial class EffectPools : MonoBehaviour
 
 	public static void SpawnWideBloodSpray(Vector3 position, Quaternion rotation, int crit, bool flag, float range)
 	{
-		if (!GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b) return;
+		if (!GraphicsOptions.bloodEffects) return;
 		float spread = range / 5f;
 		lastBloodSprayTime = UnityEngine.Time.realtimeSinceStartup;
 		int sprayCount = 1;

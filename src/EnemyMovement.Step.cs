@@ -168,7 +168,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 var rb = DFRR28_ac14ae3301c650b44ab9acf959f9f15348b42850;
                 // Quaternion.Slerp clamps t to the range 0..1, so a large product snaps straight
                 // to the facing target instead of overshooting.
-                rb.MoveRotation(UnityEngine.Quaternion.Slerp(DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d.rotation, look.rotation, turnStep * 1f * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a));
+                rb.MoveRotation(UnityEngine.Quaternion.Slerp(DFRR28_21c2a6dd4911c00a06a5d2c18a8b84386da5150d.rotation, look.rotation, turnStep * 1f * GraphicsOptions.scaledFixedDeltaTime));
                 DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                 DFRR28_0eb6587cccadee37d4e461cd75566335481303e1 = (int)col;
                 var pos = target.transform.position;
@@ -205,10 +205,10 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     // compared field. It then checks whether the body ended up farther from the
                     // last planned position than a quarter of speed times the factor; with speed 4
                     // and factor 0.02 that tolerance is 0.02.
-                    if (DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == restingObject) if (rbPos.x > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.x < DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || rbPos.z > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z + speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f || !(rbPos.z >= DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z - speed * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .25f)) {
+                    if (DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == restingObject) if (rbPos.x > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.x < DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x - speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.z > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || !(rbPos.z >= DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z - speed * GraphicsOptions.scaledFixedDeltaTime * .25f)) {
                         // Stuck time accumulates only while this value is above 2.
                         if (!(DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 <= 2f)) {
-                            stuckTime += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
+                            stuckTime += GraphicsOptions.scaledFixedDeltaTime;
                             DFRR28_0ef10d04feefe9ac5d8cbe238521dca272c8c094 = 41.25f;
                         }
                         stuckLimit = 0.1f;
@@ -235,7 +235,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     // The full step is projected from the body's current position. Its probe copy
                     // is raised to a fixed height of 0.7 so the clearance test does not hit the
                     // floor.
-                    UnityEngine.Vector3 les = rbPos + dir * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a, lesa = les;
+                    UnityEngine.Vector3 les = rbPos + dir * GraphicsOptions.scaledFixedDeltaTime, lesa = les;
                     lesa.y = 0.7f;
                     // The full planned step is stored even when only a half step or no step is
                     // taken. The stuck test on the next frame measures against this value.
@@ -254,7 +254,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         SecureValue.DFRR28_06c2f67e5e292eee730ed2034011ce0851a43616(rb.position, les);
                         DFRR28_779d93c9465fee7f5b502f09ba83d1ea25ddaa7b = (int)(63.5f + DFRR28_db72392911d97dd36d641bec1a035973e915fca2);
                     } else {
-                        les = rbPos + dir * GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a * .5f;
+                        les = rbPos + dir * GraphicsOptions.scaledFixedDeltaTime * .5f;
                         DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38 = DFRR28_0f9025b5dc2fd0aeef513e09a95eca6bd0bfd6d4 + DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7;
                         lesa = les;
                         DFRR28_0da1cbf2ba036000dc49112dcbfe2c70521047eb = (int)(28.5f - DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38);

@@ -97,7 +97,7 @@ public partial class EnemyRoot : MonoBehaviour
             // Lights are switched off when either setting check holds; otherwise they are switched
             // on. The cast assumes every entry is a Light, which GetComponentsInChildren<Light> in
             // InitializeAppearance provides.
-            if (DayCycle.IsDaytime() || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+            if (DayCycle.IsDaytime() || GraphicsOptions.graphicsLevel == 0)
             {
                 (lights[i] as Light).enabled = false;
             }

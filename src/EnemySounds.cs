@@ -257,7 +257,7 @@ public partial class EnemySounds : MonoBehaviour
 	{
 		if (enemyComponents.GetMovement().IsMovingToTarget())
 		{
-			footstepTimer += GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a;
+			footstepTimer += GraphicsOptions.scaledFixedDeltaTime;
 			// Written as "not less than" so the step fires as soon as the timer reaches
 			// footstepTime; the timer restarts at zero rather than keeping the overshoot.
 			if (!(footstepTimer < footstepTime))

@@ -146,7 +146,7 @@ public partial class GameSession : MonoBehaviour
         // When this field is 0, an extra colour is added on top of the grey ambient light. Only
         // the slider value is stored and saved below, never the summed colour, so reloading
         // rebuilds the same sum instead of adding the offset twice.
-        if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+        if (GraphicsOptions.graphicsLevel == 0)
             RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
         ambientBrightness = brightness;
         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
@@ -181,9 +181,9 @@ public partial class GameSession : MonoBehaviour
     {
         // The flag is written before the branch reads it, so the camera effect always matches the
         // stored flag.
-        GraphicsOptions.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = RuntimeServices.UnboxBoolean(noiseOn);
+        GraphicsOptions.cameraNoise = RuntimeServices.UnboxBoolean(noiseOn);
         DFRR28_e51e55a24ba0a26c0fd50ee4e61a9551555cd819 = 56 + DFRR28_14af0a7ea271752a73dab49bdfc31f4c514669ed;
-        if (GraphicsOptions.DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1)
+        if (GraphicsOptions.cameraNoise)
         {
             // This needs the instance and its cached noise effect to be set, or the assignment
             // fails.

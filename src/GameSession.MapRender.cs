@@ -48,7 +48,7 @@ public partial class GameSession : MonoBehaviour
 		// gives 256, and any other value falls back to 512.
 		if (!mapTexture)
 		{
-			var quality = (int) GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
+			var quality = (int) GraphicsOptions.graphicsLevel;
 			if (quality == 4)
 			{
 				mapTexture = new RenderTexture(1024, 1024, 24);
@@ -262,7 +262,7 @@ public partial class GameSession : MonoBehaviour
 		if (handlerObject)
 		{
 			handlerObject.SetActive(wasEnabled);
-			if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+			if (GraphicsOptions.graphicsLevel == 0)
 			{
 				handlerObject.SetActive(false);
 				DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 = DFRR28_2d6f2016eb9b9c568fc0f7c5d210171817fb0049 + DFRR28_a91893e7b29499b4b848c035414f549da695d92c;

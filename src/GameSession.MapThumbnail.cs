@@ -56,7 +56,7 @@ public partial class GameSession : MonoBehaviour
                             .mapTexture)
                     {
                         index = GraphicsOptions
-                            .DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
+                            .graphicsLevel;
                         // Size by quality index: 4 and 3 give 1024x1024, 2 and 1 give 512x512, 0
                         // gives 256x256, and any other value falls back to 512x512. All have a
                         // 24-bit depth buffer so the scene depth-sorts correctly.
@@ -354,7 +354,7 @@ public partial class GameSession : MonoBehaviour
                 if ((bool)(UnityEngine.Object)target)
                 {
                     target.SetActive(found);
-                    if (GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0)
+                    if (GraphicsOptions.graphicsLevel == 0)
                     {
                         target.SetActive(false);
                         GameSession.DFRR28_0e0ce2b4f6211a88215d8c93cbbd3a7069b24351 =

@@ -4,6 +4,6 @@ public partial class GraphicsOptions
 {
     public static bool addDetailEnabled
     {
-        get { return DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf; }
+        get { return addDetail; }
     }
 }

@@ -11,9 +11,9 @@ public partial class GraphicsOptions
 // the automatic adjustment flag (saved with the level), the level the adjustment last chose, and the setter.
 public partial class GraphicsOptions
 {
-    public static int currentLevel { get { return DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85; } }
-    public static bool autoQuality { get { return DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6; } set { DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = value; } }
-    public static int autoLevel { get { return DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc; } }
+    public static int currentLevel { get { return graphicsLevel; } }
+    public static bool autoQuality { get { return autoAdjust; } set { autoAdjust = value; } }
+    public static int autoLevel { get { return lastAutoLevel; } }
 
     public static void SetLevel(int level, bool runtimeChange)
     {

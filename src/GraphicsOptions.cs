@@ -8,29 +8,29 @@ using Object = UnityEngine.Object;
 [Serializable]
 public partial class GraphicsOptions : MonoBehaviour {
 	[NonSerialized]
-	public static int DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 3;
+	public static int graphicsLevel = 3;
 	[NonSerialized]
-	public static bool DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1;
+	public static bool cameraNoise;
 	[NonSerialized]
-	public static bool DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825;
+	public static bool shadersUnsupported;
 	[NonSerialized]
-	public static bool DFRR28_122361dcadbf7552909cf081456457a8511e77d0;
+	public static bool lowFrameRate;
 	[NonSerialized]
-	public static float DFRR28_58fb23da1bb9476e83cd6e88ebf270881f290a4f;
+	public static float frameSampleCount;
 	[NonSerialized]
-	public static float DFRR28_639143f32eaa2745c4907d4472c4bf3e626851f3;
+	public static float frameRateSum;
 	[NonSerialized]
 	public static UnityEngine.Shader DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551;
 	[NonSerialized]
 	public static UnityEngine.Shader DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72;
 	[NonSerialized]
-	public static UnityEngine.GameObject DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc;
+	public static UnityEngine.GameObject mainCameraObject;
 	[NonSerialized]
 	public static UnityEngine.GameObject sun;
 	[NonSerialized]
-	public static UnityEngine.GameObject DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b;
+	public static UnityEngine.GameObject spotLightObject;
 	[NonSerialized]
-	public static UnityEngine.Light DFRR28_105923c0cad5517b313070a388388c4176bdb141;
+	public static UnityEngine.Light spotLight;
 	/// <summary>
 	/// Clamps the level to 0..4, sets the feature flags for that level, and maps it to a Unity
 	/// quality level. Lighting is reapplied and preferences are written only when the level
@@ -42,87 +42,87 @@ public partial class GraphicsOptions : MonoBehaviour {
 		if (level > 4) level = 4;
 		if (level < 0) level = 0;
 		// This must be compared before the assignment below, or it could never detect a change.
-		if ( level != DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 ) changed = true;
-		DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 = level;
-		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 4 ) {
-			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
-			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+		if ( level != graphicsLevel ) changed = true;
+		graphicsLevel = level;
+		if ( graphicsLevel == 4 ) {
+			addDetail = true;
+			shadowsOn = true;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = true;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
-			DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = true;
+			bloodEffects = true;
 			DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
 			DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = true;
-			DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
-			DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Fantastic;
+			explosionSmoke = true;
+			unityQualityLevel = UnityEngine.QualityLevel.Fantastic;
 		}
-		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 3 ) {
-			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
-			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+		if ( graphicsLevel == 3 ) {
+			addDetail = true;
+			shadowsOn = true;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = true;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
-			DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = true;
+			bloodEffects = true;
 			DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
 			DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = true;
-			DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
-			DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Good;
+			explosionSmoke = true;
+			unityQualityLevel = UnityEngine.QualityLevel.Good;
 		}
-		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 2 ) {
-			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
-			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+		if ( graphicsLevel == 2 ) {
+			addDetail = true;
+			shadowsOn = true;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = true;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = true;
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
-			DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = true;
+			bloodEffects = true;
 			DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
 			DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = true;
-			DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
-			DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Simple;
+			explosionSmoke = false;
+			unityQualityLevel = UnityEngine.QualityLevel.Simple;
 		}
-		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1 ) {
-			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
-			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = false;
+		if ( graphicsLevel == 1 ) {
+			addDetail = true;
+			shadowsOn = false;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = false;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
-			DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = true;
+			bloodEffects = true;
 			DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
 			DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = false;
-			DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
-			DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Fast;
+			explosionSmoke = false;
+			unityQualityLevel = UnityEngine.QualityLevel.Fast;
 		}
-		if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) {
-			DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = false;
+		if ( graphicsLevel == 0 ) {
+			addDetail = false;
 			SceneCache.instance.cached_addDetail.ApplyDetailShaders();
-			DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = false;
+			shadowsOn = false;
 			DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = false;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
-			DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+			bloodEffects = false;
 			DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = false;
 			DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = false;
-			DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = false;
-			DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Fastest;
+			explosionSmoke = false;
+			unityQualityLevel = UnityEngine.QualityLevel.Fastest;
 		}
 		// These overrides run after the per-level blocks, so they win over the table above.
-		if ( DFRR28_122361dcadbf7552909cf081456457a8511e77d0 && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4 ) {
+		if ( lowFrameRate && graphicsLevel < 4 ) {
 			DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
 			DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
 		}
 		// Once the shaders have been found unsupported, the option stays off no matter which level
 		// is applied.
-		if ( DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825 ) DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
+		if ( shadersUnsupported ) cameraNoise = false;
 		if ( changed ) {
 			ApplyLighting( runtimeChange );
-			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f(),DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85);
-			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6);
+			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f(),graphicsLevel);
+			DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),autoAdjust);
 		}
 	}
 	[NonSerialized]
-	public static bool DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf = true;
+	public static bool addDetail = true;
 	[NonSerialized]
-	public static bool DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 = true;
+	public static bool shadowsOn = true;
 	[NonSerialized]
 	public static bool DFRR28_466e188583aa2de589e8649b54e9d9f87984a449 = true;
 	[NonSerialized]
@@ -130,43 +130,43 @@ public partial class GraphicsOptions : MonoBehaviour {
 	[NonSerialized]
 	public static bool DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = true;
 	[NonSerialized]
-	public static bool DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = true;
+	public static bool bloodEffects = true;
 	[NonSerialized]
 	public static bool DFRR28_c52c044c5d4835f9e46edaf1ae97e0b4339cbdd7 = true;
 	[NonSerialized]
 	public static bool DFRR28_5503290f4a1619c02b3c79266eae48c314bcc7ea = true;
 	[NonSerialized]
-	public static bool DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b = true;
+	public static bool explosionSmoke = true;
 	/// <summary>
 	/// Loads saved settings and applies them at startup. A saved level of -1 becomes the top level,
 	/// 4. The call passes runtimeChange false, so a change also sets the Unity quality level and
 	/// lights.
 	/// </summary>
 	public static void LoadAndApply (){
-		DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),false);
+		cameraNoise = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_32a4639c7043112734a050b5d0f43f47e1b90fcef(),false);
 		int savedLevel = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f());
-		DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),true);
+		autoAdjust = DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_8a788cf5f3e21393f65d514dd3e0d5284a9797fb(Keys.DFRR28_fae3dbc9d9b5b192a1cd0d5856933e3b43b8b1b5f(),true);
 		if (savedLevel == -1) savedLevel = 4;
 		ApplyLevel(savedLevel,false);
-		DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = savedLevel;
+		lastAutoLevel = savedLevel;
 		UpdateCameraNoise();
 	}
 	[NonSerialized]
-	public static int DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = 3;
+	public static int lastAutoLevel = 3;
 	public static void ApplyLighting (bool runtimeChange ){
 		// Caches the light found on the player handler once, the first time the handler exists. A
 		// later call will retry if the handler is still missing.
-		if ( !DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b && SceneCache.instance.cached_player0Handler){
-			DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b = SceneCache.instance.cached_player0Handler.sL;
-			if ( DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b ) DFRR28_105923c0cad5517b313070a388388c4176bdb141 = DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b.GetComponent<UnityEngine.Light>();
+		if ( !spotLightObject && SceneCache.instance.cached_player0Handler){
+			spotLightObject = SceneCache.instance.cached_player0Handler.sL;
+			if ( spotLightObject ) spotLight = spotLightObject.GetComponent<UnityEngine.Light>();
 		}
-		if ( DFRR28_29532d797ae83a0312f735fc34a1ac09d529ab6b ) if ( ! DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 ) {
-			DFRR28_105923c0cad5517b313070a388388c4176bdb141.shadows = UnityEngine.LightShadows.None;
+		if ( spotLightObject ) if ( ! shadowsOn ) {
+			spotLight.shadows = UnityEngine.LightShadows.None;
 		} else {
-			DFRR28_105923c0cad5517b313070a388388c4176bdb141.shadows = UnityEngine.LightShadows.Hard;
+			spotLight.shadows = UnityEngine.LightShadows.Hard;
 		}
 		if ( !sun ) sun = SceneCache.instance.cached_sun;
-		if ( sun ) if ( ! DFRR28_3402cb8ed94160c0f7149600eb83ae10c13c1a13 ) {
+		if ( sun ) if ( ! shadowsOn ) {
 			SceneCache.instance.cached_sunLight.shadows = UnityEngine.LightShadows.None;
 			SceneCache.instance.cached_sunLight.renderMode = UnityEngine.LightRenderMode.ForceVertex;
 		} else {
@@ -178,7 +178,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 		// every scene light except the sun and lights the filters keep. During play only the
 		// ambient colour is reset, so the lights that were already disabled stay disabled.
 		if ( ! runtimeChange ) {
-			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) {
+			if ( graphicsLevel == 0 ) {
 				UnityEngine.Light[] lights = UnityEngine.Object.FindObjectsOfType<UnityEngine.Light>();
 				int index = 0;
 				UnityEngine.Light[] list = lights;
@@ -186,13 +186,13 @@ public partial class GraphicsOptions : MonoBehaviour {
 				// never switched back on by a later level change in this class.
 				for (int count = list.Length;index<count;++index) if ( list[index] != SceneCache.instance.cached_sunLight && list[index].gameObject.transform.root.gameObject.tag != Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf() && list[index].gameObject.name != Keys.DFRR28_16a73dc07a72694608201fdad9691fd90c2d76d9f() && list[index].gameObject.transform.root.gameObject.name != Keys.DFRR28_763975fd6f106fd3ea681065efba5ad52629d00af() && list[index].gameObject.transform.root.gameObject.name != Keys.DFRR28_6b7a032a7a5fb80d56e2980ea93d8079630c73dff() ) list[index].enabled = false;
 			}
-			UnityEngine.QualitySettings.SetQualityLevel((int) DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65);
+			UnityEngine.QualitySettings.SetQualityLevel((int) unityQualityLevel);
 			DayCycle.ApplyTimeAndWeather(DayCycle.appliedTimeOfDay,DayCycle.appliedWeather,WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6);
 		} else {
 			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.ambientBrightness,GameSession.ambientBrightness,GameSession.ambientBrightness,1F);
 			// Only level 0 adds the extra ambient term, which makes up for lights switched off at
 			// this level.
-			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+			if ( graphicsLevel == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
 		}
 	}
 	public static void AdjustToFrameRate (){
@@ -203,44 +203,44 @@ public partial class GraphicsOptions : MonoBehaviour {
 			// number of samples. For example, 300 samples summing to 9000 give 30. If no samples
 			// were taken since the last reset the divisor is zero, and float division then yields
 			// NaN or infinity instead of throwing.
-			DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = DFRR28_639143f32eaa2745c4907d4472c4bf3e626851f3 / DFRR28_58fb23da1bb9476e83cd6e88ebf270881f290a4f;
+			averageFrameRate = frameRateSum / frameSampleCount;
 			// Every evaluation after the first uses a 15 second window. The initial countdown is
 			// 10.
-			DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 = 15F;
-			DFRR28_58fb23da1bb9476e83cd6e88ebf270881f290a4f = 0;
-			DFRR28_639143f32eaa2745c4907d4472c4bf3e626851f3 = 0;
+			sampleTimeLeft = 15F;
+			frameSampleCount = 0;
+			frameRateSum = 0;
 			// Written as !(x > 20) so that a NaN average also counts as slow. The two flags
 			// cleared here are also cleared again in the level setter while this flag stays set
 			// below level 4.
-			if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 > 20F) && Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 4 ) {
-				DFRR28_122361dcadbf7552909cf081456457a8511e77d0 = true;
+			if ( !(averageFrameRate > 20F) && Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 > 20 && graphicsLevel < 4 ) {
+				lowFrameRate = true;
 				DFRR28_d24593693c23098effb8ff443bc9c5d9b7e67387 = false;
 				DFRR28_417ccea038e404346d2084d23ce5dbe051aa0eed = false;
-			} else DFRR28_122361dcadbf7552909cf081456457a8511e77d0 = false;
-			if ( DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 ) {
+			} else lowFrameRate = false;
+			if ( autoAdjust ) {
 				// Steps down one level below 15 fps while above level 1, and below 20 fps while
 				// above level 2, so the automatic step-down never goes below level 1. Above 45 fps
 				// it steps up one, and the setter clamps the result at 4. Otherwise it reapplies
 				// the current level, which also reapplies the per-level flags.
-				if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 15F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 1 ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
-				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 >= 20F) && DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 > 2 ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 - 1,true);
-				else if ( !(DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 <= 45F) ) ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 + 1,true);
-				else ApplyLevel(DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85,true);
-				DFRR28_850470e78c8fe0cef56eefa5655a8c329f6138dc = DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85;
+				if ( !(averageFrameRate >= 15F) && graphicsLevel > 1 ) ApplyLevel(graphicsLevel - 1,true);
+				else if ( !(averageFrameRate >= 20F) && graphicsLevel > 2 ) ApplyLevel(graphicsLevel - 1,true);
+				else if ( !(averageFrameRate <= 45F) ) ApplyLevel(graphicsLevel + 1,true);
+				else ApplyLevel(graphicsLevel,true);
+				lastAutoLevel = graphicsLevel;
 			}
-			DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+			stepMultiplier = 1;
 			// At the two lowest levels a frame time over 0.07 s (under about 14.3 fps) doubles the
 			// multiplier. For example, a 0.035 fixed step becomes 0.07.
-			if ( DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 < 2 ) {
-				float frameTime = 1F / DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0;
-				if ( !(frameTime <= 0.07F) ) DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802 = 2;
+			if ( graphicsLevel < 2 ) {
+				float frameTime = 1F / averageFrameRate;
+				if ( !(frameTime <= 0.07F) ) stepMultiplier = 2;
 			}
-			DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a = UnityEngine.Time.fixedDeltaTime * DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802;
+			scaledFixedDeltaTime = UnityEngine.Time.fixedDeltaTime * stepMultiplier;
 			DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf = UnityEngine.Time.fixedDeltaTime;
 			DFRR28_6258446163ad89f33f8ec57045eb343162ba6256 = UnityEngine.Time.fixedDeltaTime;
 	}
 	[NonSerialized]
-	public static float DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = 60F;
+	public static float averageFrameRate = 60F;
 	/// <summary>
 	/// Called once per sample with that frame's fps and elapsed time. Falls back from the shader
 	/// effect if either shader is unsupported, then accumulates samples and runs the adjustment
@@ -251,42 +251,42 @@ public partial class GraphicsOptions : MonoBehaviour {
 		if ( ! DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 ) DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 = GlobalPlayerManifest.DFRR28_4aec4b71f3be410471e9e3cc26214956bd95bf3d;
 		// The fallback is latched by setting the "unsupported" flag, which the level setter
 		// respects from then on.
-		if ( DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 && DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72 && DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 ) if ( !DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551.isSupported || !DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72.isSupported ) {
-			DFRR28_080099c1bb91ce73d92913488e2bcb97d73f69f1 = false;
-			DFRR28_5bf3a971c9cc0db5a798aeca361acd1598331825 = true;
+		if ( cameraNoise && DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72 && DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551 ) if ( !DFRR28_e55f05d78ee77b56ee4a17ad36bc15c9c566c551.isSupported || !DFRR28_34b25320a075bff30c59c99d8e91a23ab058cd72.isSupported ) {
+			cameraNoise = false;
+			shadersUnsupported = true;
 			ApplyLighting (true);
 		}
-		DFRR28_58fb23da1bb9476e83cd6e88ebf270881f290a4f += 1;
-		DFRR28_639143f32eaa2745c4907d4472c4bf3e626851f3+=fps;
-		DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 -= time;
-		if ( !(DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 > 0) ) AdjustToFrameRate();
+		frameSampleCount += 1;
+		frameRateSum+=fps;
+		sampleTimeLeft -= time;
+		if ( !(sampleTimeLeft > 0) ) AdjustToFrameRate();
 	}
 	/// <summary>
 	/// Shows or hides the camera noise effect to match the film-grain option. It does nothing while
 	/// no main camera object is found.
 	/// </summary>
 	public static void UpdateCameraNoise (){
-		if ( !DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc = SceneCache.instance.cached_mainCamera.gameObject;
-		if ( DFRR28_a77b7cb8b9f359bee36813006b421a181d7c5dfc ) if ( SettingsManager.instance.filmGrainOn ) {
+		if ( !mainCameraObject ) mainCameraObject = SceneCache.instance.cached_mainCamera.gameObject;
+		if ( mainCameraObject ) if ( SettingsManager.instance.filmGrainOn ) {
 			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 		} else {
 			SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 		}
 	}
 	[NonSerialized]
-	public static int DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802 = 1;
+	public static int stepMultiplier = 1;
 	[NonSerialized]
-	public static bool DFRR28_948158c8087718cd59b9c3aeb834d09451afb7b6 = true;
+	public static bool autoAdjust = true;
 	[NonSerialized]
-	public static float DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a = 0.035F;
+	public static float scaledFixedDeltaTime = 0.035F;
 	[NonSerialized]
 	public static float DFRR28_5a38cf30261e15e84563eda0ee3cfe7cd0a0eccf = 0.035F;
 	[NonSerialized]
 	public static float DFRR28_6258446163ad89f33f8ec57045eb343162ba6256 = 0.035F;
 	[NonSerialized]
-	public static float DFRR28_bf339138493c0fb40fd15c201be4c43375bde888 = 10F;
+	public static float sampleTimeLeft = 10F;
 	[NonSerialized]
-	public static UnityEngine.QualityLevel DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65 = UnityEngine.QualityLevel.Simple;
+	public static UnityEngine.QualityLevel unityQualityLevel = UnityEngine.QualityLevel.Simple;
 	public virtual void Main (){
 	}
 	public GraphicsOptions () {}

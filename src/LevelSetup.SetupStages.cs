@@ -574,7 +574,7 @@ public partial class LevelSetup : LoadingObject
                         {
                             Difficulty.BeginRush(-1);
                         }
-                        if (GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+                        if (GraphicsOptions.addDetail)
                         {
                             SceneCache.instance.cached_addDetail.RestoreShaders();
                         }
@@ -584,7 +584,7 @@ public partial class LevelSetup : LoadingObject
                         }
                         // The quality level is applied after the detail choice above, so the level
                         // settings apply with detail already chosen.
-                        UnityEngine.QualitySettings.SetQualityLevel((int)(GraphicsOptions.DFRR28_2ce8edd9441716e590fc09bbdab3cdbad5e4bc65));
+                        UnityEngine.QualitySettings.SetQualityLevel((int)(GraphicsOptions.unityQualityLevel));
                         DFRR28_7051ed57a59f117d516b33ef46b7cd19fb3d4b5a = DFRR28_bd385a5e77e5126f6e1a39b9ed080d35b4983504 - DFRR28_895ab141e713ccc143260964d9ea26998c2644f5;
                         WorldFlags.UpdateTimeAndWeather();
                         DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f = DFRR28_b02f64f5d652d3b7d0f2a84116d4d0615facc706 - DFRR28_5a2b112a043dc576b05866496837f09170168016;

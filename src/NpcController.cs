@@ -203,7 +203,7 @@ public partial class NpcController : MonoBehaviour
             // The AI logic runs once every N fixed steps, and frameCounter counts up to N. Timers
             // that subtract Time.deltaTime are therefore decremented once per AI pass, not once
             // per physics step, so they run slower than wall time.
-            if ((frameCounter < GraphicsOptions.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802))
+            if ((frameCounter < GraphicsOptions.stepMultiplier))
             {
                 frameCounter++;
             }

@@ -84,8 +84,8 @@ public partial class PlayerCore : MonoBehaviour {
 		}
 		// Must run after the block above: it can turn mFL and sL back off. fFL is left as set.
 		if (!GraphicsOptions.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
-				|| GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==0
-				|| GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85==1) {
+				|| GraphicsOptions.graphicsLevel==0
+				|| GraphicsOptions.graphicsLevel==1) {
 			if (mFL && mFL.activeSelf==active) mFL.SetActive(!active);
 			if (sL && sL.activeSelf==active) sL.SetActive(!active);
 		}

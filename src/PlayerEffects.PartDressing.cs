@@ -148,7 +148,7 @@ public partial class PlayerEffects : MonoBehaviour
         else
         {
             if (!GlobalPlayerManifest.UseRealGraphics()
-                || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+                || !GraphicsOptions.addDetail)
             {
                 shader = shaderMain;
             }

@@ -193,8 +193,8 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
         foreach (GameObject light in new[] { sL, mFL, fFL })
             if (light && light.activeSelf != (night && !DFRR28_3eb917c63053596780c57044c12e22e96c01295e)) light.SetActive(!light.activeSelf);
         if (!GraphicsOptions.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449
-            || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0
-            || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1)
+            || GraphicsOptions.graphicsLevel == 0
+            || GraphicsOptions.graphicsLevel == 1)
             foreach (GameObject light in new[] { mFL, sL })
                 if (light && light.activeSelf) light.SetActive(false);
     }

@@ -132,7 +132,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 		// Throttles the server read: the counter climbs by one each physics step and the body
 		// below runs only when it reaches the limit, then it resets to 1. With a limit of 5, the
 		// sync runs on every fifth FixedUpdate.
-		if (DFRR28_9803ea4607915606d336480b7c235054cf39c5a3 < GraphicsOptions.DFRR28_c273e301d05402436644c1a6e45dd2345dd7c802)
+		if (DFRR28_9803ea4607915606d336480b7c235054cf39c5a3 < GraphicsOptions.stepMultiplier)
 			DFRR28_9803ea4607915606d336480b7c235054cf39c5a3++;
 		else
 		{

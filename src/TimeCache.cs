@@ -4,6 +4,6 @@ public static class TimeCache
 {
     public static float deltaTime
     {
-        get { return GraphicsOptions.DFRR28_dc7f73abcef8eafdc09b431a074aa77f93c3858a; }
+        get { return GraphicsOptions.scaledFixedDeltaTime; }
     }
 }

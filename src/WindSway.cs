@@ -31,7 +31,7 @@ public class WindSway : MonoBehaviour
     }
     void ApplySway()
     {
-        if(!swayEnabled || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 0 || GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 == 1) return;
+        if(!swayEnabled || GraphicsOptions.graphicsLevel == 0 || GraphicsOptions.graphicsLevel == 1) return;
         // Sin gives -1..1, so the tilt runs between -swayAmount and +swayAmount degrees about
         // local X; e.g. amount 5 and speed 0.5 repeat every 2π/0.5 ≈ 12.6 s.
         float angle = swayAmount*Mathf.Sin(Time.time*swaySpeed);

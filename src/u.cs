@@ -29,7 +29,7 @@ public partial class u : MonoBehaviour
 	// root object name contains the excluded marker.
 	public virtual void ApplyDetailShaders()
 	{
-		if (!GlobalPlayerManifest.UseRealGraphics() || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf)
+		if (!GlobalPlayerManifest.UseRealGraphics() || !GraphicsOptions.addDetail)
 		{
 			return;
 		}
@@ -96,7 +96,7 @@ public partial class u : MonoBehaviour
 	public virtual void ApplyDetailShader(Material tmat, float detailScale)
 	{
 		Shader shader = GlobalPlayerManifest.FindOpaque(tmat);
-		if (!GlobalPlayerManifest.IsDetailShader(shader) || !GlobalPlayerManifest.UseRealGraphics() || !GlobalPlayerManifest.IsShaderSupported(tmat.shader) || !GraphicsOptions.DFRR28_6f590f2842291db82e7d8489a3827374a2cbb4bf) return;
+		if (!GlobalPlayerManifest.IsDetailShader(shader) || !GlobalPlayerManifest.UseRealGraphics() || !GlobalPlayerManifest.IsShaderSupported(tmat.shader) || !GraphicsOptions.addDetail) return;
 
 		// Materials without a shader or main texture, using the emission shader, or with the
 		// marker in their shader name are left unchanged.

@@ -58,7 +58,7 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        GraphicsOptions.bloodEffects = false;
         // The rush's unit is a zombie whatever the type pick draws: its forced type (a type's enemy-table row sets it).
         Difficulty.DFRR28_8d70e2f6dda82e9f35e38b306e6a9960a7386099 = 0;
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
@@ -242,7 +242,7 @@ public class EnemyTests
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        GraphicsOptions.bloodEffects = false;
         string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         SecureValue.SetAndCommit(health, 100);
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;

@@ -151,7 +151,7 @@ public class ExplosionsAndHazardsTests
         player.transform.position = new Vector3(50, 0, 50);
         // Player 0 alive with 100 of 100 health, damage taken at x1, blood sprays off.
         DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_deb3d3468e101f40f17cf71dd09bec5f4d41102f = 1;
-        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        GraphicsOptions.bloodEffects = false;
         string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         SecureValue.SetAndCommit(health, 100);
         SecureValue.SetAndCommit(Keys.DFRR28_f51609c05390c243c5601ebaf2642e6cb1cdff0bf(), 100);

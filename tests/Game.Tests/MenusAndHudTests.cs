@@ -167,7 +167,7 @@ public class MenusAndHudTests
         for (int frame = 0; frame < 400 && GraphicsOptions.currentLevel == 4; frame++)
             PlayerLoop.RunFrame();
         Assert.Equal(3, GraphicsOptions.currentLevel);
-        Assert.True(GraphicsOptions.DFRR28_ccb7b4e30d1405c7e80f74086e846c1bfdc5b94b);
+        Assert.True(GraphicsOptions.explosionSmoke);
         Assert.Equal(3, AccountPrefs.DFRR28_bae1de5a372bf3541dee9832c780a3ed06ad6b1d(Keys.DFRR28_f15ad24cfde918997d76bee5d4ab42a1b2f8d371f()));
         Input.SetButton(Keys.DFRR28_2278602211f662df343a2ce20f7f4da9a79d1278f(), true);
         PlayerLoop.RunFrame();
@@ -190,7 +190,7 @@ public class MenusAndHudTests
         Assert.Equal(0, GraphicsOptions.currentLevel);
         Assert.Contains(Strings.QualityLevel0(), GUIHost.lastFrameText);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
-        GraphicsOptions.DFRR28_bd1642caccec1f3f45bea117b208045cd7f5bf85 = 4;
+        GraphicsOptions.graphicsLevel = 4;
         StartGame(data, 3);
         Assert.Equal(0, GraphicsOptions.currentLevel);
     }

@@ -509,7 +509,7 @@ public class Part07Tests
         float Hit(float frameRate)
         {
             float before = Health();
-            GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = frameRate;
+            GraphicsOptions.averageFrameRate = frameRate;
             DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.DFRR28_99c3d1cc415496d6611c881b8ea6854661d5828c(4, true, 1, 0, "");
             return before - Health();
         }
@@ -517,7 +517,7 @@ public class Part07Tests
             Assert.Equal(4f, Hit(15));
             Assert.Equal(6f, Hit(10));
         } finally {
-            GraphicsOptions.DFRR28_de07269811537d44d67c28b7c00907f6fc2581d0 = 60;
+            GraphicsOptions.averageFrameRate = 60;
         }
     }
     // A burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's

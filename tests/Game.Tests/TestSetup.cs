@@ -26,7 +26,7 @@ internal static class PlayStatics
         WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = false;
         NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[0] = false;
         NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
-        GraphicsOptions.DFRR28_40b822140d0230c3bf9977c6955014db9a5fcf2b = false;
+        GraphicsOptions.bloodEffects = false;
         EntryRegistry.GetPrimaryEntries().Clear();
         EntryRegistry.GetSecondaryEntries().Clear();
     }

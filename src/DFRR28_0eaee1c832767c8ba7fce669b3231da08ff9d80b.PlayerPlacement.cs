@@ -133,7 +133,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_6084c3c09fe8b1e4edf67d2f6d3b7804f61eb8cf + DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_24214b9843676463fa69b66e1e15ed8889d14ece;
                     BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_b52316294512d453e1da3ed9dd06353d77911236 = 135.5f;
-                    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                    NetworkSettings.Disconnect();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_dfdfc7994e3eeaae0f0971a8fa284ee936d8f32e = (int) resetOffset;
                     GameSession.ResetWindows();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_3986da92e81c6a055aa3b509bb4d6800686ed1d4 = 144.75f;
@@ -290,7 +290,7 @@ public partial class DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b : LoadingOb
                         DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c43a3e34789350659e1ba1e7d74286f97f9b635a = -2;
                         return false;
                     }
-                    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                    NetworkSettings.Disconnect();
                     DFRR28_0eaee1c832767c8ba7fce669b3231da08ff9d80b.DFRR28_c74264fac29a8cd733b296202fdf90d265bb73f0 = 81f;
                     // The wait is armed only if either source field is 1. It then sets both
                     // pending flags to 1, and other code must clear them.

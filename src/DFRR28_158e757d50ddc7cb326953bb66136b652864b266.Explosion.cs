@@ -68,7 +68,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
             // A bandit explosion skips targets that carry this component.
             if (isABandit && (bool) (DFRR28_c785f090268eab564da435ca6a279e1449a3ed34) target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34)))	return;
             // Bandit explosions add any remaining target; otherwise the pvp check decides.
-            if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum))	if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
+            if (isABandit || NetworkSettings.CanAttack(target, pvpStatus, playerNum))	if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject)) {
                 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);
             }
         }

@@ -91,7 +91,7 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
 			PlayerHandler target = (PlayerHandler)other.gameObject.GetComponent(typeof(PlayerHandler));
 			// A bandit's blast never adds a player that carries this component.
 			if (isABandit && target.gameObject.GetComponent(typeof(DFRR28_c785f090268eab564da435ca6a279e1449a3ed34))) return;
-			if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum))
+			if (isABandit || NetworkSettings.CanAttack(target, pvpStatus, playerNum))
 				if (!DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(other.gameObject))
 				{
 					DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(other.gameObject);

@@ -46,6 +46,6 @@ public partial class DFRR28_9e65a1bb129d077ce8e8cde7286a20002bf0b398 : MonoBehav
         // The key is the object's instance ID, which Unity keeps unique among live objects. The
         // check lets destruction go ahead quietly for objects that were never registered or were
         // removed already.
-        if (NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
+        if (NetworkSettings.handlersByInstanceId.ContainsKey(gameObject.GetInstanceID())) NetworkSettings.handlersByInstanceId.Remove(gameObject.GetInstanceID());
     }
 }

@@ -57,7 +57,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
             if (isABandit && ((bool) ((NpcController) (a.gameObject.GetComponent(typeof(NpcController)))))) {
                 return;
             }
-            if (isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(a, pvpStatus, playerNum)) {
+            if (isABandit || NetworkSettings.CanAttack(a, pvpStatus, playerNum)) {
                 if (!(hitObjects.Contains(other.gameObject))) {
                     hitObjects.Add(other.gameObject);
                 }

@@ -22,7 +22,7 @@ public partial class DefaultAxisControl
     /// <summary>Whether a player may be hit under the versus rules: the network settings' rule.</summary>
     private static class CombatRules
     {
-        public static bool CanHitBasedOnPlayers(PlayerHandler target, int pvpStatus, int playerNum) { return NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum); }
+        public static bool CanHitBasedOnPlayers(PlayerHandler target, int pvpStatus, int playerNum) { return NetworkSettings.CanAttack(target, pvpStatus, playerNum); }
     }
 
     // The damage the zone deals, its hit type and the member that dealt it (set by the one who switches the zone on).

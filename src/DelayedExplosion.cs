@@ -68,7 +68,7 @@ public partial class DelayedExplosion : MonoBehaviour
                 }
                 // The Contains check keeps each object once, since OnTriggerStay fires every step
                 // for the same collider.
-                if (((isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(character, pvpStatus, playerNum)) && (!hitObjects.Contains(other.gameObject))))
+                if (((isABandit || NetworkSettings.CanAttack(character, pvpStatus, playerNum)) && (!hitObjects.Contains(other.gameObject))))
                 {
                     hitObjects.Add(other.gameObject);
                 }

@@ -138,7 +138,7 @@ public partial class GameSession : MonoBehaviour {
                         StringPrefs.GetSavedValue(
                             Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()
                         ).ToString(),
-                        NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f
+                        NetworkSettings.timedEntries
                     );
                     DFRR28_048a6410f88987aa85634a87de3df3c1e2a08a23 = (int)(20 + DFRR28_58ea80bae28e091c2b8d0001f7d9ed5d76dc84ec);
                 }

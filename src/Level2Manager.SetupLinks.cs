@@ -100,7 +100,7 @@ public partial class Level2Manager
     // NetworkSettings' slot steps: the slots' refresh, a slot's teleport begin and end, and the spawn of a slot.
     private static class RespawnManager
     {
-        public static void Refresh() { NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439(); }
+        public static void Refresh() { NetworkSettings.Disconnect(); }
         public static void BeginTeleport(int slot) { NetworkSettings.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(slot); }
         public static void EndTeleport(int slot) { NetworkSettings.DFRR28_8955b56e6b3ff8430631873bf9275a4e568f75a7(slot); }
         public static void QueueRespawn(int slot, object x, object z, object angle) { NetworkSettings.CreatePlayerObject(slot, x, z, angle); }

@@ -549,7 +549,7 @@ public partial class LevelSetup : LoadingObject
                                 DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970 = DFRR28_33b5117d6f27b9353a8d57a91603329d4b69d69f + DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138;
                                 DFRR28_2ab02afb1062c1aa079c3cb1fbb600687f3805e8.DFRR28_95cffb8f657bb7b58bb83c6cecffda3e4230ec25();
                                 DFRR28_00036c5a1fc0654031dc784cf34fdcc139de629c = (int)(22 + DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970);
-                                SceneCache.instance.cached_sfsMultiplayer.ChangeRoom(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f);
+                                SceneCache.instance.cached_sfsMultiplayer.ChangeRoom(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.timedEntries);
                                 DFRR28_550eacc6e8c1db1986eff8402873e84eda6594af = 58 - DFRR28_7bc5b0033827616450a44e9dec4858b0e1b66660;
                                 if (WorldFlags.DFRR28_c78691075d83bbb1155ca65def9a920a3168456c)
                                 {

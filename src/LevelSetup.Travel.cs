@@ -210,7 +210,7 @@ public partial class LevelSetup : LoadingObject
                 LevelSetup.DFRR28_1377f5abda1d37322256a499e04f1af9631ee0a5 = 35.25f;
                 BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
                 LevelSetup.DFRR28_e98967cb23cf1798f6f7e98f2101fa7b83e0e138 = 81.75f + LevelSetup.DFRR28_52082d82cd4d9f83cfd4fa13005df65de488a970;
-                NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                NetworkSettings.Disconnect();
                 LevelSetup.DFRR28_a713803792f414c01f5834bf932ef3325fee83d6 = -11;
                 GameSession.ResetWindows();
                 LevelSetup.DFRR28_8710522e56f85ef44566d8d8b282fd6d23f0a6df = 31;
@@ -308,7 +308,7 @@ public partial class LevelSetup : LoadingObject
                     return false;
                 }
 
-                NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+                NetworkSettings.Disconnect();
                 LevelSetup.DFRR28_0e1ff18c9bd85678713837eeffe134757ed47fb6 = (int) ((((6.775e1f)) + LevelSetup.DFRR28_8cb551c3fc3c12e5a222bc99256385581642b1ce));
                 // When neither value is 1, the follow-up starts at once. Otherwise two flags are
                 // raised and the routine waits in state 4 until other code lowers both.

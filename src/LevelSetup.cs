@@ -240,7 +240,7 @@ public partial class LevelSetup : LoadingObject
     scratchFloat4 = 35.25f;
     BarricadeStore.DFRR28_8d3b44c3679b5c30e3609285ddacf4ef7ecc9ed0();
     scratchFloat8 = 81.75f + scratchFloat1;
-    NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+    NetworkSettings.Disconnect();
     scratchInt8 = -11;
     GameSession.ResetWindows();
     scratchFloat3 = 31f;
@@ -319,7 +319,7 @@ public partial class LevelSetup : LoadingObject
     }
     else
     {
-      NetworkSettings.DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439();
+      NetworkSettings.Disconnect();
       scratchInt7 = (int) (67.75 + (double) scratchFloat2);
       // If either flag is 1, both are forced to 1, and the loop below waits until neither one is
       // 1.

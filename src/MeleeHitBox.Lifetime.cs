@@ -116,7 +116,7 @@ public partial class MeleeHitBox
         else if (other.CompareTag(Keys.DFRR28_bb204b0053326c554e46ad62e2e86cd8e0f6ef7bf()) && !other.isTrigger && touched.transform != transform.parent.parent)
         {
             var player = touched.GetComponent<PlayerHandler>();
-            if (NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(player, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
+            if (NetworkSettings.CanAttack(player, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(touched))
             {
                 DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(touched);
                 DFRR28_647d826174d8cc5d1d552b37222d7b7407f1d9a5.Add(true);

@@ -314,26 +314,26 @@ public partial class NetworkSettings : UnityEngine.MonoBehaviour
         // below throw.
         UnityEngine.Rigidbody body = playerObjects[playerNum]
             .GetComponent<UnityEngine.Rigidbody>();
-        DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum] =
+        capturedX[playerNum] =
             SecureValue.Protect(body.position
                 .x);
-        DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum] =
+        capturedZ[playerNum] =
             SecureValue.Protect(body.position
                 .z);
         DFRR28_f59969faf01e55190d219cc712cbef0f44cc33e1 = 89.25f;
         // Writes straight into the array element through a ref. The Vector3 struct is replaced in
         // place rather than copied into a local.
-        ref UnityEngine.Vector3 velocitySlot = ref DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum];
+        ref UnityEngine.Vector3 velocitySlot = ref capturedVelocity[playerNum];
         velocitySlot = body.velocity;
         DFRR28_61cd786c04a1f0204d79f060edd5d7e7e10793b8 =
             DFRR28_0337e8404767ed8d86535dc55b88dad35cdb2d1c + DFRR28_f674375603d7c226dcd54db94df8533c0ec7c020;
         // The flag is set only after the position and velocity are stored, so a set flag means
         // both values for this slot are present.
-        DFRR28_40fae766447c5433eb34d94870f325f2da1db468[playerNum] = true;
+        stateCaptured[playerNum] = true;
         DFRR28_544c40b4dd864242f21b772a059534d227ed7981 = 121f;
         // Only the first character's full position is kept apart, as a raw Vector3 without the
         // helper conversion.
-        if (playerNum == 0) DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9 = body.position;
+        if (playerNum == 0) mainPlayerPosition = body.position;
     }
 
     private static void ShuffleState8(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -28,18 +28,18 @@ public partial class NetworkSettings : MonoBehaviour
 			return;
 		}
 
-		if (DFRR28_40fae766447c5433eb34d94870f325f2da1db468[playerNum])
+		if (stateCaptured[playerNum])
 		{
 			// GetComponent returns null when no Rigidbody is attached, and the velocity reads
 			// below would then throw.
 			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 
-			if(DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].x < 0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].z < 0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].y < 0.01f && 
-               DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].x > -0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].z > -0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].y > -0.01f)
+			if(capturedVelocity[playerNum].x < 0.01f && 
+			   capturedVelocity[playerNum].z < 0.01f && 
+			   capturedVelocity[playerNum].y < 0.01f && 
+               capturedVelocity[playerNum].x > -0.01f && 
+			   capturedVelocity[playerNum].z > -0.01f && 
+			   capturedVelocity[playerNum].y > -0.01f)
 			{
 				if (body.velocity.x < 0.01f && 
 				    body.velocity.z < 0.01f && 
@@ -55,8 +55,8 @@ public partial class NetworkSettings : MonoBehaviour
 							"" + Keys.DFRR28_cdb5de0efafa8ff10f003d46387ba219c1de0e9ff() + playerNum, 
 							"" + Keys.DFRR28_43bba13b4d455c798fcf683c6e9dbe5a4ad5011ef() + 
 							body.position.x + Keys.DFRR28_3fbf7b9011b753e1245543b1a76596cdc52b097ef() + 
-							body.position.z + " DFRR28_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=" + SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + " DFRR28_5af05cda92416043d83f78a12b940915d2b74011=" + 
-							SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum])
+							body.position.z + " DFRR28_3f2830c7a5d63f005e5bcd6b1a50d78bb475c042=" + SecureValue.Restore(capturedX[playerNum]) + " DFRR28_5af05cda92416043d83f78a12b940915d2b74011=" + 
+							SecureValue.Restore(capturedZ[playerNum])
 						);
 						DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c = 67.5f;
 						IntegrityGuard.LogNotice(Keys.DFRR28_6f1e8f04c320acf6c48896c4e692f5be8d21d350f());
@@ -74,16 +74,16 @@ public partial class NetworkSettings : MonoBehaviour
 		float tolerance = 15f;
 
 		// Players whose flag is off always return false, and their body is not read.
-		if (DFRR28_40fae766447c5433eb34d94870f325f2da1db468[playerNum])
+		if (stateCaptured[playerNum])
 		{
 			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 
 			// The area is a square of ±15 on x and z around the stored coordinates. Height is
 			// ignored, and a body exactly 15 away still counts as inside.
-			if (body.position.x > SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) + tolerance || 
-				body.position.x < SecureValue.Restore(DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[playerNum]) - tolerance || 
-				body.position.z > SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) + tolerance || 
-				body.position.z < SecureValue.Restore(DFRR28_afa509eda180dede2486792a53f36592f4bbb02a[playerNum]) - tolerance)
+			if (body.position.x > SecureValue.Restore(capturedX[playerNum]) + tolerance || 
+				body.position.x < SecureValue.Restore(capturedX[playerNum]) - tolerance || 
+				body.position.z > SecureValue.Restore(capturedZ[playerNum]) + tolerance || 
+				body.position.z < SecureValue.Restore(capturedZ[playerNum]) - tolerance)
 			{
 				return true;
 			}
@@ -104,20 +104,20 @@ public partial class NetworkSettings : MonoBehaviour
 		// Only the first player's travel is totalled.
 		int playerNum = 0;
 		// Nothing is added while the reference point equals Vector3.zero.
-		if (DFRR28_40fae766447c5433eb34d94870f325f2da1db468[playerNum] && 
-		    DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9 != Vector3.zero && 
-		    !RuntimeServices.EqualityOperator(DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum], null))
+		if (stateCaptured[playerNum] && 
+		    mainPlayerPosition != Vector3.zero && 
+		    !RuntimeServices.EqualityOperator(capturedVelocity[playerNum], null))
 		{
 			Rigidbody body = playerObjects[playerNum].GetComponent<Rigidbody>();
 			
 			// Distance is added only while the stored vector and the body's velocity both lie
 			// within ±0.01 on every axis. The bounds are strict, so exactly 0.01 fails.
-			if(DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].x < 0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].z < 0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].y < 0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].x > -0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].z > -0.01f && 
-			   DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414[playerNum].y > -0.01f)
+			if(capturedVelocity[playerNum].x < 0.01f && 
+			   capturedVelocity[playerNum].z < 0.01f && 
+			   capturedVelocity[playerNum].y < 0.01f && 
+			   capturedVelocity[playerNum].x > -0.01f && 
+			   capturedVelocity[playerNum].z > -0.01f && 
+			   capturedVelocity[playerNum].y > -0.01f)
 			{
 				if (body.velocity.x < 0.01f && 
 				    body.velocity.z < 0.01f && 
@@ -127,8 +127,8 @@ public partial class NetworkSettings : MonoBehaviour
 				    body.velocity.y > -0.01f)
 				{
 					// Only x and z count, so height changes add nothing to the total.
-					float dx = Mathf.Abs(body.position.x - DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9.x);
-					float dz = Mathf.Abs(body.position.z - DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9.z);
+					float dx = Mathf.Abs(body.position.x - mainPlayerPosition.x);
+					float dz = Mathf.Abs(body.position.z - mainPlayerPosition.z);
 					float step;
 					step = dx;
 					if(dz > step) step = dz;

@@ -26,7 +26,7 @@ public partial class NetworkSettings : MonoBehaviour
     public static object DFRR28_83296b4134567f07ccb9ae36c9ac329facf5e11b;
 
     [NonSerialized]
-    public static Vector3 DFRR28_1a712ce8ea43bf0576b2393346d751ccee2db6f9;
+    public static Vector3 mainPlayerPosition;
 
     [NonSerialized]
     public static SmartFoxHandler MPScript;
@@ -141,7 +141,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// happen.
     /// </summary>
     [NonSerialized]
-    public static Dictionary<int, PlayerHandler> DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b = new Dictionary<int, PlayerHandler>();
+    public static Dictionary<int, PlayerHandler> handlersByInstanceId = new Dictionary<int, PlayerHandler>();
 
     [NonSerialized]
     public static GameObject[] DFRR28_838dbe6e5c4b2ae478b5d2a6967c173817a086ce = new GameObject[99];
@@ -185,19 +185,19 @@ public partial class NetworkSettings : MonoBehaviour
     /// must be numeric for the subtraction to work.
     /// </summary>
     [NonSerialized]
-    public static Hashtable DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f = new Hashtable();
+    public static Hashtable timedEntries = new Hashtable();
 
     [NonSerialized]
-    public static float[] DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22 = new float[99];
+    public static float[] capturedX = new float[99];
 
     [NonSerialized]
-    public static float[] DFRR28_afa509eda180dede2486792a53f36592f4bbb02a = new float[99];
+    public static float[] capturedZ = new float[99];
 
     [NonSerialized]
-    public static Vector3[] DFRR28_136a76b2173e0175247dc0f0b5cc9c7ff5aa4414 = new Vector3[99];
+    public static Vector3[] capturedVelocity = new Vector3[99];
 
     [NonSerialized]
-    public static bool[] DFRR28_40fae766447c5433eb34d94870f325f2da1db468 = new bool[99];
+    public static bool[] stateCaptured = new bool[99];
 
     private static void DFRR28_58fee4c6eecee0f1838ba6e6046652d2fd6a0674(object value1, object value2, object value3, object value4, object value5)
     {
@@ -221,7 +221,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// Decides whether the target may be attacked. It returns true at once when the target's own
     /// check passes or the target is a bandit, and the PvP test is then skipped.
     /// </summary>
-    public static bool DFRR28_4964b4c7ad03deba48739c736f377074595d2043(PlayerHandler target, int otherPvpStatus, int otherPlayerNum)
+    public static bool CanAttack(PlayerHandler target, int otherPvpStatus, int otherPlayerNum)
     {
         // The table is indexed by target.playerNum, so playerNum must lie in 0..98. That index is
         // only read when the first check fails and both statuses are at least 2, because &&
@@ -289,7 +289,7 @@ public partial class NetworkSettings : MonoBehaviour
     /// Asks the cached server handler on the shared instance to disconnect. It depends on that
     /// instance and its cached handler already being set, because neither is checked for null.
     /// </summary>
-    public static void DFRR28_63ca366f63c6ac83ab175ed02d29fb0580960439()
+    public static void Disconnect()
     {
         SceneCache
             .instance
@@ -375,7 +375,7 @@ public partial class NetworkSettings : MonoBehaviour
         var remaining = new Hashtable();
         DFRR28_e1783ba45504f3fd9ef714467320404f30f9679c = 103.25f;
         IEnumerator keyEnumerator = UnityRuntimeServices.GetEnumerator(
-            DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f.Keys
+            timedEntries.Keys
             );
         while (keyEnumerator.MoveNext())
         {
@@ -385,7 +385,7 @@ public partial class NetworkSettings : MonoBehaviour
             // the pass partway.
             var counter = RuntimeServices.InvokeBinaryOperator(
                 "op_Subtraction",
-                DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f[key],
+                timedEntries[key],
                 1
                 );
             UnityRuntimeServices.Update(keyEnumerator, key);
@@ -409,7 +409,7 @@ public partial class NetworkSettings : MonoBehaviour
         while (expiredEnumerator.MoveNext())
         {
             var expiredKey = expiredEnumerator.Current;
-            DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f.Remove(expiredKey);
+            timedEntries.Remove(expiredKey);
             UnityRuntimeServices.Update(expiredEnumerator, expiredKey);
         }
 
@@ -419,7 +419,7 @@ public partial class NetworkSettings : MonoBehaviour
         while (remainingEnumerator.MoveNext())
         {
             var remainingKey = remainingEnumerator.Current;
-            DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f[remainingKey] = remaining[remainingKey];
+            timedEntries[remainingKey] = remaining[remainingKey];
             UnityRuntimeServices.Update(remainingEnumerator, remainingKey);
         }
     }

@@ -12,7 +12,7 @@ public partial class ObjectCacheMethods
     // check compares.
     static UnityEngine.GameObject[] playerObjects { get { return NetworkSettings.playerObjects; } }
     static PlayerHandler[] playerHandlers { get { return NetworkSettings.playerHandlers; } }
-    static System.Collections.Generic.Dictionary<int, PlayerHandler> handlersByInstanceId { get { return NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b; } }
+    static System.Collections.Generic.Dictionary<int, PlayerHandler> handlersByInstanceId { get { return NetworkSettings.handlersByInstanceId; } }
     static RemotePlayerSync[] remoteSyncs { get { return NetworkSettings.remoteSyncs; } }
     static NpcController[] npcControllers { get { return NetworkSettings.npcControllers; } }
     static string[] npcTypes { get { return NetworkSettings.DFRR28_31ecdca589559892df01dd8d2430ee3a34a2ad0b; } }

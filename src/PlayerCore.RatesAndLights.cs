@@ -16,8 +16,8 @@ public partial class PlayerCore : MonoBehaviour {
 	public virtual void OnDestroy() {
 		// Drop this player's entry, keyed by its GameObject instance ID, from the shared table so
 		// it does not outlive the object.
-		if (NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.ContainsKey(gameObject.GetInstanceID())) {
-			NetworkSettings.DFRR28_313bd042480e1697c7981d3c58cee59be5d1347b.Remove(gameObject.GetInstanceID());
+		if (NetworkSettings.handlersByInstanceId.ContainsKey(gameObject.GetInstanceID())) {
+			NetworkSettings.handlersByInstanceId.Remove(gameObject.GetInstanceID());
 		}
 	}
 

@@ -56,7 +56,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             this.networkManager.isInRoom = false;
             this.networkManager.isInLobby = true;
             this.networkManager.SetInstanceId(0);
-            this.networkManager.JoinArea(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f);
+            this.networkManager.JoinArea(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.timedEntries);
         }
         else
         {
@@ -67,7 +67,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             this.networkManager.isTryingConnection = false;
             hideObjects(false, true);
             this.networkManager.ClearInstanceList();
-            this.networkManager.JoinInstance(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.DFRR28_2a626b3c2a2ce00bf2ae829ae607052db091de5f);
+            this.networkManager.JoinInstance(StringPrefs.GetSavedValue(Keys.DFRR28_25d264fd71871d1003b963c3cd284cdb6a0634b3f()).ToString(), NetworkSettings.timedEntries);
         }
     }
 

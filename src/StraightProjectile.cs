@@ -425,7 +425,7 @@ public class StraightProjectile : MonoBehaviour
                 return;
             }
             // Bandits may hit any player; others need PlayerManager.CanDamage to allow it.
-            if (ownerPlayer.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
+            if (ownerPlayer.isABandit || NetworkSettings.CanAttack(targetPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
             {
                 damage = RegisterHit(other.gameObject.name, other.transform.position);
                 float damageScale = pvpDamageMultiplier;

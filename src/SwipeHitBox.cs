@@ -130,7 +130,7 @@ fillerC;
                 // The versus-mode rule check gets the status set through the unboxing override and
                 // this zone's player number. The hit is recorded only if that check passes and the
                 // object is not already listed.
-                if (NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(target, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(hitObject))
+                if (NetworkSettings.CanAttack(target, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(hitObject))
                 {
                     DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(hitObject);
                     DFRR28_90715d92bebf8a82e3a331d8cc1ce8b16c44604f = (int)fillerE;

@@ -127,7 +127,7 @@ public partial class Weapon : MonoBehaviour
 
 						// This runs whenever the shooter is a bandit or the versus check passes.
 						// It does not depend on whether damage numbers were shown above.
-						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043( ( targetPlayer as PlayerHandler ), pvpStatus, playerNum ))
+						if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.CanAttack( ( targetPlayer as PlayerHandler ), pvpStatus, playerNum ))
 						{
 							// Hits on players take half the falloff damage, or a quarter when the
 							// checked value equals 1. For example, 40 becomes 20 or 10.

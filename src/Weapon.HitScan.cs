@@ -154,7 +154,7 @@ public partial class Weapon : MonoBehaviour
                             }
                             // When pvpStatus and the player numbers do not allow the hit, this
                             // player is skipped and the loop moves to the next hit.
-                            if (!NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043((PlayerHandler)coercedTarget, pvpStatus, playerNum))
+                            if (!NetworkSettings.CanAttack((PlayerHandler)coercedTarget, pvpStatus, playerNum))
                             {
                                 continue;
                             }

@@ -195,7 +195,7 @@ public partial class Weapon : MonoBehaviour
 				// Damage is dealt when the flag read here marks a bandit, or when the PvP check
 				// allows this attacker's status and number to hit the target. Otherwise nothing is
 				// applied and false is returned.
-				if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(targetPlayer, this.pvpStatus, this.playerNum))
+				if (DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit || NetworkSettings.CanAttack(targetPlayer, this.pvpStatus, this.playerNum))
 				{
 					// When another player hits player 0, a timestamp and an accumulated damage
 					// total are updated. This happens only if the stored time is not at or beyond

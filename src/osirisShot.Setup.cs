@@ -33,7 +33,7 @@ public partial class osirisShot : MonoBehaviour
 			// Eligibility depends on the PvP status and player number captured at spawn, so both
 			// must be set before any trigger contact can arrive. The duplicate check runs after
 			// eligibility, so an ineligible player is never recorded.
-			if (NetworkSettings.DFRR28_4964b4c7ad03deba48739c736f377074595d2043(component, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(gameObject))
+			if (NetworkSettings.CanAttack(component, pvpStatus, playerNum) && !DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Contains(gameObject))
 			{
 				DFRR28_1d3f7061e133d3d443c0429cf544932928abae38.Add(gameObject);
 				DFRR28_709d02cf87f0155ca454ec3921ac06036615fb0d = (int)num2;

@@ -112,7 +112,7 @@ public class PlayerAndCameraTests
         Assert.True(new Vector3(192, 0, 10) == main.transform.position);
         Assert.Equal(192f, mainControl.DFRR28_4e4d5fd93b650f0a7253bf1c792791b4cbe2cd5f.mainPlayerX);
         // Each clamp ends with the player table's capture of the kept position (NetworkSettings', protected).
-        Assert.Equal(192f, SecureValue.Decode(NetworkSettings.DFRR28_f720ad1c4cb6789340a013f8e1be18d48eed5c22[0]));
+        Assert.Equal(192f, SecureValue.Decode(NetworkSettings.capturedX[0]));
     }
 
     // Small motions: an animal that left the map is put back on its edge, a rotator

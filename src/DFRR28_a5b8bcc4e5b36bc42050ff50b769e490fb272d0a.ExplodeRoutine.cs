@@ -107,9 +107,9 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
                                 this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowWalkSpeed()), 0f);
                                 this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowRunSpeed()), 1f);
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_f0fcb2196eeb7dd4b07d8983d44ccb38a270f50b = 64 + DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_3ee0d1a656246db5a02127d1f201166004a498e4;
-                                this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
+                                this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadWalkSpeed());
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_d1761966165b5903d0aeecba80f9f1c88c69c244 = 7;
-                                this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+                                this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadRunSpeed());
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_5fb6cd6a355b0b357efaba4e08a1da7acb1eb664 = 5;
                             }
                         }

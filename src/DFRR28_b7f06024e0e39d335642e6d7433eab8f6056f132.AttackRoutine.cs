@@ -299,7 +299,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 					// An attribute-driven effect is applied only when the enemy defines that key.
 					// The value is parsed as a float.
 					if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
-						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
+						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetFreezeAmount(UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
 						DFRR28_315269ef1628cd3284391a33087ca199cc27dd0b = (int)cwv;
 					}
 					// The extra effects run only for a positive configured value.
@@ -307,9 +307,9 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
 						targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1f);
 						DFRR28_6c3aa9b5c8fd32461f2d627fd2067c89d6d30a33 = (int)cww;
-						targetScript.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
+						targetScript.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadWalkSpeed());
 						DFRR28_63cb6bcd852ef728b305c29c811c7026f926afb3 = 115.25f;
-						targetScript.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+						targetScript.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(targetScript.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadRunSpeed());
 						DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25 = (int)(DFRR28_700de59efa16b43bb21ced919d63329806bf076e + DFRR28_123d0fa2ae0d760743d03307b0bbccd3c16aaf25);
 					}
 				}

@@ -268,14 +268,14 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
                 }
                 string effect = Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f();
                 if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(effect))
-                    player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[effect]));
+                    player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetFreezeAmount(UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[effect]));
                 if (SecureValue.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c) > 0)
                 {
                     PlayerMovement legs = player.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a();
                     legs.DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Decode(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
                     legs.DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Decode(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
-                    player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
-                    player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+                    player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(legs.ReadWalkSpeed());
+                    player.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(legs.ReadRunSpeed());
                 }
             }
             player.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(SecureValue.Decode(DFRR28_7723234fd8fba1c38b940cb6f49ab722239e00cf), 1, true, 0, -1, false);

@@ -324,7 +324,7 @@ public partial class EnemyMelee : MonoBehaviour {
 						// Applies the attribute value to the player only when the enemy has that
 						// key. The string is parsed as a float each time.
 						if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes.ContainsKey(Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f())) {
-							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
+							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().SetFreezeAmount((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.eUniqueAttributes[Keys.DFRR28_08e4e9ff5dd39b6f68a10812bbbdeea3e59939f4f()]));
 							DFRR28_23645a909b91e16be5ec67285f660eb2a84e4a64 = (System.Int32) cxa;
 						}
 						// The two status calls run only when the stored value is positive.
@@ -332,9 +332,9 @@ public partial class EnemyMelee : MonoBehaviour {
 							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c((System.Single) SecureValue.Restore(DFRR28_960eba4796a59c6c9195867ea84ef78ef326685c), 0);
 							scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61((System.Single) SecureValue.Restore(DFRR28_fee5caf7748346d8b5afca73120f9f17d6d692e3), 1);
 							DFRR28_8b9616d89e37c6bc3b9bfe1fa21acad1eed93b45 = (System.Int32) cxb;
-							scriptFPCon.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
+							scriptFPCon.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadWalkSpeed());
 							DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7 = (System.Int32) cxc;
-							scriptFPCon.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+							scriptFPCon.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetRunSpeed(scriptFPCon.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadRunSpeed());
 							DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0 -= DFRR28_92ee8789746ecb5efefafa2b0c6f2d3417c756b0;
 						}
 					}

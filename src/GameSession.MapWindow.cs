@@ -292,7 +292,7 @@ public partial class GameSession : MonoBehaviour
 					bigMapTiles.SetActive(false);
 					bigMapCamera.enabled = false;
 				}
-				MinimapManager.instance.DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db();
+				MinimapManager.instance.ApplyMapSnippet();
 				// Closing by key leaves the map camera at size 5, while the close button resets it
 				// to 2.5.
 				bigMapCamera.orthographicSize = 5f;

@@ -106,12 +106,12 @@ internal static class HazardsMembers
 
     public static float getLevelType(this PlayerMotor motor)
     {
-        return motor.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+        return motor.ReadWalkSpeed();
     }
 
     public static float getLevelID(this PlayerMotor motor)
     {
-        return motor.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+        return motor.ReadRunSpeed();
     }
 
     public static void getterBecauseOfStaticUsage(this PlayerAnimator animator, float speed)

@@ -326,9 +326,9 @@ public partial class MinimapManager : MonoBehaviour
             return;
         }
         mapSnippetToggled = ! mapSnippetToggled;
-        DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db();
+        ApplyMapSnippet();
     }
-    public virtual void DFRR28_6ef5c9499e91733b9016cf27453b3c2f14ab16db()
+    public virtual void ApplyMapSnippet()
     {
         if ( mapSnippetToggled )
         {
@@ -448,7 +448,7 @@ public partial class MinimapManager : MonoBehaviour
                 string playerName = NetworkSettings.playerHandlers[slot].DFRR28_7f616ba5008196a536944d8ed96e45b181a1a689.ToString();
                 Vector2 nameSize = GUI.skin.label.CalcSize( new GUIContent( playerName ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , nameSize.x , 40f ) , playerName , Color.black , Color.white , 2f );
-                GUI.color = DFRR28_3b42bf26344bb699f602592716d37290803a9112( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ) );
+                GUI.color = PingColor( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ) );
                 OutlinedText.DrawOutline( new Rect( (float)( Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5 ) , (float)( Screen.height / 2 - minimapSize * 0.6f + offsetY ) , 200f , 40f ) , RuntimeServices.op_Addition( SecureValue.Restore( SceneCache.instance.cached_sfsHandler.slotPings[slot] ).ToString() , Keys.DFRR28_5adb2ce6d5760aa3d0e32f41ec559a640cffc7a0f() ) , Color.black , Color.white , 2f );
                 // The extra line is skipped when it is empty or equals the compared constant
                 // string.
@@ -495,7 +495,7 @@ public partial class MinimapManager : MonoBehaviour
     /// yellow. The argument is compared through runtime operator dispatch because it is typed as
     /// object.
     /// </summary>
-    public virtual Color DFRR28_3b42bf26344bb699f602592716d37290803a9112( object ping )
+    public virtual Color PingColor( object ping )
     {
         Color pingColor = GameSession.Colour_status_green;
         if ( RuntimeServices.ToBool( RuntimeServices.InvokeBinaryOperator( "op_GreaterThanOrEqual" , ping , (object)80 ) ) )

@@ -343,14 +343,14 @@ public partial class NpcController : MonoBehaviour
                         }
                     }
                 }
-                movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(target.transform.position, (float) 0);
+                movementComponent.TurnToward(target.transform.position, (float) 0);
             }
         SetAttackMode(attackMode);
             if ((nearPlayer == true))
             {
                 if ((!(GameSession.overheadLineTimers[playerNum] <= 0)))
                 {
-                    movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(mainPlayer.transform.position, (float) 0);
+                    movementComponent.TurnToward(mainPlayer.transform.position, (float) 0);
                 }
                 bool spoke = false;
                     if ((!(dialogueLines == null)))
@@ -456,7 +456,7 @@ public partial class NpcController : MonoBehaviour
                 yellowStateTime = UnityEngine.Random.Range(4.5F, 6F);
                     if ((hasTarget && target && target.gameObject.activeSelf))
                     {
-                        movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(target.transform.position, (float) 0, (float) 0, 2.5F);
+                        movementComponent.TurnToward(target.transform.position, (float) 0, (float) 0, 2.5F);
                     }
             }
             if ((banditState == 1))
@@ -562,11 +562,11 @@ public partial class NpcController : MonoBehaviour
                     // This weapon kind aims at banditGrenadePosition unless it is a flamethrower.
                     if (((SecureValue.Restore(weaponComponent.wGunType).IndexOf(Keys.DFRR28_bb62dbeb7e2ed813cf5d8ed633991ca529528185f(), 0) > -1) && (SecureValue.Restore(weaponComponent.wFlamethrower) != 1)))
                     {
-                        movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(banditGrenadePosition, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
+                        movementComponent.TurnToward(banditGrenadePosition, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
                     }
                     else
                     {
-                        movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(target.transform.position, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
+                        movementComponent.TurnToward(target.transform.position, (float) 0, (float) 0, banditTrackTargetPositionSpeed);
                     }
             }
             else

@@ -13,8 +13,8 @@ public partial class PlayerMovement
 {
     public void ApplySlow(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
     public void ApplySlowDuration(float speed, float temp) => DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
-    public float GetSlowIcon() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
-    public float GetSlowTime() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+    public float GetSlowIcon() => ReadWalkSpeed();
+    public float GetSlowTime() => ReadRunSpeed();
 }
 
 // The animator takes the slowed walk and run speeds (ShowSlowIcon, ShowSlowTime in EnemyAttack).
@@ -39,11 +39,11 @@ public partial class PlayerHandler
 
 public partial class PlayerMovement
 {
-    public void NewGravity(float amount) => DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount);
+    public void NewGravity(float amount) => SetFreezeAmount(amount);
     public void AddDamageToHP(float speed, float temp) => DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp);
     public void Slow(float speed, float temp) => DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
-    public float ReturnPlayerHUD() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
-    public float ReturnPlayerCamera() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+    public float ReturnPlayerHUD() => ReadWalkSpeed();
+    public float ReturnPlayerCamera() => ReadRunSpeed();
 }
 
 public partial class PlayerAnimator

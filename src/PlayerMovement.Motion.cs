@@ -78,12 +78,12 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     }
 
     // Turns the player level toward the point: at once, or by speed per second when speed > 0.
-    public virtual void DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 point, float temp)
+    public virtual void TurnToward(Vector3 point, float temp)
     {
-        DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(point, temp, 0f, 0f);
+        TurnToward(point, temp, 0f, 0f);
     }
 
-    public virtual void DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 point, float temp, float time, float speed)
+    public virtual void TurnToward(Vector3 point, float temp, float time, float speed)
     {
         if (time == 0) time = Time.deltaTime;
         targetPosition = point;
@@ -95,9 +95,9 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     }
 
     // The turn toward a point over the given time, at once (the remote position sync's form).
-    public virtual void DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Vector3 point, float temp, float time)
+    public virtual void TurnToward(Vector3 point, float temp, float time)
     {
-        DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(point, temp, time, 0f);
+        TurnToward(point, temp, time, 0f);
     }
 
     // A remote player's step toward the position its last update sent, as its readable copy (RunMeter's SyncMove, its
@@ -107,7 +107,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     public virtual void DFRR28_2f4e5a2d861c930eca2b56dc1490acb749a8450a(Vector3 dir, float targetX, float targetZ, int ping) { SyncMove(dir, targetX, targetZ, ping); }
     public virtual void SyncMove(Vector3 dir, float targetX, float targetZ, int ping)
     {
-        Vector3 step = playerRigidBody.position + dir.normalized * (runOn ? DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49() : DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) * Time.deltaTime;
+        Vector3 step = playerRigidBody.position + dir.normalized * (runOn ? ReadRunSpeed() : ReadWalkSpeed()) * Time.deltaTime;
         if (Mathf.Abs(step.x - targetX) > 0f || Mathf.Abs(step.z - targetZ) > 0f) step = new Vector3(targetX, transform.position.y, targetZ);
         playerRigidBody.MovePosition(step);
         if (animationComponent != null) animationComponent.SetWalkDirection(dir.normalized);
@@ -163,7 +163,7 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
         DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp);
     }
 
-    public virtual float DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()
+    public virtual float ReadWalkSpeed()
     {
         return SecureValue.Restore(hidden_walkSpeed);
     }
@@ -172,12 +172,12 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
     // ApplyFreeze, EnemyAttack/SirenAI): the attribute's value, kept as the player's freeze amount.
     public float freezeAmount;
 
-    public virtual void DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(float amount)
+    public virtual void SetFreezeAmount(float amount)
     {
         freezeAmount = amount;
     }
 
-    public virtual float DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49()
+    public virtual float ReadRunSpeed()
     {
         return SecureValue.Restore(hidden_runSpeed);
     }
@@ -207,24 +207,24 @@ public partial class PlayerMovement : UnityEngine.MonoBehaviour
 // run speeds (_7a853158, _722af021) and their getters (_9cbbd299, _906d4c9c).
 public partial class PlayerMovement
 {
-    public void ApplyEffect(float amount) { DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount); }
+    public void ApplyEffect(float amount) { SetFreezeAmount(amount); }
     public void LoseEnergy(float speed, float temp) { DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp); }
     public void LoseWarmth(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
-    public float GetEnergy() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
-    public float GetWarmth() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
-    public void ApplyFreeze(float amount) { DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount); }
+    public float GetEnergy() { return ReadWalkSpeed(); }
+    public float GetWarmth() { return ReadRunSpeed(); }
+    public void ApplyFreeze(float amount) { SetFreezeAmount(amount); }
     public void SetStatusAmount(float speed, float temp) { DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp); }
     public void SetStatusRate(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
-    public float GetStatusAmount() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
-    public float GetStatusRate() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
-    public void ApplySlow(float amount) { DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount); }
+    public float GetStatusAmount() { return ReadWalkSpeed(); }
+    public float GetStatusRate() { return ReadRunSpeed(); }
+    public void ApplySlow(float amount) { SetFreezeAmount(amount); }
     public void AddFreeze(float speed, float temp) { DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp); }
     public void SetFreezeTime(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
-    public float GetFreezeLevel() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
-    public float GetFreezeTime() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
-    public void ApplyStatusEffect(float amount) { DFRR28_02d59ad89cf429d8e75d04af4b704edc2a189efc(amount); }
+    public float GetFreezeLevel() { return ReadWalkSpeed(); }
+    public float GetFreezeTime() { return ReadRunSpeed(); }
+    public void ApplyStatusEffect(float amount) { SetFreezeAmount(amount); }
     public void SetFrost(float speed, float temp) { DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(speed, temp); }
     public void SetFrostDuration(float speed, float temp) { DFRR28_722af02199baf96cf2a7845dd919689a35616f61(speed, temp); }
-    public float GetFrost() { return DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(); }
-    public float GetFrostDuration() { return DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49(); }
+    public float GetFrost() { return ReadWalkSpeed(); }
+    public float GetFrostDuration() { return ReadRunSpeed(); }
 }

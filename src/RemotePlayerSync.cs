@@ -360,7 +360,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 			if (NetworkSettings.playerObjects[playerTargetIndex] &&
 				!(DFRR28_2dc23e5915b3ff4a77cda6493896f13fc4481a06.fadeAlpha < 1f))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(NetworkSettings.playerObjects[playerTargetIndex].transform.position, (float)(0),(float)(0));
+				movementComponent.TurnToward(NetworkSettings.playerObjects[playerTargetIndex].transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = false;
 			}
@@ -369,14 +369,14 @@ public partial class RemotePlayerSync : MonoBehaviour
 			if (Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(
 				objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
+				movementComponent.TurnToward(Difficulty.DFRR28_9ab052cebc2d030e78826b8ac277e98ac805cb42(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0), (float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}
 			else if (Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(
 				objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()))
 			{
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
+				movementComponent.TurnToward(Difficulty.DFRR28_eecd4aef4bc8db1534ff84b9d6fd074f43799f7b(objectTargetIndex, Keys.DFRR28_594f13d277d7950ed7a81b46ef437f9839a12770f()).transform.position, (float)(0),(float)(0));
 				followPosition = false;
 				DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.skipWallCheck = true;
 			}
@@ -407,7 +407,7 @@ public partial class RemotePlayerSync : MonoBehaviour
 			}
 			Vector3 position = new Vector3(
 				syncedX, (float)(0), syncedZ);
-			movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(
+			movementComponent.TurnToward(
 				position, (float)(0),(float)(0));
 		}
 	}

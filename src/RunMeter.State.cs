@@ -24,7 +24,7 @@ public partial class RunMeter : PlayerMovement
     // The player's handler (as the weapon names it), the movement's walk and run speeds, and its meter: the
     // run energy the info panel shows.
     PlayerHandler DFRR28_1f6b5bc9877ce7a8635a053b4558153c38cbb5ae => GetComponent<PlayerHandler>();
-    float GetWalkSpeed() => DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
-    float GetClimbSpeed() => DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49();
+    float GetWalkSpeed() => ReadWalkSpeed();
+    float GetClimbSpeed() => ReadRunSpeed();
     void UpdateMeter() => GameUI.instance.playerCharacterInfoUI.ApplyBeheaviourChanges3();
 }

@@ -563,7 +563,7 @@ public partial class TPSController : MonoBehaviour  {
 				{
 					plane = SceneCache.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x,Input.mousePosition.y ,SceneCache.instance.cached_mainCamera.transform.position.y-1));
 				}
-				movementComponent.DFRR28_d9bd1b612f0878bbf38877b372a9c8aa7dbe4209(plane,0f);
+				movementComponent.TurnToward(plane,0f);
 			}
 		}
 	}

@@ -513,7 +513,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", speed factor " + Number(mover.speedFactor) + ", target " + (mover.target ? mover.target.name : "none") + ", state " + mover.state;
         var legs = go.GetComponent<PlayerMovement>();
         if (legs != null)
-            text += ", walk " + Number(legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6()) + ", run " + Number(legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49())
+            text += ", walk " + Number(legs.ReadWalkSpeed()) + ", run " + Number(legs.ReadRunSpeed())
                 + (legs.playerDirectionObject ? ", facing " + Number(legs.playerDirectionObject.eulerAngles.y) : "") + ", grabbed " + legs.isGrabbed;
         var gun = go.GetComponent<Weapon>();
         if (gun != null && gun.magDisplayGOs != null)

@@ -341,7 +341,7 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
         GameObject player = SceneCache.instance.cached_player0;
         var legs = player.GetComponent<PlayerMovement>();
-        float walk = legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6();
+        float walk = legs.ReadWalkSpeed();
         Assert.True(walk > 2f);
         Difficulty.HandOutEnemy(1, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
         GameObject siren = System.Array.Find(Difficulty.enemiesInPlay, o => o && o.GetComponent<EnemyMelee>().vBx);
@@ -353,8 +353,8 @@ public class EnemyTests
             PlayerLoop.RunFrame();
         Assert.True(playerHealth() < 100);
         Assert.True(gap() <= 2f);
-        Assert.Equal(2f, legs.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
-        Assert.Equal(3f, legs.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+        Assert.Equal(2f, legs.ReadWalkSpeed());
+        Assert.Equal(3f, legs.ReadRunSpeed());
         SecureValue.SetAndCommit(health, 100);
     }
 

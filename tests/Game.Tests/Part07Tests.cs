@@ -454,8 +454,8 @@ public class Part07Tests
         PlayerLoop.RunFrames(20);
         float hit = start - Health();
         Assert.True(hit > 0);
-        Assert.Equal(2f, motor.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6());
-        Assert.Equal(3f, motor.DFRR28_906d4c9ce643e2c14a10d6e73a3f443cf53cde49());
+        Assert.Equal(2f, motor.ReadWalkSpeed());
+        Assert.Equal(3f, motor.ReadRunSpeed());
         PlayerLoop.RunFrames(30);
         Assert.Equal(start - 2 * hit, Health());
         Input.SetAxis(Keys.DFRR28_cafc29e1050444908b52f1eadcd8b030ebc45edbf(), 1);

@@ -208,7 +208,7 @@ public class PlayerAndCameraTests
         Program.Run(new[] { "--frames", "60", "--data", folder, "--", "4711 a1b2c3d4e5f6g7" });
         var motion = SceneCache.instance.cached_player0.GetComponent<PlayerMovement>();
         Assert.Equal(63.28f, motion.maxRunEnergy, 2);
-        Assert.Equal(2.3f * 1.22f * 1.35f, motion.DFRR28_9cbbd2999a973c1e7e109cd49f99b031aefa7be6(), 3);
+        Assert.Equal(2.3f * 1.22f * 1.35f, motion.ReadWalkSpeed(), 3);
         string range = IntPrefs.GetString(StorageCommand.BuildKey(GameStrings.LocalPlayerKey(), StorageCommand.AttackRangeCommand()));
         Assert.Equal(20.8f, float.Parse(range, System.Globalization.CultureInfo.InvariantCulture), 3);
     }

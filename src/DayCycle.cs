@@ -10,13 +10,13 @@ public class DayCycle : MonoBehaviour
     public static GameObject sun;
 
     [NonSerialized]
-    public static object DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a;
+    public static object loadingObject;
 
     [NonSerialized]
-    public static object DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2;
+    public static object musicAI;
 
     [NonSerialized]
-    public static AudioClip DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be;
+    public static AudioClip ambientClip;
 
     [NonSerialized]
     public static bool DFRR28_195d489357807a05efb9551c7738f421bcf59e72;
@@ -25,16 +25,16 @@ public class DayCycle : MonoBehaviour
     public static bool DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3;
 
     [NonSerialized]
-    public static float DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742;
+    public static float targetFogDensity;
 
     [NonSerialized]
-    public static Color DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff;
+    public static Color targetFogColor;
 
     [NonSerialized]
-    public static float DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8;
+    public static float targetSunIntensity;
 
     [NonSerialized]
-    public static Color DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059;
+    public static Color targetSunColor;
 
     [NonSerialized]
     public static float DFRR28_e26e2546ebe768240ea0bdee66fe0746f3565f4c;
@@ -43,31 +43,31 @@ public class DayCycle : MonoBehaviour
     public static float DFRR28_391d1b44ac5a4467c537f856bddee8f649064b99;
 
     [NonSerialized]
-    public static bool DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce;
+    public static bool easingToTargets;
 
     [NonSerialized]
     public static bool appliedBlackout;
 
     [NonSerialized]
-    public static float DFRR28_541edc228ba676b498038831f1294a4868a80d0c;
+    public static float baseFogDensity;
 
     [NonSerialized]
-    public static Color DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36;
+    public static Color baseFogColor;
 
     [NonSerialized]
-    public static float DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99;
+    public static float baseSunIntensity;
 
     [NonSerialized]
-    public static Color DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0;
+    public static Color baseSunColor;
 
     [NonSerialized]
-    public static float DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4;
+    public static float targetAmbientRed;
 
     [NonSerialized]
-    public static float DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e;
+    public static float targetAmbientGreen;
 
     [NonSerialized]
-    public static float DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec;
+    public static float targetAmbientBlue;
 
     public DayCycle()
     {
@@ -89,7 +89,7 @@ public class DayCycle : MonoBehaviour
     public static UnityScript.Lang.Array DFRR28_15fad651321b6f4af97a32a7ea6a53d0b9677027 = new UnityScript.Lang.Array();
 
     [NonSerialized]
-    public static Color DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7 = new Color(0f, 0f, 0f);
+    public static Color ambientTint = new Color(0f, 0f, 0f);
 
     [NonSerialized]
     public static string DFRR28_1d37a29aaf46bb467d9bfea746cd081eda65e139 = string.Empty;
@@ -114,19 +114,19 @@ public class DayCycle : MonoBehaviour
         {
             sun = SceneCache.instance.cached_sun;
         }
-        if (!RuntimeServices.ToBool(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2))
+        if (!RuntimeServices.ToBool(musicAI))
         {
-            DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2 = SceneCache.instance.cached_musicAI;
+            musicAI = SceneCache.instance.cached_musicAI;
         }
-        if (!RuntimeServices.ToBool(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a))
+        if (!RuntimeServices.ToBool(loadingObject))
         {
-            DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a = SceneCache.instance.cached_loadingObject;
+            loadingObject = SceneCache.instance.cached_loadingObject;
         }
         bool refresh = false;
         // The base fog targets are cleared before the time-of-day step fills them. A time value
         // that matches no branch therefore leaves fog density at 0 and fog colour black.
-        DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0f;
-        DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = Color.black;
+        baseFogDensity = 0f;
+        baseFogColor = Color.black;
         refresh = true;
         if (!RuntimeServices.EqualityOperator(weather, appliedWeather))
         {
@@ -134,14 +134,14 @@ public class DayCycle : MonoBehaviour
         }
         // The clip is cleared first, so a state that picks no clip ends with the camera audio
         // stopped and empty, not left playing the old clip.
-        DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = null;
+        ambientClip = null;
         // Order matters. Time of day sets the base targets, the map step then overrides some of
         // them, and the weather step copies the base into the live targets and offsets them.
         // Calling the weather step earlier would copy stale base values.
-        DFRR28_71f6436e15133c4f58c15a6d9a3637f447dd4b1f((string)RuntimeServices.Coerce(timeOfDay, typeof(string)));
+        ApplyTimeOfDay((string)RuntimeServices.Coerce(timeOfDay, typeof(string)));
         ApplyMapOverrides();
         DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103();
-        DFRR28_03c0747585f9fadbf2dc03f56040c0c6a8d11259((string)RuntimeServices.Coerce(weather, typeof(string)));
+        ApplyWeather((string)RuntimeServices.Coerce(weather, typeof(string)));
         // The blackout is applied only when it turns on, which is when it differs from the stored
         // value and is true. It runs after the weather step so that its zeros win.
         if (!RuntimeServices.EqualityOperator(appliedBlackout, blackout) && RuntimeServices.ToBool(blackout))
@@ -152,7 +152,7 @@ public class DayCycle : MonoBehaviour
         {
             // This sets the flag that lets the per-frame easing method move toward the new
             // targets. That method clears the flag once everything is close enough.
-            DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce = true;
+            easingToTargets = true;
         }
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6 && GraphicsOptions.graphicsLevel >= 2)
         {
@@ -184,7 +184,7 @@ public class DayCycle : MonoBehaviour
         }
         // The clamps run after the weather offsets. For example, rain at night gives a target
         // intensity of 0 - 0.2 / 2.5 = -0.08, which is raised to 0 here.
-        DFRR28_1955dbe6e3b0fd02919f48c47d000865df8f190f();
+        ClampLighting();
         // These four assignments record the inputs just applied, for the early-return check at the
         // top. They must stay after all the work above so that an apply cut short is not
         // remembered as done.
@@ -197,10 +197,10 @@ public class DayCycle : MonoBehaviour
         GameSession.PickTimeAndWeatherIcons();
         // The method is called by name at runtime. Renaming it on the target component breaks this
         // call without a compile error.
-        UnityRuntimeServices.Invoke(DFRR28_75d86df334143db0983531fdd6555e0c5b9a7fe2, "DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(MonoBehaviour));
+        UnityRuntimeServices.Invoke(musicAI, "DFRR28_24da5952c3f6c0a6e1ec77ff5558e333b75036e0", new object[0], typeof(MonoBehaviour));
         // The clip is applied last, so whichever of the time, weather or indoor steps set it last
         // decides the sound.
-        DFRR28_12a221e12b66d18190a60306b868c6253f354442(DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be);
+        PlayAmbientClip(ambientClip);
     }
 
     /// <summary>
@@ -241,7 +241,7 @@ public class DayCycle : MonoBehaviour
         return text;
     }
 
-    public static void DFRR28_1955dbe6e3b0fd02919f48c47d000865df8f190f()
+    public static void ClampLighting()
     {
         // The sun is capped at intensity 1, even if an earlier change pushed it above.
         if (!(SceneCache.instance.cached_sunLight.intensity <= 1f))
@@ -254,16 +254,16 @@ public class DayCycle : MonoBehaviour
         {
             GameSession.ambientBrightness = 1.8f;
         }
-        if (!(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 >= 0f))
+        if (!(targetSunIntensity >= 0f))
         {
-            DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0f;
+            targetSunIntensity = 0f;
         }
         RenderSettings.ambientLight = new Color(GameSession.ambientBrightness, GameSession.ambientBrightness, GameSession.ambientBrightness, 1f);
         if (GraphicsOptions.graphicsLevel == 0)
         {
             // The eased ambient tint is added on top only when the setting is 0. Adding it to a
             // colour that is already bright can push channels above 1.
-            RenderSettings.ambientLight += DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+            RenderSettings.ambientLight += ambientTint;
         }
     }
 
@@ -275,15 +275,15 @@ public class DayCycle : MonoBehaviour
     {
         if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
         {
-            DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = 0.04f;
-            DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new Color(0.15f, 0.15f, 0.15f, 1f);
+            targetFogDensity = 0.04f;
+            targetFogColor = new Color(0.15f, 0.15f, 0.15f, 1f);
             RenderSettings.fogMode = FogMode.Linear;
             RenderSettings.fogStartDistance = 11;
-            DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.2f;
-            DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.2f;
-            DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.2f;
-            object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorAmbient");
-            DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+            targetAmbientRed = 0.2f;
+            targetAmbientGreen = 0.2f;
+            targetAmbientBlue = 0.2f;
+            object property = UnityRuntimeServices.GetProperty(loadingObject, "interiorAmbient");
+            ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
         }
     }
 
@@ -293,18 +293,18 @@ public class DayCycle : MonoBehaviour
     /// </summary>
     public static void ApplyArenaPreset()
     {
-        DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = 0.04f;
+        targetFogDensity = 0.04f;
         RenderSettings.fogMode = FogMode.Linear;
-        DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new Color(0.15f, 0.15f, 0.15f, 1f);
+        targetFogColor = new Color(0.15f, 0.15f, 0.15f, 1f);
         RenderSettings.fogStartDistance = 11;
-        object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "arenaAmbient");
-        DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
-        DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.2f;
-        DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.2f;
-        DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.2f;
+        object property = UnityRuntimeServices.GetProperty(loadingObject, "arenaAmbient");
+        ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+        targetAmbientRed = 0.2f;
+        targetAmbientGreen = 0.2f;
+        targetAmbientBlue = 0.2f;
     }
 
-    public static void DFRR28_71f6436e15133c4f58c15a6d9a3637f447dd4b1f(string timeOfDay)
+    public static void ApplyTimeOfDay(string timeOfDay)
     {
         // Both time flags are cleared and shadow strength reset to 0.8, so a branch only has to
         // set what differs.
@@ -317,36 +317,36 @@ public class DayCycle : MonoBehaviour
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
-            DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.79f, 0.1f, 1f);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
+            baseSunColor = new Color(1f, 0.79f, 0.1f, 1f);
+            baseSunIntensity = 0.9f;
             // Daytime sun intensity drops from 0.9 to 0.6 when the stored setting equals the
             // compared value and the indoor flag is off. The clamp at 0 cannot trigger from 0.9
             // but keeps the value non-negative if the base changes.
             if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-                if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
+                baseSunIntensity -= 0.3f;
+                if (!(baseSunIntensity >= 0f))
                 {
-                    DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                    baseSunIntensity = 0f;
                 }
             }
             DFRR28_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 45f;
             DFRR28_391d1b44ac5a4467c537f856bddee8f649064b99 = 60f;
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(1f, 0.8f, 0.6f, 1f);
+            baseFogDensity = 0.001f;
+            baseFogColor = new Color(1f, 0.8f, 0.6f, 1f);
             RenderSettings.fogMode = FogMode.Exponential;
-            object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "morningAmbient");
-            DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
-            DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.8f;
-            DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.6f;
-            DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.4f;
+            object property = UnityRuntimeServices.GetProperty(loadingObject, "morningAmbient");
+            ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+            targetAmbientRed = 0.8f;
+            targetAmbientGreen = 0.6f;
+            targetAmbientBlue = 0.4f;
             // When indoors, the sun is zeroed, shadows are removed and the red ambient target is
             // lowered. This overrides the values set just above.
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                baseSunIntensity = 0f;
                 SceneCache.instance.cached_sunLight.shadowStrength = 0f;
-                DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
+                targetAmbientRed = 0.1f;
             }
         }
         else if (text == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
@@ -354,35 +354,35 @@ public class DayCycle : MonoBehaviour
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
-            DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 1f, 0.7f, 1f);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
+            baseSunColor = new Color(1f, 1f, 0.7f, 1f);
+            baseSunIntensity = 0.9f;
             if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-                if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
+                baseSunIntensity -= 0.3f;
+                if (!(baseSunIntensity >= 0f))
                 {
-                    DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                    baseSunIntensity = 0f;
                 }
             }
             DFRR28_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 60f;
             DFRR28_391d1b44ac5a4467c537f856bddee8f649064b99 = 180f;
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.005f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(1f, 1f, 0.9f, 1f);
+            baseFogDensity = 0.005f;
+            baseFogColor = new Color(1f, 1f, 0.9f, 1f);
             RenderSettings.fogMode = FogMode.Exponential;
-            object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
-            DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
-            DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.8f;
-            DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.8f;
-            DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.7f;
+            object property = UnityRuntimeServices.GetProperty(loadingObject, "afternoonAmbient");
+            ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+            targetAmbientRed = 0.8f;
+            targetAmbientGreen = 0.8f;
+            targetAmbientBlue = 0.7f;
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                baseSunIntensity = 0f;
                 SceneCache.instance.cached_sunLight.shadowStrength = 0f;
                 // This reloads the same afternoon clip already loaded above, so indoors in the
                 // afternoon the clip is unchanged.
-                object property2 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "afternoonAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property2, typeof(AudioClip));
-                DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.15f;
+                object property2 = UnityRuntimeServices.GetProperty(loadingObject, "afternoonAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property2, typeof(AudioClip));
+                targetAmbientRed = 0.15f;
             }
         }
         else if (text == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
@@ -390,31 +390,31 @@ public class DayCycle : MonoBehaviour
             DFRR28_195d489357807a05efb9551c7738f421bcf59e72 = true;
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = false;
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
-            DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(1f, 0.37f, 0f, 1f);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.9f;
+            baseSunColor = new Color(1f, 0.37f, 0f, 1f);
+            baseSunIntensity = 0.9f;
             if (StringPrefs.GetSavedValue(Keys.DFRR28_74f04547ded529ce029e8cb61f80955165b653c5f()) == Keys.DFRR28_df22e414e9553ddba902824acc1d536262b9809df() && !WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 -= 0.3f;
-                if (!(DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 >= 0f))
+                baseSunIntensity -= 0.3f;
+                if (!(baseSunIntensity >= 0f))
                 {
-                    DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                    baseSunIntensity = 0f;
                 }
             }
             DFRR28_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 20f;
             DFRR28_391d1b44ac5a4467c537f856bddee8f649064b99 = 300f;
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.001f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(1f, 0.6f, 0.3f, 1f);
+            baseFogDensity = 0.001f;
+            baseFogColor = new Color(1f, 0.6f, 0.3f, 1f);
             RenderSettings.fogMode = FogMode.Exponential;
-            object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "eveningAmbient");
-            DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
-            DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.7f;
-            DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.35f;
-            DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.1f;
+            object property = UnityRuntimeServices.GetProperty(loadingObject, "eveningAmbient");
+            ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+            targetAmbientRed = 0.7f;
+            targetAmbientGreen = 0.35f;
+            targetAmbientBlue = 0.1f;
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+                baseSunIntensity = 0f;
                 SceneCache.instance.cached_sunLight.shadowStrength = 0f;
-                DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
+                targetAmbientRed = 0.1f;
             }
         }
         else
@@ -428,21 +428,21 @@ public class DayCycle : MonoBehaviour
             // At night the sun object is not reactivated. Its intensity and colour targets are
             // zeroed instead, and the fog switches to exponential squared for a heavier falloff.
             DFRR28_6a13bfabc3baa62722fdf7053a27b8c39f29a6f3 = true;
-            DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(0f, 0f, 0f, 1f);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+            baseSunColor = new Color(0f, 0f, 0f, 1f);
+            baseSunIntensity = 0f;
             DFRR28_e26e2546ebe768240ea0bdee66fe0746f3565f4c = 0f;
             DFRR28_391d1b44ac5a4467c537f856bddee8f649064b99 = 0f;
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.2f, 0.2f, 0.4f, 1f);
+            baseFogDensity = 0.05f;
+            baseFogColor = new Color(0.2f, 0.2f, 0.4f, 1f);
             RenderSettings.fogMode = FogMode.ExponentialSquared;
-            object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "nightAmbient");
-            DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
-            DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.1f;
-            DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e = 0.1f;
-            DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec = 0.4f;
+            object property = UnityRuntimeServices.GetProperty(loadingObject, "nightAmbient");
+            ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+            targetAmbientRed = 0.1f;
+            targetAmbientGreen = 0.1f;
+            targetAmbientBlue = 0.4f;
             if (WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6)
             {
-                DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 = 0.2f;
+                targetAmbientRed = 0.2f;
             }
         }
     }
@@ -465,7 +465,7 @@ public class DayCycle : MonoBehaviour
     /// True for the three weather values checked here, except that the afternoon always forces
     /// false.
     /// </summary>
-    public static bool DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3()
+    public static bool IsDarkWeather()
     {
         bool result = false;
         if (appliedWeather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef() || appliedWeather == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f() || appliedWeather == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
@@ -479,7 +479,7 @@ public class DayCycle : MonoBehaviour
         return result;
     }
 
-    public static void DFRR28_03c0747585f9fadbf2dc03f56040c0c6a8d11259(string weather)
+    public static void ApplyWeather(string weather)
     {
         // Indoors, only the clip is chosen. The live fog and sun targets are not copied from the
         // base here, so they keep whatever was set before.
@@ -488,13 +488,13 @@ public class DayCycle : MonoBehaviour
             string text = weather;
             if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
-                object property = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
+                object property = UnityRuntimeServices.GetProperty(loadingObject, "interiorRainAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property, typeof(AudioClip));
             }
             else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
             {
-                object property2 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "interiorRainAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property2, typeof(AudioClip));
+                object property2 = UnityRuntimeServices.GetProperty(loadingObject, "interiorRainAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property2, typeof(AudioClip));
             }
         }
         else
@@ -502,18 +502,18 @@ public class DayCycle : MonoBehaviour
             string text = weather;
             if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
-                object property3 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property3, typeof(AudioClip));
+                object property3 = UnityRuntimeServices.GetProperty(loadingObject, "rainAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property3, typeof(AudioClip));
             }
             else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
             {
-                object property4 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "rainAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property4, typeof(AudioClip));
+                object property4 = UnityRuntimeServices.GetProperty(loadingObject, "rainAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property4, typeof(AudioClip));
             }
             else if (text == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
-                object property5 = UnityRuntimeServices.GetProperty(DFRR28_8f41bbb14c4b91ce67d273f112a523ebbacc159a, "fogAmbient");
-                DFRR28_57f22a56341896e26bece6a9a8dc98ab8a4ac8be = (AudioClip)RuntimeServices.Coerce(property5, typeof(AudioClip));
+                object property5 = UnityRuntimeServices.GetProperty(loadingObject, "fogAmbient");
+                ambientClip = (AudioClip)RuntimeServices.Coerce(property5, typeof(AudioClip));
             }
             // At night the weather offsets are divided by 2.5. For example, rain adds 0.007 / 2.5
             // = 0.0028 to fog density instead of 0.007.
@@ -524,25 +524,25 @@ public class DayCycle : MonoBehaviour
             }
             // The base values become the live targets here. The weather branches below only adjust
             // these copies, so the base stays available for the next apply.
-            DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c;
-            DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36;
-            DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99;
-            DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059 = DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0;
+            targetFogDensity = baseFogDensity;
+            targetFogColor = baseFogColor;
+            targetSunIntensity = baseSunIntensity;
+            targetSunColor = baseSunColor;
             if (text == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
-                DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.015f;
-                DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.2f;
+                targetFogDensity = baseFogDensity + 0.015f;
+                targetSunIntensity = baseSunIntensity - 0.2f;
             }
             else if (text == Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f())
             {
-                DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.007f / nightFactor;
+                targetFogDensity = baseFogDensity + 0.007f / nightFactor;
                 if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                 {
                     // The fog colour alpha is 0 here, while the base colours for times of day use
                     // alpha 1.
-                    DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0f);
+                    targetFogColor = new Color(0.05f / nightFactor, 0.05f / nightFactor, 0.05f / nightFactor, 0f);
                 }
-                DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.2f / nightFactor;
+                targetSunIntensity = baseSunIntensity - 0.2f / nightFactor;
             }
             else
             {
@@ -554,28 +554,28 @@ public class DayCycle : MonoBehaviour
                 }
                 if (text == Keys.DFRR28_12c5fc0c45cfbaf14ad9d26d6db6e6f652c9ac61f())
                 {
-                    DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 + 0.2f;
+                    targetSunIntensity = baseSunIntensity + 0.2f;
                     // Heat adds red and removes green and blue from the sun colour. For example,
                     // afternoon (1, 1, 0.7) becomes (1.2, 0.8, 0.5). Channels above 1 are not
                     // clamped here.
-                    DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059 = DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 + new Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0f);
+                    targetSunColor = baseSunColor + new Color(0.2f, -0.2f / nightFactor, -0.2f / nightFactor, 0f);
                 }
                 else if (text == Keys.DFRR28_713b7aae61a8dee9eb6e29e1d94c0da4e6b92aa3f())
                 {
-                    DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.012f / nightFactor;
+                    targetFogDensity = baseFogDensity + 0.012f / nightFactor;
                     if (!WorldFlags.DFRR28_bf9e9a5af0fe8fc0218b29bbc36f376728871f6f)
                     {
-                        DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = new Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0f);
+                        targetFogColor = new Color(0.1f / nightFactor, 0.1f / nightFactor, 0.1f / nightFactor, 0f);
                     }
-                    DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.4f / nightFactor;
+                    targetSunIntensity = baseSunIntensity - 0.4f / nightFactor;
                 }
                 else if (text == Keys.DFRR28_ddf999008371eff9e44f5feadac8326f2c8cc21af())
                 {
-                    DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = DFRR28_541edc228ba676b498038831f1294a4868a80d0c + 0.01f;
+                    targetFogDensity = baseFogDensity + 0.01f;
                     // Snow lightens the base fog colour by 0.1 on each channel and dims the sun by
                     // 0.3.
-                    DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 + new Color(0.1f, 0.1f, 0.1f, 0f);
-                    DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 - 0.3f;
+                    targetFogColor = baseFogColor + new Color(0.1f, 0.1f, 0.1f, 0f);
+                    targetSunIntensity = baseSunIntensity - 0.3f;
                 }
             }
         }
@@ -588,7 +588,7 @@ public class DayCycle : MonoBehaviour
     /// </summary>
     public static void EaseToTargets()
     {
-        if (!DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce)
+        if (!easingToTargets)
         {
             return;
         }
@@ -608,21 +608,21 @@ public class DayCycle : MonoBehaviour
         // Rotation uses half the speed and intensity uses double the speed. At the default speed
         // these are 0.001 and 0.004 per call.
         DayCycle.sun.transform.rotation = Quaternion.Lerp(DayCycle.sun.transform.rotation, targetRotation, sunSpeed / 2f);
-        RenderSettings.fogDensity = Mathf.Lerp(RenderSettings.fogDensity, DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742, fogSpeed);
-        RenderSettings.fogColor = Color.Lerp(RenderSettings.fogColor, DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff, fogSpeed);
-        SceneCache.instance.cached_sunLight.intensity = Mathf.Lerp(SceneCache.instance.cached_sunLight.intensity, DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8, sunSpeed * 2f);
-        SceneCache.instance.cached_sunLight.color = Color.Lerp(SceneCache.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059, sunSpeed);
+        RenderSettings.fogDensity = Mathf.Lerp(RenderSettings.fogDensity, targetFogDensity, fogSpeed);
+        RenderSettings.fogColor = Color.Lerp(RenderSettings.fogColor, targetFogColor, fogSpeed);
+        SceneCache.instance.cached_sunLight.intensity = Mathf.Lerp(SceneCache.instance.cached_sunLight.intensity, targetSunIntensity, sunSpeed * 2f);
+        SceneCache.instance.cached_sunLight.color = Color.Lerp(SceneCache.instance.cached_sunLight.color, targetSunColor, sunSpeed);
         float angle = Quaternion.Angle(DayCycle.sun.transform.rotation, targetRotation);
-        float fogColorDistance = Vector4.Distance(RenderSettings.fogColor, DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff);
-        float sunColorDistance = Vector4.Distance(SceneCache.instance.cached_sunLight.color, DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059);
-        DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r, DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4, sunSpeed);
-        DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g, DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e, sunSpeed);
-        DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b = Mathf.Lerp(DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b, DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec, sunSpeed);
+        float fogColorDistance = Vector4.Distance(RenderSettings.fogColor, targetFogColor);
+        float sunColorDistance = Vector4.Distance(SceneCache.instance.cached_sunLight.color, targetSunColor);
+        ambientTint.r = Mathf.Lerp(ambientTint.r, targetAmbientRed, sunSpeed);
+        ambientTint.g = Mathf.Lerp(ambientTint.g, targetAmbientGreen, sunSpeed);
+        ambientTint.b = Mathf.Lerp(ambientTint.b, targetAmbientBlue, sunSpeed);
         // Easing stops only when every value is within 0.01 and the sun angle is within 0.5
         // degrees. A target that can never be reached keeps this method running every frame.
-        if (!(Mathf.Abs(DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 - SceneCache.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(DFRR28_373ffae575764670959ac3b23038b4fd80db0bd4 - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.r) >= 0.01f) && !(Mathf.Abs(DFRR28_1b5208fd8197a79b2b3fc8a8317d6247511df70e - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.g) >= 0.01f) && !(Mathf.Abs(DFRR28_9b1f6996debd688beb62b616f4eca635af95d6ec - DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
+        if (!(Mathf.Abs(targetFogDensity - RenderSettings.fogDensity) >= 0.01f) && !(Mathf.Abs(targetSunIntensity - SceneCache.instance.cached_sunLight.intensity) >= 0.01f) && !(Mathf.Abs(targetAmbientRed - ambientTint.r) >= 0.01f) && !(Mathf.Abs(targetAmbientGreen - ambientTint.g) >= 0.01f) && !(Mathf.Abs(targetAmbientBlue - ambientTint.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(angle >= 0.5f))
         {
-            DFRR28_b086ee3674e52942d4b116b336d8ee84d8f345ce = false;
+            easingToTargets = false;
         }
     }
 
@@ -640,33 +640,33 @@ public class DayCycle : MonoBehaviour
         if (text == Keys.DFRR28_5aad6718c67cd38e920854d5d87e64a2477176c4f())
         {
             SceneCache.instance.cached_sunLight.gameObject.SetActive(true);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
+            baseSunIntensity = 0f;
             if (appliedTimeOfDay == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
             {
-                DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0.15f;
+                targetSunIntensity = 0.15f;
             }
             else if (appliedTimeOfDay == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
             {
-                DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0.3f;
+                baseSunIntensity = 0.3f;
             }
-            DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(0.3f, 0.1f, 0.1f, 1f);
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.025f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.5f, 0.1f, 0.15f, 0f);
+            baseSunColor = new Color(0.3f, 0.1f, 0.1f, 1f);
+            baseFogDensity = 0.025f;
+            baseFogColor = new Color(0.5f, 0.1f, 0.15f, 0f);
             if (appliedTimeOfDay == Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f())
             {
-                DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.05f;
-                DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.4f, 0.1f, 0.25f, 0f);
+                baseFogDensity = 0.05f;
+                baseFogColor = new Color(0.4f, 0.1f, 0.25f, 0f);
             }
         }
         else if (text == Keys.DFRR28_0e5f2edd7ce7db0194e198f520bf41c8cca54f8cf())
         {
-            DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
-            DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.1f, 0.1f, 0f, 0f);
-            DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 += 0.2f;
+            baseFogDensity = 0.01f;
+            baseFogColor = new Color(0.1f, 0.1f, 0f, 0f);
+            baseSunIntensity += 0.2f;
             if (appliedWeather == Keys.DFRR28_9e8e64da7f62c6170cb041b0de73c2a8c6f341aef())
             {
-                DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.06f;
-                DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.48f, 0.4f, 0.25f, 1f);
+                baseFogDensity = 0.06f;
+                baseFogColor = new Color(0.48f, 0.4f, 0.25f, 1f);
             }
         }
         else
@@ -677,19 +677,19 @@ public class DayCycle : MonoBehaviour
             }
             if (text == Keys.DFRR28_809da68acbc2873c10c72204340bbf612f284e89f())
             {
-                DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0.01f;
-                DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.015f, 0.01f, 0.01f, 0f);
+                baseFogDensity = 0.01f;
+                baseFogColor = new Color(0.015f, 0.01f, 0.01f, 0f);
             }
             else if (text == Keys.DFRR28_349bcc33a5ee63c783cd8ab6708148c416e02474f())
             {
                 // The current eased sun red and blue are kept and green is forced to 1, so the
                 // result depends on when the apply happens.
-                DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(SceneCache.instance.cached_sunLight.color.r, 1f, SceneCache.instance.cached_sunLight.color.b, 1f);
-                float density = DFRR28_541edc228ba676b498038831f1294a4868a80d0c;
+                baseSunColor = new Color(SceneCache.instance.cached_sunLight.color.r, 1f, SceneCache.instance.cached_sunLight.color.b, 1f);
+                float density = baseFogDensity;
                 // Here fog density is added to the time-of-day base instead of replacing it. For
                 // example, afternoon gives 0.005 + 0.015 = 0.02.
-                DFRR28_541edc228ba676b498038831f1294a4868a80d0c = density + 0.015f;
-                DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = new Color(0.3f, 0.25f, 0.2f, 0f);
+                baseFogDensity = density + 0.015f;
+                baseFogColor = new Color(0.3f, 0.25f, 0.2f, 0f);
             }
         }
     }
@@ -700,14 +700,14 @@ public class DayCycle : MonoBehaviour
     /// </summary>
     public static void ClearFogAndSunTargets()
     {
-        DFRR28_541edc228ba676b498038831f1294a4868a80d0c = 0f;
-        DFRR28_74b98278f3469c82771389536a8d6f5c845b7f36 = Color.black;
-        DFRR28_f4c53b7b27705477384386055ba16e9cd27c8742 = 0f;
-        DFRR28_1b4d3b89ce58e71ddd030d7fb55304d7238be6ff = Color.black;
-        DFRR28_2bb8419eace21b2ea433fd50519f9b3832bc40d0 = new Color(0f, 0f, 0f, 1f);
-        DFRR28_87594fa1d117ff5fdb579aae383ee807e2ce5c99 = 0f;
-        DFRR28_d0ddcd2613dca3c86a7792a8ec11e99ab2b081c8 = 0f;
-        DFRR28_f2c845a9ca8d211a32a3e9f25467bc786d408059 = new Color(0f, 0f, 0f, 1f);
+        baseFogDensity = 0f;
+        baseFogColor = Color.black;
+        targetFogDensity = 0f;
+        targetFogColor = Color.black;
+        baseSunColor = new Color(0f, 0f, 0f, 1f);
+        baseSunIntensity = 0f;
+        targetSunIntensity = 0f;
+        targetSunColor = new Color(0f, 0f, 0f, 1f);
     }
 
     public static void DFRR28_44e37504d09841f1280b98264fdb4e292f0ff103()
@@ -731,7 +731,7 @@ public class DayCycle : MonoBehaviour
         }
     }
 
-    public static void DFRR28_12a221e12b66d18190a60306b868c6253f354442(AudioClip clip)
+    public static void PlayAmbientClip(AudioClip clip)
     {
         // The clip is restarted only when it changes or when none is set. Passing the same clip
         // again does not restart playback.

@@ -147,7 +147,7 @@ public partial class GameSession : MonoBehaviour
         // the slider value is stored and saved below, never the summed colour, so reloading
         // rebuilds the same sum instead of adding the offset twice.
         if (GraphicsOptions.graphicsLevel == 0)
-            RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+            RenderSettings.ambientLight += DayCycle.ambientTint;
         ambientBrightness = brightness;
         DFRR28_57cc3375b3793076523d248dc0149411252da9fd.DFRR28_d100ee480a7b0118befbeed2098a93209113e599(Keys.DFRR28_89eb58b6fc9ae31b0e3da7ec36ee17c32f59b1d1f(), brightness);
         DFRR28_a23db7175251bdc3e529d43f623ed1581c250ebc = 50.25f;

@@ -192,7 +192,7 @@ public partial class GraphicsOptions : MonoBehaviour {
 			UnityEngine.RenderSettings.ambientLight = new UnityEngine.Color(GameSession.ambientBrightness,GameSession.ambientBrightness,GameSession.ambientBrightness,1F);
 			// Only level 0 adds the extra ambient term, which makes up for lights switched off at
 			// this level.
-			if ( graphicsLevel == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.DFRR28_9a0cec3bc4d986898ecd1bf7aa4ccb671c65abb7;
+			if ( graphicsLevel == 0 ) UnityEngine.RenderSettings.ambientLight += DayCycle.ambientTint;
 		}
 	}
 	public static void AdjustToFrameRate (){

@@ -72,7 +72,7 @@ public partial class PlayerCore : MonoBehaviour {
 
 		if ((!DayCycle.IsDaytime()
 				|| WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
-				|| DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3())
+				|| DayCycle.IsDarkWeather())
 				&& !DFRR28_3eb917c63053596780c57044c12e22e96c01295e) {
 				if (sL && !sL.activeSelf) sL.SetActive(active);
 				if (mFL && !mFL.activeSelf) mFL.SetActive(active);

@@ -189,7 +189,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     {
         bool night = !DayCycle.IsDaytime()
             || WorldFlags.DFRR28_604a99cdba559a65c82d70f0a53c2beacc8767e6
-            || DayCycle.DFRR28_845058f57933f4733890283c34bb8fbdbe3bf1b3();
+            || DayCycle.IsDarkWeather();
         foreach (GameObject light in new[] { sL, mFL, fFL })
             if (light && light.activeSelf != (night && !DFRR28_3eb917c63053596780c57044c12e22e96c01295e)) light.SetActive(!light.activeSelf);
         if (!GraphicsOptions.DFRR28_466e188583aa2de589e8649b54e9d9f87984a449

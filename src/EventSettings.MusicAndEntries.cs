@@ -5,27 +5,27 @@ public partial class EventSettings : MonoBehaviour
     {
         // Asking for the current track again does nothing. The new name is stored before the
         // player is looked up.
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(trackName, (object)DFRR28_26028001c4ee536922edc22792235ad4e3183bb4)) return;
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(trackName, (object)currentTrack)) return;
         object name = trackName;
         if (!(trackName is string)) name = Boo.Lang.Runtime.RuntimeServices.Coerce(name, typeof(string));
-        DFRR28_26028001c4ee536922edc22792235ad4e3183bb4 = (string)name;
+        currentTrack = (string)name;
         DFRR28_2c8253dd94195cdc638f976b42eddec71cb410f6 = (int)(45 + DFRR28_8524438484c2b396c195a07a915241461b13d698);
         // Casting to Object uses Unity's bool operator, which also treats a destroyed player as
         // missing, so a stale cached player is looked up again by name.
-        if (!(bool)(Object)DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f)
+        if (!(bool)(Object)musicPlayer)
         {
             GameObject playerObject = GameObject.Find(Keys.DFRR28_3812e6c381aa7a98a264326bef2ac8fc33572809f());
-            if ((bool)(Object)playerObject) DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f = (MusicPlayer)(object)playerObject.GetComponent(typeof(MusicPlayer));
+            if ((bool)(Object)playerObject) musicPlayer = (MusicPlayer)(object)playerObject.GetComponent(typeof(MusicPlayer));
         }
-        if (!(bool)(Object)DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f) return;
+        if (!(bool)(Object)musicPlayer) return;
         // The volume drops to 0 first, so an empty name leaves the music at 0 and plays nothing.
-        DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f.targetVolume = 0;
+        musicPlayer.targetVolume = 0;
         DFRR28_f36013fdc342e566228fa248ed70ea699bbbee42 = DFRR28_33d63641977b8ee08c70b513af88766c82590112 - DFRR28_e508856d390ee93f41b613c41cfae6cbbb63d875;
-        if (DFRR28_26028001c4ee536922edc22792235ad4e3183bb4.Length > 0)
+        if (currentTrack.Length > 0)
         {
-            DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f.targetVolume = 0.5f;
+            musicPlayer.targetVolume = 0.5f;
             DFRR28_33d63641977b8ee08c70b513af88766c82590112 = 53.25f;
-            MusicPlayer player = DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f;
+            MusicPlayer player = musicPlayer;
             object track = trackName;
             // trackName is coerced again because only the stored copy, not this local, was
             // converted earlier.

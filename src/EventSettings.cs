@@ -128,7 +128,7 @@ public partial class EventSettings : MonoBehaviour
     /// Starts as an empty string, not null.
     /// </summary>
     [NonSerialized]
-    public static string DFRR28_26028001c4ee536922edc22792235ad4e3183bb4 = string.Empty;
+    public static string currentTrack = string.Empty;
 
     /// <summary>
     /// String keys are compared with the default ordinal, case-sensitive comparer, so keys that
@@ -364,7 +364,7 @@ public partial class EventSettings : MonoBehaviour
     /// The music player reference starts as null and stays null until something assigns it, so
     /// callers must check it before use.
     /// </summary>
-    [NonSerialized] public static MusicPlayer DFRR28_de9dfaf6328e5b61a7a9b17dc0cc46621c68930f;
+    [NonSerialized] public static MusicPlayer musicPlayer;
     [NonSerialized] public static float DFRR28_ac3fe52901e2913df3c913942e923e95f222aa2b;
     /// <summary>
     /// Holds the timestamp written by the save method, in seconds since startup.

@@ -370,7 +370,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		DFRR28_a7691ee445d320e0bbb1c89c287a07e6e32ce361();
 		DFRR28_9db3e71dc30a3676a8f943fc57a12a27320f030f = -30.5f;
 		if ((bool)physicsBody && (bool)DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
-			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.storedMass;
 		if ((bool)DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();
 			DFRR28_e38881d6483bc8af5b861dfe6f2fc37834941c61 = (int)cwz;

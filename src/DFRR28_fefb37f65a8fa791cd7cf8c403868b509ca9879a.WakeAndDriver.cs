@@ -296,7 +296,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
             DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().isGrabbed = false;
             DFRR28_082385deef2d40c3bd1af17c54bb759f4426dc50 = null;
         }
-        if (physicsBody && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+        if (physicsBody && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.storedMass;
         if (DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3)
         {
             DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();

@@ -25,10 +25,10 @@ public partial class Difficulty
         EnemyRoot root = pooledEnemyRoots[unitType][slot];
         EnemyMovement movement = pooledEnemyMovements[unitType][slot];
         EnemyHealth body = pooledEnemyHealths[unitType][slot];
-        root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = unitType;
-        root.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = slot;
-        root.DFRR28_7d08224770c747bca9904b24f03a190895515d0c = activeIndex;
-        movement.DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031 = activeIndex;
+        root.poolType = unitType;
+        root.poolSlot = slot;
+        root.activeIndex = activeIndex;
+        movement.activeIndex = activeIndex;
         enemiesInPlay[activeIndex] = zombie;
         enemyMovementsInPlay[activeIndex] = movement;
         enemyRootsInPlay[zombie.GetInstanceID()] = root;
@@ -38,7 +38,7 @@ public partial class Difficulty
         // The body's reset reads its type's values (its armour's health, its attribute resistances, the root's mass), as a
         // unit of its type's pool holds them from its last life, and clears those of a life (experience, blast, health),
         // which the type's values below give again.
-        root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
+        root.ApplyTypeStats(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
         body.ResetForReuse();
         movement.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = unitType;
         movement.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = ownerId;
@@ -46,7 +46,7 @@ public partial class Difficulty
         if (!string.IsNullOrEmpty(state))
             movement.state = state;
         // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
-        root.DFRR28_93e45e760eb132745df50402e6941b09ad9be593(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
+        root.ApplyTypeStats(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
         body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
         DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(enemiesInPlay, o => o).Length;
         zombie.SetActive(true);

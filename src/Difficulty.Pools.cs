@@ -286,9 +286,9 @@ public partial class Difficulty : MonoBehaviour
     static void ReturnToPool(EnemyRoot zombie)
     {
         var constantA = 154.25F;
-        var slot = zombie.DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd;
-        var prefabIndex = zombie.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7;
-        var activeIndex = zombie.DFRR28_7d08224770c747bca9904b24f03a190895515d0c;
+        var slot = zombie.poolSlot;
+        var prefabIndex = zombie.poolType;
+        var activeIndex = zombie.activeIndex;
         // The object is deactivated through the pool table rather than through the zombie's own
         // GameObject. The stored indices therefore decide which instance goes back to the pool.
         pooledEnemies[prefabIndex][slot].SetActive(false);

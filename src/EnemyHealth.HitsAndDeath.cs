@@ -226,7 +226,7 @@ public partial class EnemyHealth
             if (ragdoll && !string.IsNullOrEmpty(killer)) ragdoll.stunnedBy = killer;
         }
         var root = GetComponent<EnemyRoot>();
-        if (root && root.DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 > -1)
+        if (root && root.poolType > -1)
         {
             Difficulty.DFRR28_721bd1441122e811e0040dab10fb47d567a3a736(root);
             Difficulty.DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9--;

@@ -56,7 +56,7 @@ public partial class EnemyHealth : MonoBehaviour
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
             {
                 DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
-                    .DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+                    .storedMass;
             }
         }
 

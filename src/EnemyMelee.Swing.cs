@@ -406,7 +406,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		if (((bool) physicsBody) && (((bool) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) == true)) {
 			// Returns the grabbed body to the mass given by the other object, but only when both
 			// exist. Otherwise the 99999 mass set at line 199 stays.
-			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+			physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.storedMass;
 		}
 		if (((bool) DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3) == true) {
 			DFRR28_eb0b949326bb11ca246ac68b69038d51a77eccb3.DFRR28_faa842fa2a8f0c9cabf68ffa9e46ba5189c45b49();

@@ -17,7 +17,7 @@ public partial class EnemyRoot
 
     // Under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read the root by (beside its GetManager and
     // defaultMass): the mass it restores after a grab, and its parts hub.
-    public float baseMass => DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+    public float baseMass => storedMass;
     public EnemyComponents ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
     // The enemy's unit type (its movement's), as the death copy Enemy counts the kill by.
     public int type
@@ -40,9 +40,9 @@ public partial class EnemyRoot
     public EnemyComponents GetGlobalDifficulty() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public EnemyComponents GetSoundHolder() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public EnemyComponents GetLevel() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public float defaultPlayerMass { get { return DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be; } }
+    public float defaultPlayerMass { get { return storedMass; } }
     public EnemyComponents GetUI() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public float defaultMass { get { return DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be; } }
+    public float defaultMass { get { return storedMass; } }
     public EnemyComponents GetInstance() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
     public EnemyComponents GetUi() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
 }

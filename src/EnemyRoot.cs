@@ -44,16 +44,16 @@ public partial class EnemyRoot : MonoBehaviour
     private Component[] lights;
 
     [System.NonSerialized]
-    public int DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7;
+    public int poolType;
 
     [System.NonSerialized]
-    public int DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd;
+    public int poolSlot;
 
     [System.NonSerialized]
-    public int DFRR28_7d08224770c747bca9904b24f03a190895515d0c;
+    public int activeIndex;
 
     [System.NonSerialized]
-    public float DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be;
+    public float storedMass;
 
     [System.NonSerialized]
     public int fadeDirection;
@@ -71,9 +71,9 @@ public partial class EnemyRoot : MonoBehaviour
         aRad = 1f;
         vRad = 1f;
         gender = "male";
-        DFRR28_01cdc14740f183c4e462a342007ca7a05a090cd7 = -1;
-        DFRR28_c185c03a05ea148d58852734036fd9ce85f65bdd = -1;
-        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = 99999f;
+        poolType = -1;
+        poolSlot = -1;
+        storedMass = 99999f;
         fadeDirection = 1;
     }
 
@@ -129,7 +129,7 @@ public partial class EnemyRoot : MonoBehaviour
         }
     }
 
-    public virtual void DFRR28_93e45e760eb132745df50402e6941b09ad9be593(string enemyType, object data)
+    public virtual void ApplyTypeStats(string enemyType, object data)
     {
         ApplyEnemyStats(enemyType, data);
     }
@@ -257,7 +257,7 @@ public partial class EnemyRoot : MonoBehaviour
         ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass * 5;
         // Stored separately from the Rigidbody mass, with the same factor of 5; if the multiplier
         // changes, change it in both places or the two values drift apart.
-        DFRR28_2811cd282dcacfdda6f86f5d764e4288c96085be = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f())) * 5;
+        storedMass = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f())) * 5;
 
         // The two flags are set to true for every type key except the one compared here. Nothing
         // in this method sets them back to false.

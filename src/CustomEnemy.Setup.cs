@@ -1,5 +1,5 @@
 // CustomEnemy (a readable copy of the body EnemyHealth's field block, whose setup the body runs): its setup and guard,
-// which no file of it holds. The setup is the body's (_d328a47c) on its own fields: the body's colour and material, each
+// which no file of it holds. The setup is the body's (SetUpBody) on its own fields: the body's colour and material, each
 // bone's starting scale, a scale helper added to each bone and its settling piece found there, the alternate skin (with
 // its blood overlay) and tint picked at random, and the texture and colour that end up on the body.
 using UnityEngine;

@@ -32,7 +32,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
     /// </summary>
     private void DFRR28_3e633c903893a23e6728df6a558bcdb406146247()
     {
-        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
         {
             vomitBox.DisableDamage(0, 0);
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;

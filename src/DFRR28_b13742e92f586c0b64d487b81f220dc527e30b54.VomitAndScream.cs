@@ -263,7 +263,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
     private void DFRR28_3e633c903893a23e6728df6a558bcdb406146247()
     {
         // The null check comes first, so a missing component never reaches the flag read.
-        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
         {
             vomitBox.DisableDamage(0, 0);
             DFRR28_548b81adbf5281ce8f9335875cec3ec808d7589b = ((int) (54.25f + DFRR28_cd653499d956caa3d53d74e265a6297575c559d1));

@@ -18,7 +18,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		float cwv = 0.75f; float cww = 65.75f; float cwx = 66.75f; float cwy = 63.5f; float cwz = 139.5f;
 		// While this flag is set, the enemy only plays the special animation, if the clip exists,
 		// and never attacks.
-		if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+		if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned) {
 			if ((bool)(TrackedReference)animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {
 				animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 				DFRR28_cf7c6b6173c886dbe57b09c07616d7b0e19ff446 = DFRR28_0f82d708b63aa0cf8646853afdb997e368a9e944 + DFRR28_63cb6bcd852ef728b305c29c811c7026f926afb3;
@@ -142,7 +142,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			}
 			// The special animation overrides whatever was chosen above. The CrossFade below then
 			// uses it.
-			if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+			if ((bool)DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned) {
 				anim = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
 				DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 86f;
 				if ((bool)(TrackedReference)animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()]) {

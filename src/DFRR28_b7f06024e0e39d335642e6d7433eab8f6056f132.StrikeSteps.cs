@@ -129,7 +129,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
             {
                 // When the flag is set, the routine only plays this special clip, if it exists,
                 // and stops without attacking.
-                if ((bool)owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+                if ((bool)owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
                 {
                     if ((bool)owner.animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])
                     {
@@ -268,7 +268,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
                     owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                 }
-                if ((bool)owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+                if ((bool)owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
                 {
                     anim = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
                     DFRR28_41d06f624ddb4e7f7bbd7c5aa1376b3c46475dbc = 86f;

@@ -158,7 +158,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
     private System.Collections.Generic.IEnumerator<WaitForSeconds> SwingSteps()
     {
         string stunClip = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
-        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
         {
             if (animationMesh[stunClip]) animationMesh.Play(stunClip);
             yield break;
@@ -222,7 +222,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a
                 movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
                 movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
-            if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+            if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
             {
                 anim = stunClip;
                 if (animationMesh[stunClip]) animationMesh.Play(stunClip);

@@ -311,7 +311,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
     private void DFRR28_3e633c903893a23e6728df6a558bcdb406146247()
     {
         float playedValue = 92f;
-        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 != null && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+        if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 != null && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
         {
             vomitBox.DisableDamage(0, 0);
             DFRR28_88d043bf6874d83b04bd709313f2d8a436555ff9 = (int)(11f + DFRR28_5cc670a65097877c1b44470186f16189833f601d);

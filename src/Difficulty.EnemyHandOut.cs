@@ -47,7 +47,7 @@ public partial class Difficulty
             movement.state = state;
         // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
         root.ApplyTypeStats(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(hp > 0 ? (float)hp : body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
+        body.health = SecureValue.Protect(hp > 0 ? (float)hp : body.maxHealth);
         DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(enemiesInPlay, o => o).Length;
         zombie.SetActive(true);
         root.DFRR28_618c8cafbccd0bff19ecadf7f3782c9b55a001d6();

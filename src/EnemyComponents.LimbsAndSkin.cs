@@ -13,7 +13,7 @@ public partial class EnemyComponents
     {
         EnemyHealth body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
         if (body)
-            body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232);
+            body.health = SecureValue.Protect(body.maxHealth);
     }
 
     public virtual EnemyComponents GetLimbs() { return this; }
@@ -26,10 +26,10 @@ public partial class EnemyComponents
     public virtual void SetAppearance(Texture2D skin, object unused)
     {
         EnemyHealth body = DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-        if (!body || !skin || !body.DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17)
+        if (!body || !skin || !body.bodyRenderer)
             return;
-        body.DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d = skin;
-        body.DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17.material.mainTexture = skin;
+        body.skinTexture = skin;
+        body.bodyRenderer.material.mainTexture = skin;
     }
 
     public class Limb

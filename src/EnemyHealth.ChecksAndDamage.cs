@@ -9,7 +9,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
         var fault = 0;
         // Each check passes the live value through the same static call and then Encode, so it can
         // be compared with its hidden copy, which is expected to be stored already encoded.
-        if (this.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) < DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 - 2 || !(this.Encode(SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2)) <= DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 + 2))
+        if (this.Encode(SecureValue.Restore(health)) < healthGhost - 2 || !(this.Encode(SecureValue.Restore(health)) <= healthGhost + 2))
             fault = 1;
         // A later failing check overwrites the fault code, so the reported code shows only the
         // last mismatch in this order (1, 1, 2, 3).
@@ -35,7 +35,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
     {
         // Writing "not below 1000" also lets NaN through, but it guarantees the divisor on the bar
         // width is never zero.
-        if (!GameSession.hideHud && !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) && SettingsManager.instance.bossHealthBarsOn)
+        if (!GameSession.hideHud && !(maxHealth < 1000f) && SettingsManager.instance.bossHealthBarsOn)
         {
             // The anchor point is 3 world units above the boss's pivot.
             Vector2 screenPoint = (UnityEngine.Vector2)SceneCache.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3f, 0));
@@ -50,7 +50,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
             DFRR28_356f50043095ec4a29dc730a8b9731df426c6465 = ((int)(26.75f - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15));
             // The width is current / max * 100 / 1.6, so a full bar is 62.5 pixels. Example: 500
             // of 1000 gives 31.25 pixels.
-            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, SecureValue.Restore(DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2) / DFRR28_492baf3c84c5c7819595db749685cadb5924d232 * 100 / 1.6f, 2), SceneCache.instance.uiBarTexture);
+            UnityEngine.GUI.DrawTexture(new Rect(screenPoint.x - 39, Screen.height - screenPoint.y + 34, SecureValue.Restore(health) / maxHealth * 100 / 1.6f, 2), SceneCache.instance.uiBarTexture);
             DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 = DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 - DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7;
         }
     }

@@ -8,13 +8,13 @@ public partial class EnemyHealth
     public Texture2D[] alternateTextures;
     public Array boltsInsideOfMe = new Array();
     public static float DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e;
-    public Color DFRR28_04e098929262671b534ce79f39faa3588bcfbaec;
+    public Color bodyColor;
     public static float DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1;
     public float DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264;
     public static float DFRR28_09278f332d3d672e726b53fdaa173720c14049d1;
     public static float DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44;
-    public bool DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967;
-    public Color DFRR28_1feb348b56a1117e6634e81f81db50a18beecc93;
+    public bool stunned;
+    public Color skinColor;
     public static float DFRR28_228ea061ff3a464da4300020e6e9f6ab24b2e64b;
     public bool DFRR28_25570707dbf7329e5a7a9aa321eb7bccca541e0b;
     public bool DFRR28_321d6393bf9e7fde04da91dfccea86acd37fb9eb;
@@ -26,7 +26,7 @@ public partial class EnemyHealth
     public static float DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
     public Vector3 DFRR28_47ec2c836cf5d96b5e1eb584a7f3badce00eb099;
     public static float DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c;
-    public float DFRR28_492baf3c84c5c7819595db749685cadb5924d232;
+    public float maxHealth;
     public static int DFRR28_4f58015da08579be098a586125f214f22e7981ad;
     public static float DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b;
     public float DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
@@ -40,7 +40,7 @@ public partial class EnemyHealth
     public static float DFRR28_7f7985701012b678d4438e832db6d502c2998f4a;
     public static float DFRR28_828c70aff768bf061d54b8b17db820e1dc6c10c8;
     public static float DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a;
-    public Material DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4;
+    public Material skinMaterial;
     public EnemyRoot DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392;
     public static float DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c;
     public float DFRR28_9a9a369acb4923d5c9ac1e7672d67eab0cf534ad;
@@ -50,18 +50,18 @@ public partial class EnemyHealth
     public static float DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57;
     public Array DFRR28_ae17cfa277fde925a6f607eba64008242ce19d6a;
     public static float DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a;
-    public Rigidbody DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399;
-    public float DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047;
-    public float DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2;
+    public Rigidbody physicsBody;
+    public float healthGhost;
+    public float health;
     public static float DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718;
     public bool DFRR28_cf7fb867c6f01f689f9399c77eb4d983258e7e20;
-    public Renderer DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17;
-    public Texture2D DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d;
-    public Vector3 DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3;
+    public Renderer bodyRenderer;
+    public Texture2D skinTexture;
+    public Vector3 torsoScale;
     public static float DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6;
     public static float DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b;
     public static float DFRR28_f91184704174b765330e54fb4bec21d659ddd852;
-    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 DFRR28_fe3cfc38ca09a18a34e0f13d305c50ad2a2b7bad;
+    public DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 attackComponent;
     public EnemyComponents enemyComponents;
     public System.Collections.Generic.Dictionary<string, string> eUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
     public float expGhost;
@@ -77,7 +77,7 @@ public partial class EnemyHealth
     public float totalEnemyExp;
     public float zedKnockbackResistance;
     public float zedStaggerResistance;
-    public Material DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda;
+    public Material bodyMaterial;
 
     // The body's scene references: the rendered mesh, its animation, the bones whose scales are
     // kept, and the picked alternate texture with its blood-overlaid copy; its corpse, the ragdoll
@@ -98,15 +98,15 @@ public partial class EnemyHealth
     public Transform RArmBone;
     public Texture2D alternateTextureUsed;
     public Texture2D alternateTextureBlood;
-    public Vector3 DFRR28_0ec4837ee784e3ded80d56aa541d3dfecd82b40f;
-    public Vector3 DFRR28_1472414faf45e3e15a1184fef406be4e4b6414c9;
-    public Vector3 DFRR28_7ecc9366c4f2bcd8e69a07254af732405e2ff6ba;
-    public Vector3 DFRR28_aa47c0ff5eb1d3db1320182ea4016f5cafd799b6;
-    public Vector3 DFRR28_ae6b7d389d5ba370a79c414276ce0c0415714707;
-    public Vector3 DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
-    public Vector3 DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65;
-    public Vector3 DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c;
-    public Vector3 DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2;
+    public Vector3 RArmScale;
+    public Vector3 RLegScale;
+    public Vector3 LShoulderScale;
+    public Vector3 LArmScale;
+    public Vector3 RShoulderScale;
+    public Vector3 LThighScale;
+    public Vector3 headScale;
+    public Vector3 RThighScale;
+    public Vector3 LLegScale;
     public CriticalMeleeHitbox DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86;
     public CriticalMeleeHitbox DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57;
     public LimbHitbox DFRR28_09df572b5b10fd5256ee3e263680f21dc2f30b4a;
@@ -137,10 +137,10 @@ public partial class EnemyHealth
     [System.NonSerialized] public float elementalRegularSlowMulti = 1f;
 
     // The protected health under the name BaseEnemyAnimations (the distance check's copy) reads it by.
-    public float healthId { get { return DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2; } set { DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = value; } }
+    public float healthId { get { return health; } set { health = value; } }
     // The stunned flag under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read it by.
-    public bool needsSpecialIndex { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
-    public bool isDisabled { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } set { DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = value; } }
+    public bool needsSpecialIndex { get { return stunned; } set { stunned = value; } }
+    public bool isDisabled { get { return stunned; } set { stunned = value; } }
 
     /// <summary>The encoded ghost copy of a value, as CheckValues compares it.</summary>
     public virtual float DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(float value)
@@ -171,9 +171,9 @@ public partial class EnemyHealth
     void UpdateElementalEffect()
     {
         Material material = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material;
-        material.color = Color.Lerp(DFRR28_04e098929262671b534ce79f39faa3588bcfbaec, new Color(0.5f, 0.7f, 1, 1), elementalDurationTimer);
+        material.color = Color.Lerp(bodyColor, new Color(0.5f, 0.7f, 1, 1), elementalDurationTimer);
         if (!movementComp) return;
-        movementComp.cryoSpeedMulti = !(DFRR28_492baf3c84c5c7819595db749685cadb5924d232 < 1000f) ? elementalBossSlowMulti : elementalRegularSlowMulti;
+        movementComp.cryoSpeedMulti = !(maxHealth < 1000f) ? elementalBossSlowMulti : elementalRegularSlowMulti;
         movementComp.ApplySpeedMultipliers();
     }
 
@@ -187,7 +187,7 @@ public partial class EnemyHealth
             movementComp.cryoSpeedMulti = 1f;
             movementComp.ApplySpeedMultipliers();
         }
-        ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color = DFRR28_04e098929262671b534ce79f39faa3588bcfbaec;
+        ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color = bodyColor;
     }
 
     /// <summary>
@@ -201,12 +201,12 @@ public partial class EnemyHealth
             StartCoroutine(new ex(damage, force, (int)hitType, crit, source, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(count), option2, option3, option4, option5, option6, option7, hitPoint, knockback, this).GetEnumerator());
     }
 
-    // The body's wake: its setup _d328a47c, which no file calls (it records the body's colour and material, the
+    // The body's wake: its setup SetUpBody, which no file calls (it records the body's colour and material, the
     // prefab's bone scales that a reused body gets back, the helpers on its bones, its skin and tint, its siblings
     // and the animation layers; "once per spawn": a second run would add a second helper to every bone).
     public virtual void Awake()
     {
-        DFRR28_d328a47cb759b391630647bc92d446de17a62bd8();
+        SetUpBody();
     }
 
     /// <summary>
@@ -252,7 +252,7 @@ public partial class EnemyHealth
                 if (_state == 1) return false;
                 _state = 1;
                 EnemyHealth body = any;
-                float health = SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+                float health = SecureValue.Restore(body.health);
                 if (!(health > 0)) return false;
                 health -= ank;
                 // A hit that grants experience (its flag is the shooter's player number; a blast past its first
@@ -262,12 +262,12 @@ public partial class EnemyHealth
                 if (anm > -1)
                 {
                     float total = SecureValue.Restore(body.totalEnemyExp);
-                    int experience = Mathf.RoundToInt(total * (ank / body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232));
+                    int experience = Mathf.RoundToInt(total * (ank / body.maxHealth));
                     if (experience > total) experience = (int)total;
                     SecureValue.lastExperienceReward = PlayerProgress.ExperienceReward(experience);
                     PlayerProgress.AddExperience(experience);
                 }
-                body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(health);
+                body.health = SecureValue.Protect(health);
                 float duration = ant == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(ant);
                 float amount = anu == null ? 0f : Boo.Lang.Runtime.RuntimeServices.UnboxSingle(anu);
                 if (amount > 0 && duration > 0)
@@ -277,7 +277,7 @@ public partial class EnemyHealth
                     if (ans as string == GameStrings.CryoElement())
                         body.elementalBossSlowMulti = body.elementalRegularSlowMulti = amount;
                 }
-                if (body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399) body.DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.AddForce(anl * anx);
+                if (body.physicsBody) body.physicsBody.AddForce(anl * anx);
                 if (!(health > 0))
                 {
                     if (body.movementComp) body.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
@@ -291,11 +291,11 @@ public partial class EnemyHealth
     }
 }
 
-// The name the readable siren copies (part 08) give the body's stun flag _1a6b1be7.
+// The names the readable siren copies give the body's stun flag stunned.
 public partial class EnemyHealth
 {
-    public bool isStunned { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
-    public bool doTentacleZone { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
-    public bool grabbing { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
-    public bool isIncapacitated { get { return DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967; } }
+    public bool isStunned { get { return stunned; } }
+    public bool doTentacleZone { get { return stunned; } }
+    public bool grabbing { get { return stunned; } }
+    public bool isIncapacitated { get { return stunned; } }
 }

@@ -31,7 +31,7 @@ public partial class EnemyHealth : MonoBehaviour
         float scratchK = 109f;
         float scratchL = 46.5f;
         float scratchM = 43.25f;
-        DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = false;
+        stunned = false;
         DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = (int) (DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 +
                                                                  DFRR28_f91184704174b765330e54fb4bec21d659ddd852);
         DFRR28_cf7fb867c6f01f689f9399c77eb4d983258e7e20 = false;
@@ -43,19 +43,19 @@ public partial class EnemyHealth : MonoBehaviour
         DFRR28_76a82b17d520c6a4033067dc3c0ef770cc388576 = 0;
         DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e =
             (int) (DFRR28_4f58015da08579be098a586125f214f22e7981ad - DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484);
-        if (DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399 != null)
+        if (physicsBody != null)
         {
             // Zero both velocities so a reused enemy does not carry momentum from its previous
             // life.
-            DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.velocity = Vector3.zero;
+            physicsBody.velocity = Vector3.zero;
             DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c = -37.75f;
-            DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.angularVelocity = Vector3.zero;
+            physicsBody.angularVelocity = Vector3.zero;
             DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 = 70.5f + DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a;
             // This relies on Unity's implicit bool check. Mass is restored only when that object
             // exists and has not been destroyed. Otherwise the rigidbody keeps its current mass.
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
             {
-                DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
+                physicsBody.mass = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
                     .storedMass;
             }
         }
@@ -75,30 +75,30 @@ public partial class EnemyHealth : MonoBehaviour
         // The bone scales and the effect components are reset only when the stored torso scale
         // compares non-null under the Boo runtime's equality. Otherwise the limbs keep whatever
         // scale they had and the effects stay enabled.
-        if (RuntimeServices.EqualityOperator(DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3, null) != true)
+        if (RuntimeServices.EqualityOperator(torsoScale, null) != true)
         {
-            torsoBone.localScale = DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3;
+            torsoBone.localScale = torsoScale;
             DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = -55;
-            LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+            LThighBone.localScale = LThighScale;
             DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9 =
                 (int) (DFRR28_3457588c0e6c2c2074443192503dc85068396c0c + DFRR28_7f7985701012b678d4438e832db6d502c2998f4a);
-            RThighBone.localScale = DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c;
+            RThighBone.localScale = RThighScale;
             DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 =
                 DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 - DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c;
-            LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+            LThighBone.localScale = LThighScale;
             DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 = 141.5f;
-            LLegBone.localScale = DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2;
+            LLegBone.localScale = LLegScale;
             DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 = 61 - DFRR28_3457588c0e6c2c2074443192503dc85068396c0c;
-            RLegBone.localScale = DFRR28_1472414faf45e3e15a1184fef406be4e4b6414c9;
+            RLegBone.localScale = RLegScale;
             DFRR28_3457588c0e6c2c2074443192503dc85068396c0c = (int) scratchC;
-            LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+            LThighBone.localScale = LThighScale;
             DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44 = 59 - DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1;
-            LShoulderBone.localScale = DFRR28_7ecc9366c4f2bcd8e69a07254af732405e2ff6ba;
+            LShoulderBone.localScale = LShoulderScale;
             DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b =
                 (int) (DFRR28_7f7985701012b678d4438e832db6d502c2998f4a - DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1);
-            RShoulderBone.localScale = DFRR28_ae6b7d389d5ba370a79c414276ce0c0415714707;
+            RShoulderBone.localScale = RShoulderScale;
             DFRR28_09278f332d3d672e726b53fdaa173720c14049d1 = 57 + DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b;
-            HeadBone.localScale = DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65;
+            HeadBone.localScale = headScale;
             DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = 130f;
             // Every listed effect component is switched off, so a reused enemy starts with no
             // visual effects from its previous life.
@@ -130,7 +130,7 @@ public partial class EnemyHealth : MonoBehaviour
         // value in this group is set to 150 instead.
         totalEnemyExp = SecureValue.Protect(0f);
         DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int) scratchF;
-        DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(150f);
+        health = SecureValue.Protect(150f);
         DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 = 29f + DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15;
         DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
         DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b = (int) scratchG;
@@ -140,7 +140,7 @@ public partial class EnemyHealth : MonoBehaviour
         // 0 and 150 pattern as the first set.
         expGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int) scratchH;
-        DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
+        healthGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
         DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 = 139f;
         explodeDamageGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b =
@@ -155,9 +155,9 @@ public partial class EnemyHealth : MonoBehaviour
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b = (int) (DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a + DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83);
         // The material's texture and colour are restored from stored values, undoing any change
         // made while the enemy was active.
-        DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda.mainTexture = DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d;
+        bodyMaterial.mainTexture = skinTexture;
         DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = (int) scratchJ;
-        DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda.color = DFRR28_1feb348b56a1117e6634e81f81db50a18beecc93;
+        bodyMaterial.color = skinColor;
         DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632 = (int) scratchK;
         // The reset call on the sibling component runs only when that component is attached.
         // Enemies without it skip this step.
@@ -391,28 +391,28 @@ public partial class EnemyHealth : MonoBehaviour
         float scratchA = -25.25f;
         float scratchB = 71.75f;
         float scratchC = 49.25f;
-        torsoBone.localScale = DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3;
+        torsoBone.localScale = torsoScale;
         DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b = (int) scratchA;
-        LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+        LThighBone.localScale = LThighScale;
         DFRR28_f91184704174b765330e54fb4bec21d659ddd852 = 21.5f;
-        RThighBone.localScale = DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c;
+        RThighBone.localScale = RThighScale;
         DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int) scratchB;
-        LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+        LThighBone.localScale = LThighScale;
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b =
             (int) (DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c + DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6);
-        LLegBone.localScale = DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2;
+        LLegBone.localScale = LLegScale;
         DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b = (int) scratchC;
-        RLegBone.localScale = DFRR28_1472414faf45e3e15a1184fef406be4e4b6414c9;
+        RLegBone.localScale = RLegScale;
         DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = 0;
-        LThighBone.localScale = DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26;
+        LThighBone.localScale = LThighScale;
         DFRR28_3457588c0e6c2c2074443192503dc85068396c0c =
             DFRR28_4f58015da08579be098a586125f214f22e7981ad - DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718;
-        LShoulderBone.localScale = DFRR28_7ecc9366c4f2bcd8e69a07254af732405e2ff6ba;
+        LShoulderBone.localScale = LShoulderScale;
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int) (65 - DFRR28_7f7985701012b678d4438e832db6d502c2998f4a);
-        RShoulderBone.localScale = DFRR28_ae6b7d389d5ba370a79c414276ce0c0415714707;
+        RShoulderBone.localScale = RShoulderScale;
         DFRR28_228ea061ff3a464da4300020e6e9f6ab24b2e64b =
             (int) (DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c + DFRR28_7f7985701012b678d4438e832db6d502c2998f4a);
-        HeadBone.localScale = DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65;
+        HeadBone.localScale = headScale;
         DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 =
             (int) (DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 - DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7);
     }

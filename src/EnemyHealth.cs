@@ -9,7 +9,7 @@ public partial class EnemyHealth : MonoBehaviour
 	/// layers. Steps that read the body renderer must run after the skin and tint choices, or they
 	/// record the prefab's look instead of the chosen one.
 	/// </summary>
-	private void DFRR28_d328a47cb759b391630647bc92d446de17a62bd8()
+	private void SetUpBody()
 	{
 		const float baseOffset = -33.75f;
 		const float altOffset = -74f;
@@ -22,21 +22,21 @@ public partial class EnemyHealth : MonoBehaviour
 		const float finalOffset = 14.75f;
 		// Reading Renderer.material gives this object its own material instance, so later edits do
 		// not touch other enemies that share the asset.
-		DFRR28_04e098929262671b534ce79f39faa3588bcfbaec = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
+		bodyColor = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
 		DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 = 152.75f;
-		DFRR28_bd7d71376e23efb8f63dccf8263a752ce5f97399 = (Rigidbody)gameObject.GetComponent(typeof(Rigidbody));
+		physicsBody = (Rigidbody)gameObject.GetComponent(typeof(Rigidbody));
 		// The int cast truncates toward zero. With a field value of 0 this gives (int)16.25 = 16,
 		// and with 20 it gives (int)-3.75 = -3.
 		DFRR28_356f50043095ec4a29dc730a8b9731df426c6465 = (int)(16.25f - DFRR28_09278f332d3d672e726b53fdaa173720c14049d1);
-		DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17 = (Renderer)renderBody.GetComponent(typeof(Renderer));
+		bodyRenderer = (Renderer)renderBody.GetComponent(typeof(Renderer));
 		DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = 66.5f;
-		DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda = DFRR28_e386fcf442c4110d8a15a1231e5f3469c4a6bf17.material;
+		bodyMaterial = bodyRenderer.material;
 		DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int)(DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 + DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6);
 		// The same helper is called with 0 or 150 for several fields, so those fields start from
 		// one of only two inputs.
 		totalEnemyExp = SecureValue.Protect(0f);
 		DFRR28_45192262fb035748fecc3dec399d30394707f39a = -56;
-		DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(150f);
+		health = SecureValue.Protect(150f);
 		DFRR28_cad73dba4dda0cb4a650a40baa14b3fe46ee6718 = (int)(DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 - DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b);
 		DFRR28_0911c371f93201a13ac69f36f2ab79b9fc30d264 = SecureValue.Protect(0f);
 		DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 + DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
@@ -46,7 +46,7 @@ public partial class EnemyHealth : MonoBehaviour
 		// fields above.
 		expGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
 		DFRR28_3457588c0e6c2c2074443192503dc85068396c0c = -61;
-		DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
+		healthGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(150f);
 		// Truncation gives -33 here, and the next assignment to this field overwrites it with -74.
 		DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int)baseOffset;
 		explodeDamageGhost = DFRR28_35af6858b074e67564fbd636f112d122a7e9bd67(0f);
@@ -58,25 +58,25 @@ public partial class EnemyHealth : MonoBehaviour
 		DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15 = 36.5f;
 		// Bone scales are captured before any helper component is added, so they hold the prefab
 		// values.
-		DFRR28_f0e4022fc91e85dc2e62564eecc694e2b1a0d1a3 = torsoBone.localScale;
+		torsoScale = torsoBone.localScale;
 		DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a + DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04;
-		DFRR28_aecd81f4a79b0ab9870f66e72f910d65d4c9bd26 = LThighBone.localScale;
+		LThighScale = LThighBone.localScale;
 		DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = -65.75f;
-		DFRR28_c57714db7c2408dbbaf87780b2299e14222a186c = RThighBone.localScale;
+		RThighScale = RThighBone.localScale;
 		DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632 = 55;
-		DFRR28_c64aec1ad323476e80277fe872d197119c8e42f2 = LLegBone.localScale;
+		LLegScale = LLegBone.localScale;
 		DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04 = 6 - DFRR28_f91184704174b765330e54fb4bec21d659ddd852;
-		DFRR28_1472414faf45e3e15a1184fef406be4e4b6414c9 = RLegBone.localScale;
+		RLegScale = RLegBone.localScale;
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = 69 - DFRR28_45192262fb035748fecc3dec399d30394707f39a;
-		DFRR28_7ecc9366c4f2bcd8e69a07254af732405e2ff6ba = LShoulderBone.localScale;
+		LShoulderScale = LShoulderBone.localScale;
 		DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c = 53.75f + DFRR28_45192262fb035748fecc3dec399d30394707f39a;
-		DFRR28_ae6b7d389d5ba370a79c414276ce0c0415714707 = RShoulderBone.localScale;
+		RShoulderScale = RShoulderBone.localScale;
 		DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = 73.5f + DFRR28_09278f332d3d672e726b53fdaa173720c14049d1;
-		DFRR28_aa47c0ff5eb1d3db1320182ea4016f5cafd799b6 = LArmBone.localScale;
+		LArmScale = LArmBone.localScale;
 		DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 = DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 - DFRR28_7f7985701012b678d4438e832db6d502c2998f4a;
-		DFRR28_0ec4837ee784e3ded80d56aa541d3dfecd82b40f = RArmBone.localScale;
+		RArmScale = RArmBone.localScale;
 		DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83 = 27f;
-		DFRR28_bf0ab54c26796e83c7a22d20e7086798de6e9f65 = HeadBone.localScale;
+		headScale = HeadBone.localScale;
 		DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = 72;
 		// Each bone gets a fresh helper. Running this setup twice would add a second copy to every
 		// bone.
@@ -129,21 +129,21 @@ public partial class EnemyHealth : MonoBehaviour
 			// The length check above keeps the upper bound of this range at zero or more, so the
 			// index is never taken from an empty array.
 			int textureIndex = (int)SeededRandom.Rand(0, Extensions.get_length(alternateTextures) - 1);
-			if (!(DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4!=null))
+			if (!(skinMaterial!=null))
 			{
-				DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4 = new Material(GlobalPlayerManifest.DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3);
+				skinMaterial = new Material(GlobalPlayerManifest.DFRR28_91863eba189e426fb11ba9c3c57542a45edca0e3);
 				DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 -= DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e;
 			}
 			// From here on the field points at the body renderer's own material instance, not the
 			// copy made just above. So the grey tint and the texture below change that instance
 			// directly.
-			DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4 = DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda;
+			skinMaterial = bodyMaterial;
 			DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c = -11;
 			// Grey is set before the texture. Any tint picked from alternateColors further down
 			// replaces it.
-			DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4.color = Color.gray;
+			skinMaterial.color = Color.gray;
 			DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = 24 + DFRR28_7f7985701012b678d4438e832db6d502c2998f4a;
-			DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4.mainTexture = alternateTextures[textureIndex];
+			skinMaterial.mainTexture = alternateTextures[textureIndex];
 			DFRR28_228ea061ff3a464da4300020e6e9f6ab24b2e64b = DFRR28_a6e008af32b9e771e68aa8bdc8ab9f0a2c03de5b + DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b;
 			alternateTextureUsed = alternateTextures[textureIndex];
 			DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c = 37f + DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632;
@@ -157,7 +157,7 @@ public partial class EnemyHealth : MonoBehaviour
 			// the size.
 			if (alternateTextureUsed.width >= 512)
 				alternateTextureBlood = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.BlendTextures(alternateTextureUsed, SceneCache.instance.bloodOverlayTex512, 512);
-			((Renderer)renderBody.GetComponent(typeof(Renderer))).material = DFRR28_905eb0cde87c2aecf618c593671bb91c599692b4;
+			((Renderer)renderBody.GetComponent(typeof(Renderer))).material = skinMaterial;
 			DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 = (int)(83f + DFRR28_7f7985701012b678d4438e832db6d502c2998f4a);
 		}
 		// An empty colour array keeps whatever colour the body material already had.
@@ -168,20 +168,20 @@ public partial class EnemyHealth : MonoBehaviour
 			Color chosenColor = alternateColors[(int)SeededRandom.Rand(0, Extensions.get_length(alternateColors) - 1)];
 			// The colour goes to both the stored material and the renderer's current material, so
 			// the two agree even where they are different instances.
-			DFRR28_ce1bf7374d5e0575f4bc37577a3e895a31549fda.color = chosenColor;
+			bodyMaterial.color = chosenColor;
 			((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color = chosenColor;
 			DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04 = DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a + DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b;
 		}
 		// Read after the skin and tint steps, so this holds whatever texture ended up on the body.
 		// The explicit cast throws if the main texture is a non-2D texture type; a null texture
 		// stays null.
-		DFRR28_e474f748cbdfcc71128cbd9f28abd7ab8b222b3d = (Texture2D)((Renderer)renderBody.GetComponent(typeof(Renderer))).material.mainTexture;
+		skinTexture = (Texture2D)((Renderer)renderBody.GetComponent(typeof(Renderer))).material.mainTexture;
 		DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44 = (int)(67f - DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198);
-		DFRR28_1feb348b56a1117e6634e81f81db50a18beecc93 = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
+		skinColor = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
 		DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c = 17.5f;
 		// Taken again here so the recorded body colour includes any alternate tint. The value read
 		// at the top of the method is only the pre-tint colour.
-		DFRR28_04e098929262671b534ce79f39faa3588bcfbaec = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
+		bodyColor = ((Renderer)renderBody.GetComponent(typeof(Renderer))).material.color;
 		DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c = DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a - DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1;
 		// Passes the shared material, not a per-renderer instance, so whatever this call changes
 		// applies to the shared asset.
@@ -191,7 +191,7 @@ public partial class EnemyHealth : MonoBehaviour
 		// component is absent. Later users of these fields must expect that.
 		movementComp = (EnemyMovement)GetComponent(typeof(EnemyMovement));
 		DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9 = (int)(40 - DFRR28_61e627f5c592f37e0e6a086a09ff0f6b28bb8e04);
-		DFRR28_fe3cfc38ca09a18a34e0f13d305c50ad2a2b7bad = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
+		attackComponent = (DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54)GetComponent(typeof(DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54));
 		DFRR28_7bb3ef40cc4618a690e60da6da1a868c225a7198 = 46;
 		DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = (EnemyRoot)GetComponent(typeof(EnemyRoot));
 		DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15 = 2;

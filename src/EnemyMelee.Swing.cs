@@ -32,7 +32,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		float cxj = 173.25F;
 		float cxk = 47.5F;
 		float cxl = 104.75F;
-		if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+		if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned) {
 			if (((bool) animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {
 				animationMesh.Play(Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f());
 				DFRR28_15c2677d05d27eeb36c451e3bb0b535b544a12f6 = (System.Int32) (50F - DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7);
@@ -160,7 +160,7 @@ public partial class EnemyMelee : MonoBehaviour {
 				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
 				movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 			}
-			if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967) {
+			if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned) {
 				anim = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
 				DFRR28_71af4f336a321406889880e4e9f0da996497c5e5 = DFRR28_8a3387772da7d43bb9b621235ec02725808ca0c3 + DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f;
 				if (((bool) animationMesh[Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()])) {

@@ -149,7 +149,7 @@ public partial class EnemyMelee
     // attack, plays the stun clip and gives the movement back the target it had before the stun.
     private void DFRR28_3e633c903893a23e6728df6a558bcdb406146247()
     {
-        if (!DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 || !DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967)
+        if (!DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 || !DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
             return;
         vomitBox.DisableDamage(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;

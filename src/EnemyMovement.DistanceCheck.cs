@@ -75,7 +75,7 @@ public partial class EnemyMovement : MonoBehaviour
                             aga = 0f;
                             if ((bool)agb.enemyComponents.DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8() && !agb.DFRR28_5241a84fbb82c3c9d966c3f249c792580b3378fd)
                             {
-                                aga = SecureValue.Restore(agb.enemyComponents.DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8().DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+                                aga = SecureValue.Restore(agb.enemyComponents.DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8().health);
                                 EnemyMovement.DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7 = 73.5f + EnemyMovement.DFRR28_0ef10d04feefe9ac5d8cbe238521dca272c8c094;
                             }
                             // afx is passed as a float. aga is truncated toward zero when cast to

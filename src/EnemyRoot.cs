@@ -177,9 +177,9 @@ public partial class EnemyRoot : MonoBehaviour
         }
 
         string damageKey = Keys.DFRR28_fb6fe7ad030da381f82ec0296e4e2d12eaff196d(Keys.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f(), typeKey, Keys.DFRR28_1a1c8bab005ffd1ed7c42d11791315038c9be048f());
-        damageComponent.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
-        damageComponent.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey));
-        damageComponent.DFRR28_c18cf621dccf9de29619fe16b5e45ff39bb70047 = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
+        damageComponent.health = SecureValue.Protect(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
+        damageComponent.maxHealth = UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey));
+        damageComponent.healthGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(StringPrefs.GetSavedValue(damageKey)));
         damageComponent.explodeDamage = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         damageComponent.explodeDamageGhost = damageComponent.DFRR28_b8fbb125d1c5180236547dc8875294b2e7503713(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_053d8aa5de2bc44591e2c6a375c7652f04e5db84f())));
         // Attributes are cleared before parsing, so values from an earlier enemy type never carry

@@ -493,7 +493,7 @@ Any TEXT, T, B, A, NAME or URL written @Class.Member is the text that static mem
             text += ", text \"" + label.text + "\"";
         var enemy = go.GetComponent<EnemyHealth>();
         if (enemy != null)
-            text += ", health " + Number(SecureValue.Decode(enemy.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2));
+            text += ", health " + Number(SecureValue.Decode(enemy.health));
         // An enemy's armour: its health left (private to it) and whether it is broken.
         var armour = go.GetComponent<RiotShield_ZED_Base>();
         if (armour != null)

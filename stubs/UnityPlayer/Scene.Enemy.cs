@@ -175,8 +175,8 @@ public static partial class Program
         }
         // The values its inspector holds (the enemy table of a live game sets them by type):
         // health 100, a swing of 15, walk 1, walk on the chase 2, run 4.
-        body.DFRR28_492baf3c84c5c7819595db749685cadb5924d232 = 100f;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = Protect(100f);
+        body.maxHealth = 100f;
+        body.health = Protect(100f);
         movement.hidden_walkSpeed = Protect(1f);
         movement.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = Protect(2f);
         movement.hidden_runSpeed = Protect(4f);

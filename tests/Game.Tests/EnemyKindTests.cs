@@ -184,7 +184,7 @@ public class EnemyKindTests
         Assert.True(armour.armourBroken);
         PlayerLoop.RunFrame();
         Assert.False(armour.riotShieldGO.activeSelf);
-        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.health), 3);
         Difficulty.HandOutEnemy(0, new Vector3(52f, 0f, 150f), Quaternion.identity, "", 0, false, 0);
         body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(100f, Vector3.zero, 0f, null, null, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
         PlayerLoop.RunFrames(30);

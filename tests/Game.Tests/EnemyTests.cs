@@ -134,8 +134,8 @@ public class EnemyTests
         mover.enabled = false;
         mover.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
         body.movementComp = mover;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
-        System.Func<float> health = () => SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+        body.health = SecureValue.Protect(100f);
+        System.Func<float> health = () => SecureValue.Restore(body.health);
         System.Action<float> hit = damage => body.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(damage, Vector3.zero, 0f, null, null, 1, null, null, null, null, null, null, null, Vector3.zero, 1f);
         hit(30f);
         PlayerLoop.RunFrame();

@@ -33,7 +33,7 @@ public class ExplosionsAndHazardsTests
         // An enemy beside the blast, full health 100.
         var body = Enemy(new Vector3(1f, 0f, 0f));
         body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        body.health = SecureValue.Protect(100f);
         // The explosion: a trigger sphere on a kinematic body with its detonator.
         var blast = new GameObject("Explosion");
         blast.AddComponent<SphereCollider>().isTrigger = true;
@@ -48,7 +48,7 @@ public class ExplosionsAndHazardsTests
         PlayerLoop.RunFrames(30);
         Assert.True(detonator.lastExplodeTime >= 0f);
         // One target takes 0.7 of the blast: 10 x 5 x 0.7 = 35 off its health.
-        float health = SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2);
+        float health = SecureValue.Restore(body.health);
         Assert.Equal(65f, health, 3);
         Assert.Equal(0, explosion.doHitTimes);
     }
@@ -112,7 +112,7 @@ public class ExplosionsAndHazardsTests
         var root = enemy.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = enemy.AddComponent<EnemyComponents>();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        body.health = SecureValue.Protect(100f);
         Difficulty.enemyRootsInPlay.Clear();
         Difficulty.enemyRootsInPlay[enemy.GetInstanceID()] = root;
         // The shooter's weapon (held, not running) keeps the hit counts; slot 2 is in hand.
@@ -125,7 +125,7 @@ public class ExplosionsAndHazardsTests
         Assert.True(Physics.Raycast(Vector3.zero, Vector3.forward, out RaycastHit hit, 10f));
         DFRR28_7c91cf23055a4e5e987ccf19424aa95610fdfdbb.DFRR28_9834f49fc950eade9bdbfb147c70a9f192f1346c(hit, 0, 30f, 1, Vector3.forward, Vector3.forward, 1f, 1, 1f, weapon, new Dictionary<string, string>());
         PlayerLoop.RunFrame();
-        Assert.Equal(70f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(70f, SecureValue.Restore(body.health), 3);
         var number = Assert.Single(pools.damageNumberPool).GetComponent<DamagePopup>();
         Assert.Equal(30f, number.damageValue);
         Assert.Equal(1, weapon.currentWeaponHitCount);
@@ -191,7 +191,7 @@ public class ExplosionsAndHazardsTests
         var root = body.gameObject.AddComponent<EnemyRoot>();
         root.attackComponent = attack;
         root.enemyComponents = body.gameObject.AddComponent<EnemyComponents>();
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        body.health = SecureValue.Protect(100f);
         Difficulty.enemyRootsInPlay.Clear();
         Difficulty.enemyRootsInPlay[body.gameObject.GetInstanceID()] = root;
         // The zone under its player's weapon: a trigger box on a kinematic body, hidden by its wake.
@@ -214,12 +214,12 @@ public class ExplosionsAndHazardsTests
         zone.DFRR28_58403420e3e9ea3cb89d72b8e2956144ec72079c(20f, Vector3.zero, 0, 0, false, null, 0, 0, 0, 1f, 0, false, 0, -1, null, 1f);
         Assert.True(zoneObject.activeSelf);
         PlayerLoop.RunFrames(2);
-        Assert.Equal(100f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Restore(body.health), 3);
         PlayerLoop.RunFrames(3);
         Assert.False(zoneObject.activeSelf);
-        Assert.Equal(80f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(80f, SecureValue.Restore(body.health), 3);
         PlayerLoop.RunFrames(10);
-        Assert.Equal(80f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(80f, SecureValue.Restore(body.health), 3);
     }
     // The same zone set off for a chainsaw-style weapon with no length attribute takes the fixed 1.65 by 1.65 footprint
     // on its first use (the flag is read by the resize, so it must be in place before it).

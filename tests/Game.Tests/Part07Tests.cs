@@ -154,7 +154,7 @@ public class Part07Tests
         var body = ExplosionsAndHazardsTests.Enemy(weapon.transform.position + weapon.gNozz.transform.forward * 5f);
         body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.gameObject.AddComponent<EnemyMovement>().enabled = false;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Encode(100f);
+        body.health = SecureValue.Encode(100f);
         return body;
     }
 
@@ -247,7 +247,7 @@ public class Part07Tests
         for (int frame = 0; frame < 10 && weapon.GetSlotAmount(1) == 3; frame++) PlayerLoop.RunFrame();
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(2);
-        Assert.Equal(87.5f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(87.5f, SecureValue.Decode(body.health), 3);
     }
 
     // From the start: an explosive's shot (one round) at the enemy ahead sets off a grenade there (the
@@ -265,7 +265,7 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         // The lone target takes 0.7 of the blast: 25 x 5 x 0.7 = 87.5 off its 100.
-        Assert.Equal(12.5f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(12.5f, SecureValue.Decode(body.health), 3);
         Assert.Equal(2, weapon.GetSlotAmount(3));
     }
 
@@ -289,7 +289,7 @@ public class Part07Tests
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(30);
         Assert.NotNull(GameObject.Find("grenadeExplosion(Clone)"));
-        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.health), 3);
     }
     // From the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
@@ -319,10 +319,10 @@ public class Part07Tests
         Assert.Equal(2, weapon.GetSlotAmount(1));
         GameObject projectile = Assert.Single(ObjectPooling.instance.flameProjectilePool);
         Assert.True(projectile.activeSelf);
-        Assert.Equal(100f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(100f, SecureValue.Decode(body.health), 3);
         PlayerLoop.RunFrames(60);
         Assert.False(projectile.activeSelf);
-        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(75f, SecureValue.Decode(body.health), 3);
         Assert.True(body.elementalEffectActive);
         Assert.InRange(body.elementalDurationTimer, 2f, 3f);
         Assert.Equal(0.5f, body.GetComponent<EnemyMovement>().speedFactor);
@@ -375,7 +375,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(5);
         Input.SetButton(Fire, false);
         PlayerLoop.RunFrames(70);
-        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(75f, SecureValue.Decode(body.health), 3);
         Assert.False(weapon.sMB.activeSelf);
         // Let go, the zombie comes to arm's length and swings: the player's parts are no obstacle to its forward ray (the
         // ground contact's solid box was: it refused each swing, its guard reporting every frame).
@@ -544,7 +544,7 @@ public class Part07Tests
         PlayerLoop.RunFrames(30);
         Assert.Equal(3, weapon.GetSlotAmount(2));
         // Three hits of a third of the shot's 25 each.
-        Assert.Equal(75f, SecureValue.Decode(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 2);
+        Assert.Equal(75f, SecureValue.Decode(body.health), 2);
     }
     // From the start: the heat glow on the placed player's weapon model warms up while the weapon fires
     // (to 0.75 at 2.5 a second) and cools off once it stops (1 a second); its barrel spins while it fires and stops

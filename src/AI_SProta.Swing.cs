@@ -61,7 +61,7 @@ public partial class AI_SProta : EnemyMelee
         if (isAttacking || !(SecureValue.Decode(attackDamage) > 0)) yield break;
         isAttacking = true;
         attackLocked = true;
-        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+        if (movementComp) movementComp.AllowMovement(false, 0);
         float duration = 1f;
         if (animationMesh && animationMesh[attackClip])
         {
@@ -82,7 +82,7 @@ public partial class AI_SProta : EnemyMelee
                 player.TakeDamage(SecureValue.Decode(attackDamage), 1, true, 0, -1, false);
         }
         yield return new WaitForSeconds(duration);
-        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        if (movementComp) movementComp.AllowMovement(true, 0);
         attackLocked = false;
         isAttacking = false;
     }

@@ -172,11 +172,11 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
         if (!wDbg)
         {
             DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
-            if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+            if (movementComp) movementComp.AllowMovement(false, 0);
             if (movementComp) savedState = movementComp.state;
             if (attackWhileMoving && movementComp)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
                 movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             if (DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
@@ -269,7 +269,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             yield return new WaitForSeconds(animationMesh[anim].length / 2 + 0.1f);
         yield return null;
         yield return null;
-        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        if (movementComp) movementComp.AllowMovement(true, 0);
         if (attackWhileMoving && movementComp) movementComp.state = savedState;
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;

@@ -54,13 +54,13 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
         {
             DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
             if ((UnityEngine.Object)(movementComp))
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                movementComp.AllowMovement(false, 0);
             // The movement state is saved before it is overridden, so it can be restored once the
             // attack ends. It stays null when there is no movement component.
             string previousState = (UnityEngine.Object)(movementComp) ? movementComp.state : null;
             if (attackWhileMoving && (UnityEngine.Object)(movementComp))
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
                 movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -144,7 +144,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             if (attackWhileMoving && (UnityEngine.Object)(movementComp))
                 movementComp.state = previousState;
             if ((UnityEngine.Object)(movementComp))
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_091cabb3004b391e7cbe6100146524c0b311e3ef = ((int)endValue);
@@ -219,7 +219,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_3e62b2e9bda1775ade034c14c9811a090af817df = (91 + DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658);
             }
             if ((UnityEngine.Object)(movementComp))
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                movementComp.AllowMovement(false, 0);
             animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
             if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
                 DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
@@ -278,7 +278,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             yield return new WaitForSeconds((animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f));
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_9a23d12593a20ee9289c4c2a4b942d727d32ea94 = 141;
             if ((UnityEngine.Object)(movementComp))
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
             // Movement is given back and the busy flags are cleared only after the full sequence.
             // If the coroutine is stopped partway, these flags stay set.
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

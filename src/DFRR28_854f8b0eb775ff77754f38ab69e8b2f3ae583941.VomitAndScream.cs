@@ -42,14 +42,14 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 					// Movement is stopped first so the previous state is captured from a halted
 					// component; when attackWhileMoving is set it is re-enabled just below with a
 					// replacement state.
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+					owner.movementComp.AllowMovement(false, 0);
 				}
 				// Saved so the state can be put back after the attack; it stays null when there is
 				// no movement component, and the restore further down is guarded the same way.
 				string previousState = owner.movementComp ? owner.movementComp.state : null;
 				if (owner.attackWhileMoving && owner.movementComp)
 				{
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+					owner.movementComp.AllowMovement(true, 0);
 					owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 				}
 				owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -148,7 +148,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				}
 				if (owner.movementComp)
 				{
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+					owner.movementComp.AllowMovement(true, 0);
 				}
 				owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 				// Cleared last, after movement is re-enabled, which lets a new attack start.
@@ -212,7 +212,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				}
 				if (owner.movementComp)
 				{
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+					owner.movementComp.AllowMovement(false, 0);
 				}
 				owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
 				if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
@@ -282,7 +282,7 @@ public partial class DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941 : UnityEngi
 				DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_4985d739883e2e9fdd0c094bbcc9c7946385fa45 = 67 + DFRR28_854f8b0eb775ff77754f38ab69e8b2f3ae583941.DFRR28_ef7d4d28eeb78a41c9a9fb9712538b6641dfc954;
 				if (owner.movementComp)
 				{
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+					owner.movementComp.AllowMovement(true, 0);
 				}
 				owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 				// Cleared only inside this branch. If the guard failed, the flag was never set, so

@@ -132,7 +132,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                         {
                             // Movement is always re-enabled at the end, whether or not the spray
                             // fired.
-                            self.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                            self.movementComp.AllowMovement(true, 0);
                         }
 
                         self.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
@@ -159,7 +159,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             self.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                             if ((bool)self.movementComp)
                             {
-                                self.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                                self.movementComp.AllowMovement(false, 0);
                             }
 
                             // The current state is saved before it is overridden here, so cases
@@ -170,7 +170,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                             }
                             if (self.attackWhileMoving && (bool)self.movementComp)
                             {
-                                self.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                                self.movementComp.AllowMovement(true, 0);
                                 self.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                             }
 

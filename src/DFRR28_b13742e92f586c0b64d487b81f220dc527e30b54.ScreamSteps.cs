@@ -93,7 +93,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 var g = 115.75f;
                 // Movement is halted for the whole scream and turned back on in Recover.
                 if (owner.movementComp)
-                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
+                    owner.movementComp.AllowMovement(
                         false,
                         0
                     );
@@ -240,7 +240,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = (int)h;
                 // Re-enables the movement that StartScream halted.
                 if (owner.movementComp)
-                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(
+                    owner.movementComp.AllowMovement(
                         true,
                         0
                     );

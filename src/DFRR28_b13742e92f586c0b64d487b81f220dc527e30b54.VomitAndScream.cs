@@ -30,13 +30,13 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
             // Movement is halted before the previous state is read. The read on the next line gives
             // null when movementComp is missing.
-            if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+            if (movementComp) movementComp.AllowMovement(false, 0);
             var previousState = movementComp ? movementComp.state : default;
             // When attacking while moving, movement is switched back on with a different state,
             // and the old state is saved so it can be restored afterwards.
             if (attackWhileMoving && movementComp)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
                 movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -118,7 +118,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             // The saved state is restored before movement resumes, so the enemy returns to its
             // pre-attack mode.
             if (attackWhileMoving && movementComp) movementComp.state = previousState;
-            if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+            if (movementComp) movementComp.AllowMovement(true, 0);
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
             // Clearing this flag last lets the next attack start only after cleanup is complete.
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
@@ -183,7 +183,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             }
             // Movement stops only after the frost wind-up, so the siren can still move while the
             // start effect plays.
-            if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+            if (movementComp) movementComp.AllowMovement(false, 0);
             animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
             if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
@@ -234,7 +234,7 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : UnityEngi
             // waits 70% + 30% of the clip overall.
             yield return new UnityEngine.WaitForSeconds(animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
             DFRR28_fd97f8a82065a031d9f49b4cc3c6839502f85612 = ((int) endSeed);
-            if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+            if (movementComp) movementComp.AllowMovement(true, 0);
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
             DFRR28_54af358da041b3d3e18b4bf951ae0e899b9bc3a6 = ((int) (DFRR28_d6ff452bcd86f9fbc89f6e8e76d73a0f2739d597 + DFRR28_d1fc3c8ebe858708a095b2d167b3afa120bd1f92));

@@ -132,12 +132,12 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 			// Movement is stopped before the current state is saved. Both are undone after the
 			// attack, where movement is re-enabled and, with attackWhileMoving, the saved state is
 			// put back.
-			if ((bool)movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+			if ((bool)movementComp) movementComp.AllowMovement(false, 0);
 			if ((bool)movementComp) previousState = movementComp.state;
 			// With attackWhileMoving, movement is re-enabled straight away under a different
 			// state, so the enemy keeps moving while it swings.
 			if (attackWhileMoving && (bool)movementComp) {
-				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+				movementComp.AllowMovement(true, 0);
 				movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 			}
 			// The special animation overrides whatever was chosen above. The CrossFade below then
@@ -406,7 +406,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 		DFRR28_4f778b8bbea8fddfbbce25da92ecd9b2dd98e742 = 18.25f;
 		// Undoes the earlier stop. The saved state is restored only with attackWhileMoving,
 		// because only then was it replaced.
-		if ((bool)movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+		if ((bool)movementComp) movementComp.AllowMovement(true, 0);
 		if (attackWhileMoving && (bool)movementComp) movementComp.state = previousState;
 		DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 		DFRR28_700de59efa16b43bb21ced919d63329806bf076e = -1;

@@ -99,7 +99,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                         // Movement is re-enabled and, for attack-while-moving enemies, the state
                         // saved in previousState is put back. The busy flags are then cleared.
                         if ((bool)owner.movementComp)
-                            owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                            owner.movementComp.AllowMovement(true, 0);
                         if (owner.attackWhileMoving && (bool)owner.movementComp)
                             owner.movementComp.state = previousState;
                         owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
@@ -259,13 +259,13 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     return ApplyHits();
                 owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
                 if ((bool)owner.movementComp)
-                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                    owner.movementComp.AllowMovement(false, 0);
                 // previousState holds the state that is restored in state 15.
                 if ((bool)owner.movementComp)
                     previousState = owner.movementComp.state;
                 if (owner.attackWhileMoving && (bool)owner.movementComp)
                 {
-                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                    owner.movementComp.AllowMovement(true, 0);
                     owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                 }
                 if ((bool)owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1 && owner.DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned)
@@ -281,7 +281,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                 if (!(bool)owner.animationMesh[anim])
                 {
                     if ((bool)owner.movementComp)
-                        owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                        owner.movementComp.AllowMovement(true, 0);
                     if (owner.attackWhileMoving && (bool)owner.movementComp)
                         owner.movementComp.state = previousState;
                     owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;

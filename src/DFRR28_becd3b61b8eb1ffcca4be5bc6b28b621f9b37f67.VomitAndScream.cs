@@ -137,7 +137,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					}
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+						owner.movementComp.AllowMovement(true, 0);
 					}
 					owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 					owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
@@ -171,7 +171,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+						owner.movementComp.AllowMovement(false, 0);
 					}
 					// Saved before the attack state is applied so that cleanup can put it back.
 					if ((bool)owner.movementComp)
@@ -180,7 +180,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					}
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
-						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+						owner.movementComp.AllowMovement(true, 0);
 						owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 					}
 					owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -282,7 +282,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_2163ec66ed564d1f9383178148ea0f66095c620d = 122;
 					if ((bool)owner.movementComp)
 					{
-						owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+						owner.movementComp.AllowMovement(true, 0);
 					}
 					// Clears the shared attack flags so that either attack can start again.
 					owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
@@ -326,7 +326,7 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 			{
 				if ((bool)owner.movementComp)
 				{
-					owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+					owner.movementComp.AllowMovement(false, 0);
 				}
 				owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
 				if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())

@@ -45,13 +45,13 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             else
             {
                 owner.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
-                if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                if (owner.movementComp) owner.movementComp.AllowMovement(false, 0);
                 // The current state is saved before any switch so it can be put back once the
                 // attack ends.
                 string previousState = owner.movementComp ? owner.movementComp.state : null;
                 if (owner.attackWhileMoving && owner.movementComp)
                 {
-                    owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                    owner.movementComp.AllowMovement(true, 0);
                     owner.movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                 }
                 owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -136,7 +136,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // The state is put back only when it was changed above, and before movement is
                 // switched on again.
                 if (owner.attackWhileMoving && owner.movementComp) owner.movementComp.state = previousState;
-                if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                if (owner.movementComp) owner.movementComp.AllowMovement(true, 0);
                 // These two flags are cleared last, so a new attack cannot start before the
                 // emitter, state and movement are restored.
                 owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
@@ -200,7 +200,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 }
                 // Movement is stopped only here, so during a frost siren's two-second wind-up it
                 // can still move.
-                if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                if (owner.movementComp) owner.movementComp.AllowMovement(false, 0);
                 owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
                 if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
                 owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
@@ -253,7 +253,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 yield return new WaitForSeconds(owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.3f);
 
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf = (int)(83.75f - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf);
-                if (owner.movementComp) owner.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                if (owner.movementComp) owner.movementComp.AllowMovement(true, 0);
                 owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
                 owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e330ee5e6d500871ff7ba961ceb07b04879f4c3f = 36 + DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e14b2cae61d303880685374a5494ea7b97279c3c;

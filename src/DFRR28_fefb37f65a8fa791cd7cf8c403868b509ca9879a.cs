@@ -30,7 +30,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // Movement is stopped first so the siren stands still while the attack starts.
             if (movementComp != null)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                movementComp.AllowMovement(false, 0);
             }
             // The state is captured before the attack-while-moving override below, so the original
             // state can be put back when the attack ends. Like the calls around it, this read
@@ -40,7 +40,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // for the length of the attack.
             if (attackWhileMoving && movementComp != null)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
                 movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -143,7 +143,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             if (movementComp != null)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
             }
             // The busy flag is cleared last, so a new attack cannot start before movement has been
             // re-enabled.
@@ -215,7 +215,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             }
             if (movementComp != null)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                movementComp.AllowMovement(false, 0);
             }
             // This CrossFade has no clip check inside the block, because the entry condition
             // already required the clip.
@@ -285,7 +285,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf = (int)(83.75f - DFRR28_0761c56dc8fb019c375a22b5f8b95049c0730faf);
             if (movementComp != null)
             {
-                movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                movementComp.AllowMovement(true, 0);
             }
             DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
             DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;

@@ -108,7 +108,7 @@ public partial class Difficulty : MonoBehaviour
                         }
                         // Runs for every enemy within range that passed the filter, whatever state
                         // it was in.
-                        zombie.DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+                        zombie.ChooseBehaviour(0, 0);
                         DFRR28_4b730cc23465ef2e8d005fe5491edf946048ae0a = (DFRR28_78d4e8c109de8604b7f6b085929527b8ad467ada - DFRR28_aa276c9014ad11d0b987fdd79865e30d33b26368);
                     }
                 }

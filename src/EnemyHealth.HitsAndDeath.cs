@@ -280,7 +280,7 @@ public partial class EnemyHealth
                 if (body.physicsBody) body.physicsBody.AddForce(anl * anx);
                 if (!(health > 0))
                 {
-                    if (body.movementComp) body.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                    if (body.movementComp) body.movementComp.AllowMovement(false, 0);
                     // A player's kill (a hit granting experience) marks the corpse as every death of the first commit marks
                     // a player's kill: the loot count key of the player and its zone, which the corpse's loot takes.
                     body.Die(anm > -1 ? Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()) : null);

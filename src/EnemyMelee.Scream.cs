@@ -45,7 +45,7 @@ public partial class EnemyMelee : MonoBehaviour
                         // siren may have lost it during the waits.
                         if ((bool)(UnityEngine.Object)bbt.movementComp)
                         {
-                            bbt.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                            bbt.movementComp.AllowMovement(true, 0);
                         }
                         // Clearing both flags allows the next scream to start.
                         bbt.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
@@ -100,7 +100,7 @@ public partial class EnemyMelee : MonoBehaviour
                 // Movement is switched off for the scream and switched back on in state 7.
                 if ((bool)(UnityEngine.Object)bbt.movementComp)
                 {
-                    bbt.movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+                    bbt.movementComp.AllowMovement(false, 0);
                 }
                 bbt.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
                 if ((bool)(UnityEngine.Object)bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)(UnityEngine.Object)bbt.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())

@@ -151,13 +151,13 @@ public partial class EnemyMelee : MonoBehaviour {
 		if ((wDbg != true)) {
 			DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4 = 0;
 			if (((bool) movementComp)) {
-				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+				movementComp.AllowMovement(false, 0);
 			}
 			if (((bool) movementComp)) {
 				savedState = movementComp.state;
 			}
 			if (attackWhileMoving && ((bool) movementComp)) {
-				movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+				movementComp.AllowMovement(true, 0);
 				movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
 			}
 			if (((bool) DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1) && DFRR28_a111f9d173d304d7a8a3a7f99c6f1bd8af83a8f1.stunned) {
@@ -455,7 +455,7 @@ public partial class EnemyMelee : MonoBehaviour {
 		// Re-enables movement that was turned off at line 134. This also runs when wDbg is true,
 		// even though it was never turned off in that case.
 		if (((bool) movementComp)) {
-			movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+			movementComp.AllowMovement(true, 0);
 		}
 		// savedState is captured only when wDbg is false. With wDbg true, this writes the default
 		// null back into the state.

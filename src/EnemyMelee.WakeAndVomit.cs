@@ -101,11 +101,11 @@ public partial class EnemyMelee
         float alpha = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha : 1f;
         if (DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || !DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b || !DFRR28_a0cf6b1bfc77c64bdc32ce042f8a9744d6b44fff || !gameObject.activeSelf || alpha < 1f)
             yield break;
-        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+        if (movementComp) movementComp.AllowMovement(false, 0);
         string previousState = movementComp ? movementComp.state : null;
         if (attackWhileMoving && movementComp)
         {
-            movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+            movementComp.AllowMovement(true, 0);
             movementComp.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
         }
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
@@ -140,7 +140,7 @@ public partial class EnemyMelee
         vomitBox.DisableDamage(0, 0);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = false;
         if (attackWhileMoving && movementComp) movementComp.state = previousState;
-        if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        if (movementComp) movementComp.AllowMovement(true, 0);
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;
     }

@@ -31,24 +31,24 @@ public partial class EnemyMovement
     public bool DFRR28_46fbfc148e506327a0aa9a46e9d7465a4e960abd;
     public static float DFRR28_53c9621f7a10e2a69bc75899d5a7aad01b6fc6aa;
     public static float DFRR28_548913e562bde90b58ca3fbd1a108a38313d3e15;
-    public Vector3 DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44;
+    public Vector3 plannedPosition;
     static string[] DFRR28_63d2321297edfc67f843e9d1cbdc846353a19c4c = new string[2];
     static string[] DFRR28_65ca49977d2e730d35dbd9dde89c71f29b98017a = new string[5];
     public Quaternion DFRR28_65fd5cffd1e95f556b6949d1e0d11a55f2f43337;
-    public float DFRR28_726dc098a8bcd5d56d7232787123423a54393053;
+    public float runSpeedGhost;
     public static int DFRR28_779d93c9465fee7f5b502f09ba83d1ea25ddaa7b;
     public static int DFRR28_7916406fdcb83b3c49a66d7a2e123cca04e39710;
     public int DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb;
     public static float DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38;
     public static float DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2;
     public int DFRR28_801883871c547a25cb3ed9262883e5078c5c0934;
-    public float DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e;
+    public float walkSpeedGhost;
     public static float DFRR28_96aded88c0c9203645d334cdf2a233b6e3b3ff61;
     public Transform DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356;
     static string[] DFRR28_9bf74d7855d3fb42164f6d59b5a36065336c5940 = new string[3];
     public static int DFRR28_9c834cbeee3367f245c53709223ac29febe2afaa;
     public static float DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7;
-    public bool DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897;
+    public bool movementAllowed;
     public static float DFRR28_adb3efedaedb116d67015f1dfa15ba5ec0ac44b6;
     public static float DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7;
     public static float DFRR28_b20394ee6106513a650d9eb3df3b9d4990cb03b3;
@@ -69,14 +69,14 @@ public partial class EnemyMovement
     public float DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e;
     static string[] DFRR28_d7b031cdb61de021f01c5279e711e21adefd9a83 = new string[4];
     public static float DFRR28_db72392911d97dd36d641bec1a035973e915fca2;
-    public float DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd;
+    public float rampSpeed;
     public static float DFRR28_e00d6575596d747e108766c5101adf15c791b99b;
     public static float DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2;
     public static int DFRR28_e4913ace38ee4c6df8c972ac26fd2149bb9058e5;
     public static int DFRR28_eae2ad2a8b3becabe991c898fc244a5bf665bfae;
     public static float DFRR28_edf3acb6ce34aebc7959abe4470b380da7d963a0;
     public int DFRR28_f0e7b39a8f7bf4a3a2fb71d4f00f288b508ea469;
-    public int DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031;
+    public int activeIndex;
 
     // The body this movement drives (its transform and rigidbody), its parts hub and its animation (not kept by the
     // prefab: the one the parts hold), cached as they are first read: its variant enemyNPC's own wake overrides the
@@ -113,16 +113,16 @@ public partial class EnemyMovement
         return restingObject;
     }
 
-    // Each physics step moves the body toward its target (the step routine in the .3 part).
+    // Each physics step moves the body toward its target (the step routine MoveTowardTarget, EnemyMovement.Step.cs).
     public virtual void FixedUpdate()
     {
         MoveTowardTarget();
     }
 
     /// <summary>Lets the body move (true) or holds it in place (false), as the attacks switch it.</summary>
-    public virtual void DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(bool canMove, int unused)
+    public virtual void AllowMovement(bool canMove, int unused)
     {
-        DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = canMove;
+        movementAllowed = canMove;
     }
 
     /// <summary>The reach test of the idle check: the target lies within 1.5 on x and z.</summary>
@@ -132,7 +132,7 @@ public partial class EnemyMovement
     }
 
     /// <summary>The speed multiplier every speed is scaled by (GetCryoSpeedMultiplier, as enemyNPC overrides it).</summary>
-    public virtual float DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db() { return GetCryoSpeedMultiplier(); }
+    public virtual float GetSpeedMultiplier() { return GetCryoSpeedMultiplier(); }
     public virtual float GetCryoSpeedMultiplier()
     {
         return speedFactor;
@@ -149,7 +149,7 @@ public partial class EnemyMovement
 
     /// <summary>Sets the base speed from the enemy's speed stat, scaled by the given factor (UpdateAnimSpeed, as
     /// enemyNPC overrides it).</summary>
-    public virtual void DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(float value, float scale) { UpdateAnimSpeed(value, scale); }
+    public virtual void SetBaseSpeed(float value, float scale) { UpdateAnimSpeed(value, scale); }
     public virtual void UpdateAnimSpeed(float value, float scale)
     {
         baseSpeed = value * scale;
@@ -157,7 +157,7 @@ public partial class EnemyMovement
 
     /// <summary>Sets the zig-zag sway from the enemy's speed stat; 0 turns the sway off (the second setter of that
     /// stat, ApplyDamage as enemyNPC overrides it).</summary>
-    public virtual void DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(float value, float enable) { ApplyDamage(value, enable); }
+    public virtual void SetZigzag(float value, float enable) { ApplyDamage(value, enable); }
     public virtual void ApplyDamage(float value, float enable)
     {
         zigZagWhileMoving = enable != 0;
@@ -179,12 +179,12 @@ public partial class EnemyMovement
         stuckTime = 0;
         DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 = 0;
         DFRR28_46fbfc148e506327a0aa9a46e9d7465a4e960abd = false;
-        DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = true;
+        movementAllowed = true;
         state = Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f();
     }
 
     /// <summary>Re-runs the behaviour choice (sleep wander, chase, or unstick).</summary>
-    public virtual void DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(object temp, object data)
+    public virtual void ChooseBehaviour(object temp, object data)
     {
         StartCoroutine(BehaviourControl(temp, data));
     }
@@ -242,7 +242,7 @@ public partial class EnemyMovement
         }
     }
 
-    // The once-a-second distance check (its steps are in the .6 part): its generator and the
+    // The once-a-second distance check (its steps are in EnemyMovement.DistanceCheck.cs): its generator and the
     // state the steps keep between resumes.
     internal sealed partial class dt
     {
@@ -319,7 +319,7 @@ public partial class EnemyMovement
                     {
                         afn.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
                         afn.DetermineTarget(0, 0);
-                        afn.DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+                        afn.ChooseBehaviour(0, 0);
                     }
                 }
                 return Yield(2, new WaitForSeconds(0.5f));
@@ -334,16 +334,16 @@ public partial class EnemyMovement
     }
 }
 
-// The names the readable siren and attack copies give the movement's move on/off _eab10f11 and its player index
+// The names the readable siren and attack copies give the movement's move on/off AllowMovement and its player index
 // (NPCVomitAttack's movementState).
 public partial class EnemyMovement
 {
-    public void SetMovementEnabled(object canMove, object unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1((bool)canMove, (int)unused); }
-    public void SetCanMove(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
-    public void DisablePlayerChaseCmdRPC(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
-    public void SetAllowMoveOverride(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
-    public void SetControllable(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
-    public void SetMoving(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
-    public void SetMovement(bool canMove, int unused) { DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused); }
+    public void SetMovementEnabled(object canMove, object unused) { AllowMovement((bool)canMove, (int)unused); }
+    public void SetCanMove(bool canMove, int unused) { AllowMovement(canMove, unused); }
+    public void DisablePlayerChaseCmdRPC(bool canMove, int unused) { AllowMovement(canMove, unused); }
+    public void SetAllowMoveOverride(bool canMove, int unused) { AllowMovement(canMove, unused); }
+    public void SetControllable(bool canMove, int unused) { AllowMovement(canMove, unused); }
+    public void SetMoving(bool canMove, int unused) { AllowMovement(canMove, unused); }
+    public void SetMovement(bool canMove, int unused) { AllowMovement(canMove, unused); }
     public int movementState { get { return DFRR28_78432155b4094bb41980fb7aba8ba72adb36ef18; } }
 }

@@ -23,11 +23,11 @@ public partial class EnemyMovement
         ApplySpeedMultipliers();
     }
 
-    public virtual void EnableMovement(bool canMove, int unused) => DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(canMove, unused);
+    public virtual void EnableMovement(bool canMove, int unused) => AllowMovement(canMove, unused);
 
     public virtual void SetStunState(bool stunned, int unused)
     {
-        DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(!stunned, unused);
+        AllowMovement(!stunned, unused);
     }
 
     // The resting object it heads for without a player (the seek target), the transform it moves to, the stored
@@ -36,14 +36,14 @@ public partial class EnemyMovement
     public GameObject seekTarget { get { return RestingObject(); } set { restingObject = value; } }
     public Transform targetTransform { get { return DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356; } set { DFRR28_993bb64e1a652777f2a979ae08226d1622bcf356 = value; } }
     public Vector3 lastKnownPosition { get { return storedPosition; } set { storedPosition = value; } }
-    public bool animationFlag { get { return DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897; } set { DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897 = value; } }
+    public bool animationFlag { get { return movementAllowed; } set { movementAllowed = value; } }
 
     // The steps its variant enemyNPC's wake takes under these names: the reset (RestoreAppearance), the distance check
     // and the look-out (the two routines its OnEnable starts), and the behaviour choice.
     public virtual void RestoreAppearance() => ResetForReuse();
     public System.Collections.IEnumerator MainRoutine() => new dt(this).GetEnumerator();
     public System.Collections.IEnumerator SecondaryRoutine() => new dm(this).GetEnumerator();
-    public virtual void Initialize() => DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+    public virtual void Initialize() => ChooseBehaviour(0, 0);
 
     // Hooks its variant enemyNPC overrides, which no file calls on the movement: an electric hit is not refused, the
     // values a peer hands on and the chosen player's index.

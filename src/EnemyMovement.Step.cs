@@ -33,18 +33,18 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298 = 68.25f;
                 hasTarget = false;
                 DFRR28_9c834cbeee3367f245c53709223ac29febe2afaa = (int)(DFRR28_231b0e1c3a8ad4a21fa9d2d3f7339426fdf8d9c6 - DFRR28_e00d6575596d747e108766c5101adf15c791b99b);
-                DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+                ChooseBehaviour(0, 0);
                 DFRR28_d060a631b1960c14655d97cedecc0f2dea400c3e = (int)aim;
             } else {
                 DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                 DFRR28_96aded88c0c9203645d334cdf2a233b6e3b3ff61 = 87f;
                 DFRR28_b91f612e84b30e813747d3cebaaef7e8c832044a = true;
                 DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 = -6;
-                if (DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897) {
+                if (movementAllowed) {
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 16 - DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2;
                     if (state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f()) {
-                        speed = SecureValue.Restore(hidden_walkSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        speed = SecureValue.Restore(hidden_walkSpeed) * GetSpeedMultiplier();
                         // If the mesh has no clip under this name, the selector is forced to 0 so
                         // the other walk clip plays instead of a missing one.
                         if (!(bool)animationMesh[Keys.DFRR28_260c84f90ba18eb81a849b0bc4877bda25d1a0a5f()]) {
@@ -67,16 +67,16 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         // Starting the ramp resets the accumulator to 0, so the run always builds
                         // up from standstill.
                         if (transitionToARun) {
-                            DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
+                            rampSpeed = 0;
                             DFRR28_c076ddec8cb2ba2ceba448878180f27dc5530a06 = DFRR28_d060a631b1960c14655d97cedecc0f2dea400c3e - DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567;
-                            speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                            speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * GetSpeedMultiplier();
                             DFRR28_2b39711485c2e56e75e61e4705f72c8c5529281e = 64 - DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2;
                             state = Keys.DFRR28_2cd53944956ecfa8e62f11cbde2ab4a4feb121f3f();
                             DFRR28_3ade8b4fc2597552bb2e2532d98f6c5d15e7e298 = 144.25f;
                         }
                         // Speed is set again here on every frame spent in this state, not only on
                         // the frame the ramp starts.
-                        speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        speed = SecureValue.Restore(DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d) * GetSpeedMultiplier();
                         DFRR28_25e52136cb37864126651ab2e6f12cd2d9838609 = 57f - DFRR28_39764334848899ba19719386c3d1e476e744caca;
                         // If the ramp clip is missing, the fallback clip is cross-faded on every
                         // frame, with no IsPlaying guard.
@@ -91,17 +91,17 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         // The accumulator grows with frame time. With runTransitionSpeedRate 2 it
                         // reaches 1 after half a second, and speed is that value times the
                         // multiplier.
-                        DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd += UnityEngine.Time.deltaTime * runTransitionSpeedRate;
+                        rampSpeed += UnityEngine.Time.deltaTime * runTransitionSpeedRate;
                         DFRR28_b2995aaafc48533a5a45303f6eab4b7f5bcb92d2 = (int)(44.5f + DFRR28_c4a35633379a9a334703d7217f14020ddf7eb67b);
-                        speed = DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                        speed = rampSpeed * GetSpeedMultiplier();
                         DFRR28_7aeba0060e3b763414d4810c2db6802cdf9a7b38 = 47.5f - DFRR28_0da1cbf2ba036000dc49112dcbfe2c70521047eb;
                         // Once the ramped speed reaches run speed, it locks to full run speed,
                         // resets the accumulator and enters the run state. The negated test also
                         // fires when speed is NaN.
                         if (!(speed < SecureValue.Restore(hidden_runSpeed))) {
-                            speed = SecureValue.Restore(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                            speed = SecureValue.Restore(hidden_runSpeed) * GetSpeedMultiplier();
                             DFRR28_4324a5d1b19430781b273dd0a1aaa4306580f567 = (32f + DFRR28_b0041062397241f50e5ecdf96c811815d6e48bd7);
-                            DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
+                            rampSpeed = 0;
                             DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 = (int)@and;
                             state = Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f();
                             DFRR28_d2b55022e6345844e92d420a73a12fe8a6d3cea0 = 7 + DFRR28_bfb8cd02ee5393e4318bbb9a44ce5ef1165005db;
@@ -118,13 +118,13 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     }
                     if ((state == Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
                         if (transitionToARun) {
-                            DFRR28_dc54328ca10bb315427c71a01b9067875b9d93cd = 0;
+                            rampSpeed = 0;
                             DFRR28_96aded88c0c9203645d334cdf2a233b6e3b3ff61 = DFRR28_bfb8cd02ee5393e4318bbb9a44ce5ef1165005db - DFRR28_062a3109f0ae586da592cb136d309c577318294e;
                         }
                         // If the run clip is missing, the state falls back to the ramp state, so
                         // the enemy never stays in a run state with no animation.
                         if ((bool)animationMesh[Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f()]) {
-                            speed = SecureValue.Restore(hidden_runSpeed) * DFRR28_a116bfbb6abb3abcc1a5bd8bc30edb0012e616db();
+                            speed = SecureValue.Restore(hidden_runSpeed) * GetSpeedMultiplier();
                             DFRR28_7f77ea5a68e13421017444ab0e5d871544378eb2 = 71f;
                             if (!animationMesh.IsPlaying(Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f())) {
                                 animationMesh.CrossFade(Keys.DFRR28_7bfa5c2998c126c4362903b80342b90badaed685f(), crossFadeSpeed);
@@ -177,11 +177,11 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                 float offsetZ = pos.z - rbPos.z;
                 DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                 DFRR28_e080a6a1c80e9510825ab335f1e5deec503c42c2 = 39.5f;
-                Difficulty.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
+                Difficulty.DFRR28_b4179851dc7eebe3816be6343534a41f7e51e9cd(activeIndex);
                 DFRR28_231b0e1c3a8ad4a21fa9d2d3f7339426fdf8d9c6 = 59.5f;
                 // Only x and z are compared. A target within 0.15 on both axes counts as reached,
                 // no move is made, and execution falls through to the lines after this block.
-                if (DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897) if (UnityEngine.Mathf.Abs(offsetX) > .15f || !(UnityEngine.Mathf.Abs(offsetZ) <= .15f)) {
+                if (movementAllowed) if (UnityEngine.Mathf.Abs(offsetX) > .15f || !(UnityEngine.Mathf.Abs(offsetZ) <= .15f)) {
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7 = -73;
                     // Movement follows the body's current forward, not the direct line to the
@@ -205,7 +205,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     // compared field. It then checks whether the body ended up farther from the
                     // last planned position than a quarter of speed times the factor; with speed 4
                     // and factor 0.02 that tolerance is 0.02.
-                    if (DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == restingObject) if (rbPos.x > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.x < DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.x - speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.z > DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || !(rbPos.z >= DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44.z - speed * GraphicsOptions.scaledFixedDeltaTime * .25f)) {
+                    if (plannedPosition != UnityEngine.Vector3.zero) if (rbPos.x > pos.x + 2 || rbPos.x < pos.x - 2 || rbPos.z > pos.z + 2 || rbPos.z < pos.z - 2 || target == restingObject) if (rbPos.x > plannedPosition.x + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.x < plannedPosition.x - speed * GraphicsOptions.scaledFixedDeltaTime * .25f || rbPos.z > plannedPosition.z + speed * GraphicsOptions.scaledFixedDeltaTime * .25f || !(rbPos.z >= plannedPosition.z - speed * GraphicsOptions.scaledFixedDeltaTime * .25f)) {
                         // Stuck time accumulates only while this value is above 2.
                         if (!(DFRR28_33e255a4822bbd79b11bf90c2b4ccde2582c5ea2 <= 2f)) {
                             stuckTime += GraphicsOptions.scaledFixedDeltaTime;
@@ -216,7 +216,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                         // Once accumulated stuck time exceeds 0.1, the same call used on the idle
                         // path is made.
                         if (!(stuckTime <= stuckLimit)) {
-                            DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+                            ChooseBehaviour(0, 0);
                             DFRR28_eae2ad2a8b3becabe991c898fc244a5bf665bfae = (int)cwv;
                         }
                     } else {
@@ -239,7 +239,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                     lesa.y = 0.7f;
                     // The full planned step is stored even when only a half step or no step is
                     // taken. The stuck test on the next frame measures against this value.
-                    DFRR28_62c18c1ea85cf965fb0d77ebd62e710cab1fba44 = les;
+                    plannedPosition = les;
                     DFRR28_0e065b5931b1e361fd2d24e02c7d39ad332b6438 = 25 - DFRR28_f0e7b39a8f7bf4a3a2fb71d4f00f288b508ea469;
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_adb3efedaedb116d67015f1dfa15ba5ec0ac44b6 = 105.75f;
@@ -269,7 +269,7 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour {
                             DFRR28_b20394ee6106513a650d9eb3df3b9d4990cb03b3 = (int)(DFRR28_f0e7b39a8f7bf4a3a2fb71d4f00f288b508ea469 - DFRR28_bd246f300ac456c6f2bfaee271976fe1aa0a79ec);
                         }
                     }
-                    Difficulty.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(DFRR28_3bd97de62d67f4996383f5dba84d68c8f2dc2031);
+                    Difficulty.DFRR28_3de25b00c749e92910c57ce0a1f099a6e7bd899b(activeIndex);
                     DFRR28_0f9025b5dc2fd0aeef513e09a95eca6bd0bfd6d4 = 17.25f;
                     DFRR28_79e1e1b1491d03671fff5bb6ad5632ed74899deb++;
                     DFRR28_7916406fdcb83b3c49a66d7a2e123cca04e39710 = (int)(DFRR28_d2595beed71a0ed06949424606f55fd6c07d19b6 + DFRR28_a7dc75fa3a690b2ff037c86b703d90d9f3b39ea7);

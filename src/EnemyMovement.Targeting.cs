@@ -16,7 +16,7 @@ public partial class EnemyMovement
         // One handed out asleep keeps no target until it spots a player or an alert wakes it.
         if (state != Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
             DetermineTarget(0, 0);
-        DFRR28_31f46b88b12ed28706e08441cf60a759c9c4b3a8(0, 0);
+        ChooseBehaviour(0, 0);
     }
 
     /// <summary>

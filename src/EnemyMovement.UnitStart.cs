@@ -7,7 +7,7 @@ public partial class EnemyMovement
 {
     public int slotIndex;
     public UnityEngine.Vector3 lastPosition = new UnityEngine.Vector3(-9999f, 0f, 0f);
-    public bool isStatic => !DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897;
+    public bool isStatic => !movementAllowed;
     public bool isHidden => true;
     public float hiddenSpeed => DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092;
 

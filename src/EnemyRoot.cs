@@ -239,18 +239,18 @@ public partial class EnemyRoot : MonoBehaviour
         movementComponent.DFRR28_2a3c202a5d9e08d37152ca29e9b61105c5fd0092 = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
         movementComponent.DFRR28_d62f91a6a2ecc080590d8d3185b41a5c54b7da3e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_013e645f385af687a78f91c6ccd279d6256939daf())));
         movementComponent.hidden_walkSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
-        movementComponent.DFRR28_8dfc224d8d791ef4f125399e4a1b5a9b04d7de4e = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
+        movementComponent.walkSpeedGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_555b8fbcb9baf83a4ab1cc11da9ba2586ae4fa84f())));
         movementComponent.DFRR28_0052c75a2f136a8ea21eb344547d954f0471b41d = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
         movementComponent.DFRR28_0e4de5f7562976feda76baa83bb2eb86cbcd0cea = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_546c15ad9e2f204edbc1dfcbea9174aae6f7ce98f())));
         movementComponent.hidden_runSpeed = SecureValue.Protect(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
-        movementComponent.DFRR28_726dc098a8bcd5d56d7232787123423a54393053 = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
+        movementComponent.runSpeedGhost = ToGhostValue(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_fb542b4725cf82f4a2fe5bbb3982a8f2c261ce23f())));
 
         // The two movement calls receive the same stat with second arguments 1 and 0; they are
         // skipped when the stat equals the compared value.
         if (GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f()) != Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf())
         {
-            movementComponent.DFRR28_3a9b3b49089db9d8240dac537c20e683d1cd663e(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 1f);
-            movementComponent.DFRR28_547f748577836f0ef7923f3e30f6e24ead3608bd(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 0f);
+            movementComponent.SetBaseSpeed(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 1f);
+            movementComponent.SetZigzag(UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_4f3814e546ab4541e7c0712d81439fc249b2a7f1f())), 0f);
         }
 
         ((Rigidbody)((Component)this).GetComponent(typeof(Rigidbody))).mass = UnityBuiltins.parseFloat(GetEnemyStat(typeKey, Keys.DFRR28_1f7f592ee6c62a34eb525a6e56cf373c566d86c2f()));

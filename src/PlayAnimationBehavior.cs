@@ -16,7 +16,7 @@ public class PlayAnimationBehavior : AIBehavior
 	public override void BeginBehavior(EnemyRoot controller)
 	{
 		// The movement component is optional, so movement is stopped only when one exists.
-		if (controller.movementComponent) controller.movementComponent.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(false, 0);
+		if (controller.movementComponent) controller.movementComponent.AllowMovement(false, 0);
 
 		// The clip is added once per behaviour name. The speed scaling runs only on that first
 		// add, so later begins do not compound it.
@@ -61,7 +61,7 @@ public class PlayAnimationBehavior : AIBehavior
 	public override void EndBehavior(EnemyRoot controller)
 	{
 		// Gives movement back only when a movement component exists, mirroring BeginBehavior.
-		if (controller.movementComponent) controller.movementComponent.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+		if (controller.movementComponent) controller.movementComponent.AllowMovement(true, 0);
 
 		Debug.Log(Keys.DFRR28_c52a8d9fd40560afaf3504d0d529bc4a0df34135f());
 

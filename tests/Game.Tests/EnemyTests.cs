@@ -132,7 +132,7 @@ public class EnemyTests
         root.attackComponent = attack;
         var mover = enemy.AddComponent<EnemyMovement>();
         mover.enabled = false;
-        mover.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+        mover.AllowMovement(true, 0);
         body.movementComp = mover;
         body.health = SecureValue.Protect(100f);
         System.Func<float> health = () => SecureValue.Restore(body.health);
@@ -145,7 +145,7 @@ public class EnemyTests
         PlayerLoop.RunFrame();
         Assert.Equal(-10f, health(), 3);
         Assert.False(enemy.activeSelf);
-        Assert.False(mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897);
+        Assert.False(mover.movementAllowed);
         hit(5f);
         PlayerLoop.RunFrame();
         Assert.Equal(-10f, health(), 3);

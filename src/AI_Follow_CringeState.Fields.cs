@@ -1,7 +1,7 @@
 // AI_Follow_CringeState: fields its code uses and no file of it holds, typed from their use. It is a readable copy of
-// the melee attack EnemyMelee's checks (TryAttack its attack check _0f0a4fb9, CheckVectorRaycast its forward ray
+// the melee attack EnemyMelee's checks (TryAttack its attack check of the same name, CheckVectorRaycast its forward ray
 // _e273cf00, TryScream _417cf0a9, TryVomit _68222e43, SetScriptOn the counted flag setter _22a2140b, Activate the timed
-// loop's start _c5a36bc5), its fields by the same steps: the movement, the body (boneRig, _a111f9d1), the vomit box
+// loop's start StartAttackLoop), its fields by the same steps: the movement, the body (boneRig, _a111f9d1), the vomit box
 // and its emitter (vomitEffect, vomitSpawnPoint), the vomit damage and cool-down (vomitCountKey, vomitCooldown), the
 // reach (attackCheckDistance, attackRadius) and the started routines' counters.
 using System.Collections;

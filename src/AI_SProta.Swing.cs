@@ -1,5 +1,5 @@
 // AI_SProta: fields its code uses and no file of it holds, typed from their use. It is a readable copy of the melee
-// attack EnemyMelee (InitializeBoss its wake, SetupEnemy its refresh, Targeting its attack check _0f0a4fb9, ObstacleAhead
+// attack EnemyMelee (InitializeBoss its wake, SetupEnemy its refresh, Targeting its attack check TryAttack, ObstacleAhead
 // its forward ray _e273cf00), its fields by the same steps: the flash emitter (fxFlash, _0ee200db), the root
 // (cryoObject, _94d1acf7), the movement, the body (anim, _a111f9d1), the AI helper (audioSource, _eb0b9493), the
 // rigidbody (rb), the attack rate (attackRateMulti), the reach (attackRange, attackRadius), the vomit damage and cool-down

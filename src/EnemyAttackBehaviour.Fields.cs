@@ -58,7 +58,7 @@ public partial class EnemyAttackBehaviour
     public virtual void FinishInitialization()
     {
         EnemyMelee melee = EnemyMelee.On(this);
-        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+        if (melee) melee.StartAttackLoop();
     }
 
     // The attack clips in the order the melee attack's wake sets them up.

@@ -94,7 +94,7 @@ public partial class EnemyControllerMusic
     {
         crippledFactor += 2;
         EnemyMelee melee = EnemyMelee.On(this);
-        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+        if (melee) melee.StartAttackLoop();
     }
 
     private static class GameMaster

@@ -7,7 +7,7 @@ public partial class EnemyMelee
     public System.Collections.IEnumerator ScreamRoutine() => DFRR28_b474dc8e35ea6c469a9b1d9ea4d8f162b0dfe844();
     public System.Collections.IEnumerator VomitRoutine() => DFRR28_956be118734ff259ebb017e814c0d7112ccb6f4d();
     public System.Collections.IEnumerator TimedLoop() => DFRR28_adf3a2042219cca00af801faeb1cbc5085a6c717();
-    public void AttackCheck() => DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
+    public void AttackCheck() => TryAttack();
     public void ScreamCheck() => DFRR28_417cf0a9ecf36a8224185224ca6510053b71064d();
     public void VomitCheck() => DFRR28_68222e431956729d674c2d1efcf6f93f8fdb366b();
 

@@ -89,7 +89,7 @@ public partial class EnemyMelee
     {
         DFRR28_fda27b0b6e45e08163e15abd0aa311e58638b636();
         DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 = 0;
-        DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d();
+        TryAttack();
         if (DFRR28_175662d2b0509f80f5cbc1450a2a62acbaa416f3 < 3)
             IntegrityGuard.DFRR28_bfafd687e7772b839232099a18be085da3147f0d();
         // The vomit cool-down runs down while the enemy has a vomit (EnemyController.Update).

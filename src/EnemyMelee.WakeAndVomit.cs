@@ -64,7 +64,7 @@ public partial class EnemyMelee
     public virtual void OnEnable()
     {
         DFRR28_dfb7d0df5dbd6d864017aeb4d42ec42aed4be1b3 = Time.realtimeSinceStartup;
-        DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+        StartAttackLoop();
     }
 
     // The engine's trigger messages reach the enemy's body for its trigger parts (its rigidbody's object) and go on

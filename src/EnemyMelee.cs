@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class EnemyMelee : MonoBehaviour
 {
-    private void DFRR28_0f0a4fb9bc6c4591eb37a038ee87e251468f428d()
+    private void TryAttack()
     {
         bool expectedState = true;
         float presetValue = 114.25f;
@@ -151,7 +151,7 @@ public partial class EnemyMelee : MonoBehaviour
         ++this.DFRR28_fd0be37d7500740d3bc5c3943d6b78514a87ccc4;
     }
 
-    public virtual void DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259()
+    public virtual void StartAttackLoop()
     {
         float firstPreset = 123f;
         float secondPreset = 115.5f;

@@ -78,7 +78,7 @@ public partial class NPCVomitAttack
         setupCheckCounter++;
     }
 
-    // The attack check its Update runs each frame (the melee attack's _0f0a4fb9, three counted steps): with attacks on,
+    // The attack check its Update runs each frame (the melee attack's TryAttack, three counted steps): with attacks on,
     // the target in play and the enemy fully faded in, a swing starts unless something solid stands within reach ahead.
     void UpdateAttack()
     {

@@ -48,7 +48,7 @@ public partial class TransientHeat
     public virtual void SetupState()
     {
         EnemyMelee melee = GetComponent<EnemyMelee>();
-        if (melee) melee.DFRR28_c5a36bc5b693f947d731e6d4302f0bf2776d3259();
+        if (melee) melee.StartAttackLoop();
     }
 
     // The attack: counted on its start (the check's guard), then the melee attack's swing.

@@ -38,7 +38,7 @@ public partial class Difficulty
         // The body's reset reads its type's values (its armour's health, its attribute resistances, the root's mass), as a
         // unit of its type's pool holds them from its last life, and clears those of a life (experience, blast, health),
         // which the type's values below give again.
-        root.ApplyTypeStats(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
+        root.ApplyTypeStats(manifest.enemyTypeNames[unitType], null);
         body.ResetForReuse();
         movement.DFRR28_0e5ae492b585dbda405f34e1346b6196696a8ae4 = unitType;
         movement.DFRR28_814ecaec4fe9081bd0f5257a5b9a2d6dd3b9522b = ownerId;
@@ -46,7 +46,7 @@ public partial class Difficulty
         if (!string.IsNullOrEmpty(state))
             movement.state = state;
         // Its type's values (health, speeds, attack, experience) from the enemy table, by the manifest's name of the type.
-        root.ApplyTypeStats(manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[unitType], null);
+        root.ApplyTypeStats(manifest.enemyTypeNames[unitType], null);
         body.health = SecureValue.Protect(hp > 0 ? (float)hp : body.maxHealth);
         DFRR28_2c06ccffcad6c2274679d838036f3e5f93909ab9 = System.Array.FindAll(enemiesInPlay, o => o).Length;
         zombie.SetActive(true);

@@ -29,7 +29,7 @@ public partial class GlobalEnemyManifest : MonoBehaviour {
     public GameObject goreTorso;
     public GameObject[] zombiePrefab;
     [System.NonSerialized]
-    public string[] DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195;
+    public string[] enemyTypeNames;
     public Texture2D[] zombieBloodTextures;
     [System.NonSerialized]
     public int[] DFRR28_2b9db43aaecca59be440d9c44491af4a6932e44e, DFRR28_6e59aebbcf0f2892304be25a7501e34009826c4b, DFRR28_7ee99c9101ebfd3c449cba5ef2b732cfd9349ceb, DFRR28_47c4101d23aa008c6be95fc9b19f5a3de36317a5, DFRR28_71ef47a465864c437efb59329b3187cb8e2a0115, DFRR28_c9549e1514bc1a8bbc51b07aec2539e7b04babf6, DFRR28_7fda3896ada159e78aee6633d3f183bf541a0a86, DFRR28_0e120dfb64492f5f754332acc38d309d72752808, DFRR28_127058c0c2d29976ea6de349d43339b05900101a, DFRR28_23991efa68b7facbc50874c8d679be14d46cdaa0, DFRR28_4885cceeda1c5c5af0cb8eff4129c9412ea8fa21, DFRR28_a86a3f35a7f2cce6fa1ed4dc9615229034dc7057, DFRR28_cb1172958507a02c3942749e42f11d59ee946294, DFRR28_8ac6f84b37574731acb2264c315e1bc21e1e771a, DFRR28_ec8c45b89f33b96d21db88fb417e04482ecce8b0, DFRR28_7bb32050594b7af5795f00f71fbdc6693b209d04, DFRR28_5871c0f18239339bddc30f76bef69a06ffbe0f60, DFRR28_0de84896a2348baa0db1c33b85f284d173a788f1, DFRR28_5abfeca0f09a0c0f43a39b5a4ebc3c0f14c7a708, DFRR28_50918a78b8238b6e02f218cbf740a5580bd3373a, DFRR28_da7721627c48bb188f5eb4e55480d64e1ee96c33;
@@ -188,7 +188,7 @@ public partial class GlobalEnemyManifest : MonoBehaviour {
     /// Builds the decoded name table and the integer tables that are used to pick enemy types.
     /// </summary>
     private void BuildTables() {
-        DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195 = new System.String[] {
+        enemyTypeNames = new System.String[] {
             SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(":NYRG\\ZOVR"),
             SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(":NYRG\\ZOVR"),
             SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(":NYRG\\ZOVR"),

@@ -167,7 +167,7 @@ public partial class StatTracker : MonoBehaviour
 				{
 					b = ReportStrings.EnemyTag();
 				}
-				a = RuntimeServices.op_Addition(a, ReportStrings.Join(b, GameManager.instance.cached_globalEnemyManifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[item], ":", num.ToString(), "^"));
+				a = RuntimeServices.op_Addition(a, ReportStrings.Join(b, GameManager.instance.cached_globalEnemyManifest.enemyTypeNames[item], ":", num.ToString(), "^"));
 			}
 		}
 		string key2;

@@ -45,7 +45,7 @@ public static partial class Program
         {
             string[] cells = rows[row].Split('\t');
             string table = Keys.NamedText(nameof(Keys.DFRR28_354da10e1f9c24f0e4d101fa09dd44f72f3e4d72f))
-                + manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195[int.Parse(cells[0])].ToLower();
+                + manifest.enemyTypeNames[int.Parse(cells[0])].ToLower();
             for (int column = 1; column < columns.Length; column++)
                 pairs.Append(table).Append(typeof(Keys).GetMethod(columns[column], Type.EmptyTypes).Invoke(null, null))
                     .Append('=').Append(cells[column]).Append('&');

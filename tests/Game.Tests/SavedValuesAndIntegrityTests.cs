@@ -170,7 +170,7 @@ public class SavedValuesAndIntegrityTests
         var holder = new GameObject("Manifest");
         holder.SetActive(false);
         var manifest = holder.AddComponent<GlobalEnemyManifest>();
-        manifest.DFRR28_9a4fb921231937b7bcb5eef719accd3d3ee96195 = new[] { "grunt", "king" };
+        manifest.enemyTypeNames = new[] { "grunt", "king" };
         SceneCache.instance = holder.AddComponent<SceneCache>();
         SceneCache.instance.cached_globalEnemyManifest = manifest;
         var boss = new GameObject("King").AddComponent<EnemyInfo>();

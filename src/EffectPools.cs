@@ -263,7 +263,7 @@ public partial class EffectPools : MonoBehaviour
 		// Smoke follows the global setting at spawn time. Changing the setting later does not
 		// affect explosions already placed.
 		grenade.GetComponent<Detonator>().SetSmoke(GraphicsOptions.explosionSmoke);
-		DFRR28_158e757d50ddc7cb326953bb66136b652864b266 component = (DFRR28_158e757d50ddc7cb326953bb66136b652864b266)grenade.GetComponent(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266));
+		GrenadeExplosion component = (GrenadeExplosion)grenade.GetComponent(typeof(GrenadeExplosion));
 		component.explosionDelayTime = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(delay);
 		component.explosionDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
 		component.willGrantExp = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(willGrantExp);

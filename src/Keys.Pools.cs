@@ -1984,7 +1984,7 @@ public partial class Keys
     public static string Y() => ZoneNames.Name04();
 
     // Joiners that callers use through Keys: the pieces glued in order with no separator, as the getters
-    // join their fragments. The hashed ones have the shape of the joiners of DFRR28_158e757d... that bear
+    // join their fragments. The hashed ones have the shape of the joiners of GrenadeExplosion that bear
     // the same names.
     public static string Concat(params string[] parts) => string.Concat(parts);
     public static string Concat2(string first, string second) => string.Concat(first, second);

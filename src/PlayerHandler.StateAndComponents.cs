@@ -172,7 +172,7 @@ public partial class PlayerHandler : UnityEngine.MonoBehaviour
     public virtual System.Collections.Generic.Dictionary<string, string> DFRR28_f350f0f9f04444f4a6bc59c142e12f1e884553f6() => rates;
 
     // Each physics step runs the frame routine (map bounds, the main player's position record, stray copies
-    // removed), as the classes of the same shape (_15f1c812, _158e757d) and the handler's readable copies (Player,
+    // removed), as the classes of the same shape (_15f1c812, GrenadeExplosion) and the handler's readable copies (Player,
     // GhostBuffer, PlayerCharacter: their FixedUpdate) have it.
     public virtual void FixedUpdate()
     {

@@ -47,13 +47,13 @@ public static partial class Program
         {
             foreach (GameObject blast in new[] { manifest.grenadeExplosion, manifest.cryoGrenadeExplosion, manifest.dynamiteGrenadeExplosion, manifest.heavyGrenadeExplosion, manifest.grenadeSmallExplosion })
             {
-                if (blast == null || blast.GetComponent<DFRR28_158e757d50ddc7cb326953bb66136b652864b266>() != null)
+                if (blast == null || blast.GetComponent<GrenadeExplosion>() != null)
                     continue;
                 ((SphereCollider)blast.Attach(typeof(SphereCollider), false)).isTrigger = true;
                 ((Rigidbody)blast.Attach(typeof(Rigidbody), false)).isKinematic = true;
                 blast.Attach(typeof(AudioSource), false);
                 blast.Attach(typeof(Detonator), false);
-                FillAssets(blast.Attach(typeof(DFRR28_158e757d50ddc7cb326953bb66136b652864b266), false));
+                FillAssets(blast.Attach(typeof(GrenadeExplosion), false));
             }
             foreach (GameObject flash in new[] { manifest.shotFlash, manifest.shotFlashFrost })
             {

@@ -39,7 +39,7 @@ public class ExplosionsAndHazardsTests
         blast.AddComponent<SphereCollider>().isTrigger = true;
         blast.AddComponent<Rigidbody>().isKinematic = true;
         var detonator = blast.AddComponent<Detonator>();
-        var explosion = blast.AddComponent<DFRR28_158e757d50ddc7cb326953bb66136b652864b266>();
+        var explosion = blast.AddComponent<GrenadeExplosion>();
         explosion.explosionRange = 3f;
         explosion.explosionDelayTime = 0.1f;
         explosion.explosionDamage = 10f;

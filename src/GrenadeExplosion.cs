@@ -1,4 +1,4 @@
-public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngine.MonoBehaviour {
+public partial class GrenadeExplosion : UnityEngine.MonoBehaviour {
 
     public static string DFRR28_380232530fcec3958b9029040f6668e3a2df7a66 (string part0, string part1, string part2, string part3, string part4, string part5, string part6) {
         // Reuses one shared array, so overlapping calls would overwrite each other's parts.
@@ -14,8 +14,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
     }
 
     public virtual void DFRR28_02e3c0a0414495f25fb06fb39d4cfb3ed51a08e3 (object temp, object arg) {
-        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
-        self.StartCoroutine(self.ExplodeAfterDelay(temp, arg));
+        StartCoroutine(ExplodeAfterDelay(temp, arg));
     }
 
     /// <summary>
@@ -49,8 +48,7 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
     }
 
     public virtual void OnTriggerStay (UnityEngine.Collider other) {
-        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
-        self.CollectTarget(other);
+        CollectTarget(other);
     }
 
     private void CollectTarget (UnityEngine.Collider other) {
@@ -79,20 +77,19 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : UnityEngi
     }
 
     public virtual void DFRR28_f72bce71992a475dfdfbb46cb9a93f868f22d43a () {
-        DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self = this;
         // Counts 3, 2, 1 down to zero, then starts ApplyHits exactly once and leaves the counter
         // at zero.
         if (doHitTimes > 0) {
             doHitTimes --;
             if (doHitTimes <= 0) {
                 doHitTimes = 0;
-                self.StartCoroutine_Auto(self.ApplyHits());
+                StartCoroutine_Auto(ApplyHits());
             }
         }
     }
 
     private System.Collections.IEnumerator ApplyHits () {
-        return new DFRR28_158e757d50ddc7cb326953bb66136b652864b266.ng(this).GetEnumerator();
+        return new GrenadeExplosion.ng(this).GetEnumerator();
     }
 
     public virtual void Awake() {

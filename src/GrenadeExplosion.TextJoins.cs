@@ -2,7 +2,7 @@ using UnityEngine;
 using Boo.Lang;
 using System;
 
-public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehaviour
+public partial class GrenadeExplosion : MonoBehaviour
 {
 	/// <summary>
 	/// Takes five object arguments and never reads them. It only rewrites shared numeric fields of
@@ -79,11 +79,11 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	/// Concatenates every element with no separator, so {"ab", "c"} gives "abc". An empty array
 	/// gives an empty string, null elements count as empty, and a null array throws.
 	/// </summary>
-	public static System.String Join( System.String[] DFRR28_6af61fc7081e59cde4a149fe9236c17c3ab672d4)
+	public static System.String Join( System.String[] parts)
 	{
 		// Passing 0 and Length covers the whole array, so this matches string.Join(String.Empty,
 		// array).
-		return string.Join(String.Empty, DFRR28_6af61fc7081e59cde4a149fe9236c17c3ab672d4, 0, DFRR28_6af61fc7081e59cde4a149fe9236c17c3ab672d4.Length);
+		return string.Join(String.Empty, parts, 0, parts.Length);
 	}
 
 

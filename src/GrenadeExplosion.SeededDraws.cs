@@ -4,7 +4,7 @@ using System.Collections;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehaviour {
+public partial class GrenadeExplosion : MonoBehaviour {
 	public static void DFRR28_d406834e118bc6a2237ed3ebaa8773fcf62828d0() {
 	}
 	public static void SeedTable(int seed) {
@@ -62,8 +62,8 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 	}
 	[System.Serializable]
 	internal sealed partial class ng : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
-		internal DFRR28_158e757d50ddc7cb326953bb66136b652864b266 ckj;
-		public ng(DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self_) => ckj = self_;
+		internal GrenadeExplosion ckj;
+		public ng(GrenadeExplosion self_) => ckj = self_;
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ng.nh(ckj);
 		[System.Serializable]
 		internal sealed partial class nh : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
@@ -86,8 +86,8 @@ public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266 : MonoBehav
 			internal float cla;
 			internal PlayerHandler clb;
 			internal float clc;
-			internal DFRR28_158e757d50ddc7cb326953bb66136b652864b266 cld;
-			public nh(DFRR28_158e757d50ddc7cb326953bb66136b652864b266 self_) => cld = self_;
+			internal GrenadeExplosion cld;
+			public nh(GrenadeExplosion self_) => cld = self_;
 		}
 	}
 }

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityScript.Lang;
-// DFRR28_158e757d50ddc7cb326953bb66136b652864b266: fields that the code of this class uses and no file of it holds (settings, counters and scratch
+// GrenadeExplosion: fields that the code of this class uses and no file of it holds (settings, counters and scratch
 // values the code writes and reads back), typed from their use.
-public partial class DFRR28_158e757d50ddc7cb326953bb66136b652864b266
+public partial class GrenadeExplosion
 {
     public UnityEngine.AudioSource audioComponent;
     public static int DFRR28_07b2c1fc64a77428190d3379644bc4344a0c8aee;

@@ -132,8 +132,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             yield break;
         }
         DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = true;
-        if (!wDbg && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
-            DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
+        if (!wDbg && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+            DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
         DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
         string centre = Difficulty.DFRR28_01869848eb2eda5a35e8ee6157d1b6d8c0220db1, left = Difficulty.DFRR28_d867dc36eb8ea1a033dc21fbedf75599b07d6160, right = Difficulty.DFRR28_e54b082350495918979b03b57cc0891a169a9ead;
         string anim = string.Empty;

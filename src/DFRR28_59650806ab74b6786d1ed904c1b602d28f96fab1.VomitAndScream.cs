@@ -73,8 +73,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
                 animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             // The chained lookup is done again inside the test rather than cached. Its result may
             // be a destroyed Unity object, so it is checked before the call.
-            if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
-                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
+            if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
+                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_9a23d12593a20ee9289c4c2a4b942d727d32ea94 = 58 + DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_7b6f88f4509de22b230d951dcc99113f7ca22658;
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;
@@ -221,8 +221,8 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1 : MonoBehav
             if ((UnityEngine.Object)(movementComp))
                 movementComp.AllowMovement(false, 0);
             animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-            if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
-                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
+            if ((UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392) && (UnityEngine.Object)(DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()))
+                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
             DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1.DFRR28_43ca354ca511672f7e7365e3ccfaf0c67167bec8 = (int)screamValue;
             if (isFrostbiteSiren)

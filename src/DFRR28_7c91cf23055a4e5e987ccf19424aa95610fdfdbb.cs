@@ -113,8 +113,8 @@ using System;
          }
          // The damage receiver and the target info are both taken from the same registered target,
          // so the damage and the follow-up below refer to one object.
-         EnemyHealth damageReceiver = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-         EnemyMovement targetInfo = hitTarget.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
+         EnemyHealth damageReceiver = hitTarget.GetEnemyComponents().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+         EnemyMovement targetInfo = hitTarget.GetEnemyComponents().GetMovement();
          // The first boolean passes true and the second passes false. These are fixed for
          // penetration hits, while the remaining values come from the caller.
          damageReceiver.DFRR28_3f461b0002e9018f93b6ea88c0adc1c76ff8dbaa(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationDamage), (Vector3)penetrationForce, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(penetrationGiveXP), penetrationHitType, true, penetrationShotFired, penetrationSpecialMulti, true, false, string.Empty, 0f, 0f, newsUniqueAttributes, hit.point, 0f);

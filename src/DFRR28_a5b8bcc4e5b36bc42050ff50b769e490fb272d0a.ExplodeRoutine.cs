@@ -102,10 +102,10 @@ public partial class DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a : MonoBehav
                             }
                             // The health display is refreshed only when the handler's value is
                             // above zero.
-                            if (!(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowWalkSpeed()) <= 0))
+                            if (!(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.GetEnemyComponents().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowWalkSpeed()) <= 0))
                             {
-                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowWalkSpeed()), 0f);
-                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowRunSpeed()), 1f);
+                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_7a853158d0182567d7a76ae12ec56a98b452377c(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.GetEnemyComponents().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowWalkSpeed()), 0f);
+                                this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().DFRR28_722af02199baf96cf2a7845dd919689a35616f61(SecureValue.Restore(this.owner.explosionEnemyHandlerComponent.GetEnemyComponents().DFRR28_fe839b7d9a6b46c4acd6e8bcf583673d7d1df8ae().GetSlowRunSpeed()), 1f);
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_f0fcb2196eeb7dd4b07d8983d44ccb38a270f50b = 64 + DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_3ee0d1a656246db5a02127d1f201166004a498e4;
                                 this.target.DFRR28_44ae84436a01bd84f282c96da76d7b33ead98951().SetWalkSpeed(this.target.DFRR28_32119c0b5d3ede30f1e166d2e1aa69a02d3b775a().ReadWalkSpeed());
                                 DFRR28_a5b8bcc4e5b36bc42050ff50b769e490fb272d0a.DFRR28_d1761966165b5903d0aeecba80f9f1c88c69c244 = 7;

@@ -104,11 +104,11 @@ public partial class DFRR28_b13742e92f586c0b64d487b81f220dc527e30b54 : MonoBehav
                 if (
                     owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
                     && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
-                        .DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
+                        .GetEnemyComponents()
                         .DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
                 )
                     owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392
-                        .DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
+                        .GetEnemyComponents()
                         .DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()
                         .DFRR28_9c418596b99090d457d861dfaed19987effbef64();
                 owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;

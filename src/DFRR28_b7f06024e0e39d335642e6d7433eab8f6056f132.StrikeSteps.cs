@@ -178,8 +178,8 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
                     return false;
                 }
                 owner.DFRR28_f0dc97778741873356ae8741718e392889ab0ef9 = true;
-                if (!owner.wDbg && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
-                    owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
+                if (!owner.wDbg && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+                    owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_c53e7cc41ae0b7bd731379ebcbf78add7e99d592();
                 owner.DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = true;
                 DFRR28_91a5e585f9b524598197051e9a71a8b8a7f2a311 = (int)(DFRR28_36d32eb4f97bf783b3a351706d10c4d52f3bf81e + DFRR28_1d0e3e2eb3bb6edf4638019869c175d46d54a275);
                 anim = string.Empty;

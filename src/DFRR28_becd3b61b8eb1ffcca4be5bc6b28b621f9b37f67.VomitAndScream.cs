@@ -194,9 +194,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					{
 						owner.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
 					}
-					if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+					if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 					{
-						owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
+						owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
 					}
 					((Component)owner.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af).gameObject.SetActive(true);
 					DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_b63362770fa814d38988d9601f6a1ff8b7028dc0 = (int)(20.25f + DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_e9a5b9198d586724b941d664dd3f525ad1c39e19);
@@ -329,9 +329,9 @@ public partial class DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67 : MonoBehav
 					owner.movementComp.AllowMovement(false, 0);
 				}
 				owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-				if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
+				if ((bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && (bool)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac())
 				{
-					owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
+					owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
 				}
 				owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
 				DFRR28_becd3b61b8eb1ffcca4be5bc6b28b621f9b37f67.DFRR28_a62034e7ed04c18ec0b55a45b739d54f167fc424 = 103;

@@ -59,7 +59,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_ad9a3f5c91d36743b7880ae0d26fac4a4614e133 = DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_346f09616b94c5b3e5aab0b8668b3c2bfdb0d866 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_5c73f70eef683721277f82da182585137fe2280c;
                 if (owner.animationMesh[Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9]) owner.animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
-                if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
+                if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
                 // The emitter stays on for the whole attack and is switched off only in the
                 // cleanup, after the animation wait.
                 owner.DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
@@ -202,7 +202,7 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
                 // can still move.
                 if (owner.movementComp) owner.movementComp.AllowMovement(false, 0);
                 owner.animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-                if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
+                if (owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 && owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac()) owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
                 owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd = owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd + 1;
                 DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659 = 1 - DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a.DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;
                 // The start effect gives way to the ongoing one for the blast phase, and both are

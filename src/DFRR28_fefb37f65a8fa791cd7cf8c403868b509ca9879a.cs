@@ -55,9 +55,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             {
                 animationMesh.CrossFade(Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9);
             }
-            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
+            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
-                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
+                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
             }
             // The spray object has to be active before emit is set, or no particles would show.
             DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
@@ -220,9 +220,9 @@ public partial class DFRR28_fefb37f65a8fa791cd7cf8c403868b509ca9879a : MonoBehav
             // This CrossFade has no clip check inside the block, because the entry condition
             // already required the clip.
             animationMesh.CrossFade(Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e);
-            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
+            if (DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 != null && DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() != null)
             {
-                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
+                DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac().DFRR28_9c418596b99090d457d861dfaed19987effbef64();
             }
             DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
             DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659 = 1 - DFRR28_e2fc7f677411b6ba294ebcbba9c7168db0d20659;

@@ -174,7 +174,7 @@ public partial class Enemy
         // A death cry of the enemy's sounds.
         public void playRandomSFXat(EnemyRoot info)
         {
-            EnemySounds sounds = info && info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9() ? info.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+            EnemySounds sounds = info && info.GetEnemyComponents() ? info.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
             if (sounds) sounds.DFRR28_42e2f875cf483ba63af01d4ef4fe031f0512f6ce();
         }
     }

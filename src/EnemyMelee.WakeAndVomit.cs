@@ -112,7 +112,7 @@ public partial class EnemyMelee
         DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = true;
         string clip = Difficulty.DFRR28_02f123ffe32ffde32101cac68b9c789bb4b726e9;
         if (animationMesh[clip]) animationMesh.CrossFade(clip);
-        EnemySounds sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
+        EnemySounds sounds = DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 ? DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.GetEnemyComponents().DFRR28_74e0ba4bba782f7e3a8601e2783dea53a47320ac() : null;
         if (sounds) sounds.DFRR28_0aa367c2292e69fc7a685d85218cf2b55861add1();
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.gameObject.SetActive(true);
         DFRR28_0ee200dbe9b136d889871d200e54c1b2145159af.emit = true;

@@ -18,7 +18,7 @@ public partial class EnemyRoot
     // Under the names the swing copies EnemyAttack and EnemyAttack_LeaperSmall read the root by (beside its GetManager and
     // defaultMass): the mass it restores after a grab, and its parts hub.
     public float baseMass => storedMass;
-    public EnemyComponents ReturnGame() => DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9();
+    public EnemyComponents ReturnGame() => GetEnemyComponents();
     // The enemy's unit type (its movement's), as the death copy Enemy counts the kill by.
     public int type
     {
@@ -30,19 +30,19 @@ public partial class EnemyRoot
     }
 }
 
-// The names the readable siren and swing copies give the root's parts hub getter _6e681a01 and its mass.
+// The names the readable siren and swing copies give the root's parts hub getter GetEnemyComponents and its mass.
 public partial class EnemyRoot
 {
-    public EnemyComponents GetUnit() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetManager() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetAudio() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetPlayerHealth() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetGlobalDifficulty() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetSoundHolder() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetLevel() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetUnit() { return GetEnemyComponents(); }
+    public EnemyComponents GetManager() { return GetEnemyComponents(); }
+    public EnemyComponents GetAudio() { return GetEnemyComponents(); }
+    public EnemyComponents GetPlayerHealth() { return GetEnemyComponents(); }
+    public EnemyComponents GetGlobalDifficulty() { return GetEnemyComponents(); }
+    public EnemyComponents GetSoundHolder() { return GetEnemyComponents(); }
+    public EnemyComponents GetLevel() { return GetEnemyComponents(); }
     public float defaultPlayerMass { get { return storedMass; } }
-    public EnemyComponents GetUI() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetUI() { return GetEnemyComponents(); }
     public float defaultMass { get { return storedMass; } }
-    public EnemyComponents GetInstance() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
-    public EnemyComponents GetUi() { return DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9(); }
+    public EnemyComponents GetInstance() { return GetEnemyComponents(); }
+    public EnemyComponents GetUi() { return GetEnemyComponents(); }
 }

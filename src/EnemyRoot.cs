@@ -77,7 +77,7 @@ public partial class EnemyRoot : MonoBehaviour
         fadeDirection = 1;
     }
 
-    public virtual EnemyComponents DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9()
+    public virtual EnemyComponents GetEnemyComponents()
     {
         return enemyComponents;
     }

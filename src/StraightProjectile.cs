@@ -376,14 +376,14 @@ public class StraightProjectile : MonoBehaviour
             // recorded name is the main one and duplicates are caught.
             if (other.gameObject.name == GameStrings.EnemySubColliderName() && Difficulty.enemyRootsInPlay.TryGetValue(other.transform.parent.gameObject.GetInstanceID(), out enemyReference))
             {
-                other = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetCollider();
+                other = enemyReference.GetEnemyComponents().GetCollider();
             }
             if (!(bool) enemyReference && !Difficulty.enemyRootsInPlay.TryGetValue(other.gameObject.GetInstanceID(), out enemyReference))
             {
                 return;
             }
-            enemyHealth = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
-            enemyInfo = enemyReference.DFRR28_6e681a0186740eb961f2bad4ad12193a672634c9().GetMovement();
+            enemyHealth = enemyReference.GetEnemyComponents().DFRR28_ef6a19c2a27c159f0c0a117ea9674fa605f384f8();
+            enemyInfo = enemyReference.GetEnemyComponents().GetMovement();
             if (!(bool) enemyHealth || !(bool) enemyInfo)
             {
                 return;

@@ -260,18 +260,18 @@ public partial class EnemyMovement
 
         internal sealed partial class du
         {
-            internal Vector3 afu;
-            internal Vector3 afv;
-            internal int afw;
+            internal Vector3 playerPosition;
+            internal Vector3 position;
+            internal int range;
             internal int afx;
             internal object afy;
             internal object afz;
-            internal float aga;
-            internal EnemyMovement agb;
+            internal float health;
+            internal EnemyMovement owner;
 
             public du(EnemyMovement self_)
             {
-                agb = self_;
+                owner = self_;
             }
         }
     }
@@ -292,34 +292,34 @@ public partial class EnemyMovement
             public override bool MoveNext()
             {
                 if (_state == 1) return false;
-                if (_state == 2 && afn.gameObject.activeSelf && afn.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
+                if (_state == 2 && owner.gameObject.activeSelf && owner.state == Keys.DFRR28_3251168358567ed1173d635bda9ba22ec12d6856f())
                 {
                     GameObject[] players = NetworkSettings.playerObjects;
-                    aex = false;
-                    for (afb = 0; afb < players.Length && !aex; afb++)
+                    seen = false;
+                    for (playerIndex = 0; playerIndex < players.Length && !seen; playerIndex++)
                     {
-                        if (!players[afb] || !players[afb].activeSelf || NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[afb] || NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[afb])
+                        if (!players[playerIndex] || !players[playerIndex].activeSelf || NetworkSettings.DFRR28_d358b39a3bc4be9ce3c091bc37dc0677b4f1de10[playerIndex] || NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[playerIndex])
                             continue;
-                        aez = players[afb].transform.position;
-                        afc = afn.transform.position;
-                        aey = Mathf.Abs(aez.x - afc.x);
-                        afa = Mathf.Abs(aez.z - afc.z);
-                        if (Mathf.Max(aey, afa) >= 10f)
+                        playerPosition = players[playerIndex].transform.position;
+                        position = owner.transform.position;
+                        gapX = Mathf.Abs(playerPosition.x - position.x);
+                        gapZ = Mathf.Abs(playerPosition.z - position.z);
+                        if (Mathf.Max(gapX, gapZ) >= 10f)
                             continue;
-                        afi = afc + new Vector3(0, 0.5f, 0);
-                        aez.y = afi.y;
-                        afm = ~1133568;
-                        if (Physics.Raycast(afi, (aez - afi).normalized, out aff, 30f, afm) && aff.collider)
+                        probe = position + new Vector3(0, 0.5f, 0);
+                        playerPosition.y = probe.y;
+                        mask = ~1133568;
+                        if (Physics.Raycast(probe, (playerPosition - probe).normalized, out hit, 30f, mask) && hit.collider)
                         {
-                            afl = aff.collider;
-                            aex = afl.gameObject == players[afb] || afl.transform.root.gameObject == players[afb];
+                            hitCollider = hit.collider;
+                            seen = hitCollider.gameObject == players[playerIndex] || hitCollider.transform.root.gameObject == players[playerIndex];
                         }
                     }
-                    if (aex)
+                    if (seen)
                     {
-                        afn.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
-                        afn.DetermineTarget(0, 0);
-                        afn.ChooseBehaviour(0, 0);
+                        owner.state = Keys.DFRR28_1b9adc687dec9151dfe7c22fbe3ce7ee30256be8f();
+                        owner.DetermineTarget(0, 0);
+                        owner.ChooseBehaviour(0, 0);
                     }
                 }
                 return Yield(2, new WaitForSeconds(0.5f));

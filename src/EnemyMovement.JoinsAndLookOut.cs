@@ -91,39 +91,39 @@ public partial class EnemyMovement : UnityEngine.MonoBehaviour
 	[System.Serializable]
 	internal sealed partial class dm : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal EnemyMovement aew;
+		internal EnemyMovement owner;
 		public dm(EnemyMovement self_)
 		{
-			aew = self_;
+			owner = self_;
 		}
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
 			// Each enumeration starts a fresh state object bound to the same owner.
-			return new EnemyMovement.dm.dn(aew);
+			return new EnemyMovement.dm.dn(owner);
 		}
 		[System.Serializable]
 		internal sealed partial class dn : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal bool aex;
-			internal float aey;
-			internal UnityEngine.Vector3 aez;
-			internal float afa;
-			internal int afb;
-			internal UnityEngine.Vector3 afc;
+			internal bool seen;
+			internal float gapX;
+			internal UnityEngine.Vector3 playerPosition;
+			internal float gapZ;
+			internal int playerIndex;
+			internal UnityEngine.Vector3 position;
 			internal float afd;
 			internal float afe;
-			internal UnityEngine.RaycastHit aff;
+			internal UnityEngine.RaycastHit hit;
 			internal UnityEngine.RaycastHit afg;
 			internal int afh;
-			internal UnityEngine.Vector3 afi;
+			internal UnityEngine.Vector3 probe;
 			internal UnityEngine.Transform afj;
 			internal float afk;
-			internal UnityEngine.Collider afl;
-			internal int afm;
-			internal EnemyMovement afn;
+			internal UnityEngine.Collider hitCollider;
+			internal int mask;
+			internal EnemyMovement owner;
 			public dn(EnemyMovement self_)
 			{
-				afn = self_;
+				owner = self_;
 			}
 		}
 	}

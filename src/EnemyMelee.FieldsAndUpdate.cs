@@ -161,28 +161,28 @@ public partial class EnemyMelee
     // and the burst count.
     internal sealed partial class gz
     {
-        internal EnemyMelee bbp;
+        internal EnemyMelee owner;
 
         public gz(EnemyMelee self_)
         {
-            bbp = self_;
+            owner = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new ha(bbp);
+            return new ha(owner);
         }
 
         internal sealed partial class ha
         {
-            internal float bbq;
-            internal float bbr;
-            internal int bbs;
-            internal EnemyMelee bbt;
+            internal float fade;
+            internal float burstInterval;
+            internal int burstCount;
+            internal EnemyMelee owner;
 
             public ha(EnemyMelee self_)
             {
-                bbt = self_;
+                owner = self_;
             }
         }
     }

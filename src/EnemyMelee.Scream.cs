@@ -28,13 +28,13 @@ public partial class EnemyMelee : MonoBehaviour
                         EnemyMelee.DFRR28_c6401b5c3d31ec0d69b8966780059b8f65b36b3e = (float)(int)(EnemyMelee.DFRR28_f46d53f6172f26b2a134ed8e3c45d1ec51f235aa - EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356);
                         return BeginScream();
                     case 4:
-                        // State 4 deals one burst, then RunBursts deals four more at bbs 0 to 3.
+                        // State 4 deals one burst, then RunBursts deals four more at burstCount 0 to 3.
                         // That makes five bursts in total before the rush.
                         DamageBurst();
-                        bbs = 0;
+                        burstCount = 0;
                         return RunBursts();
                     case 5:
-                        bbs++;
+                        burstCount++;
                         return RunBursts();
                     case 6:
                         EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53f - EnemyMelee.DFRR28_e8f0ecf91ccb83d8c7f3bfc4114d06d20155a3a3;
@@ -56,10 +56,10 @@ public partial class EnemyMelee : MonoBehaviour
                         {
                             // Defaults to fully opaque, so a siren without the fade component
                             // still passes the alpha check below.
-                            bbq = 1f;
+                            fade = 1f;
                             if ((bool)(UnityEngine.Object)owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392)
                             {
-                                bbq = owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
+                                fade = owner.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392.fadeAlpha;
                                 EnemyMelee.DFRR28_2c8b8f7294e68306f1742b70117154a04fd38a8f = -7.5f;
                             }
                             owner.DFRR28_bbba783859a2bb29ca9bf05943bdbb1646b739dd++;
@@ -68,7 +68,7 @@ public partial class EnemyMelee : MonoBehaviour
                             // already screaming, it is inactive or still fading in (alpha below
                             // 1). No flags are changed on this path, so a later call can try
                             // again.
-                            if (!(bool)(UnityEngine.TrackedReference)owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != flag || !owner.gameObject.activeSelf || bbq < 1f)
+                            if (!(bool)(UnityEngine.TrackedReference)owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e] || owner.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 || owner.DFRR28_e621aa280500d74cc32ec3c2bb3cf919d627e50b != flag || !owner.gameObject.activeSelf || fade < 1f)
                             {
                                 return FinishScream();
                             }
@@ -121,7 +121,7 @@ public partial class EnemyMelee : MonoBehaviour
                 EnemyMelee.DFRR28_08523ba80d9bc8bb3bdea028e78bb027183e2356 = 53 - EnemyMelee.DFRR28_2daf3c9e032bcdf80227ddbfb39cf8fa2239faf7;
                 // Spreads the bursts over the frost scream. For a 2 s clip this is 0.25 + 2 * 0.7
                 // / 4 = 0.6 s between bursts.
-                bbr = 0.25f + owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
+                burstInterval = 0.25f + owner.animationMesh[Difficulty.DFRR28_62d8246fb8ebd4a9c2948dc99ff8acd247ab391e].length * 0.7f / 4f;
                 // The first burst lands 0.15 s after the scream starts.
                 return Yield(4, new WaitForSeconds(0.15f));
             }
@@ -137,12 +137,12 @@ public partial class EnemyMelee : MonoBehaviour
 
             private bool RunBursts()
             {
-                // bbs is incremented in state 5 before this check, so the loop stops once bbs
+                // burstCount is incremented in state 5 before this check, so the loop stops once burstCount
                 // reaches 4.
-                if (bbs < 4)
+                if (burstCount < 4)
                 {
                     DamageBurst();
-                    return Yield(5, new WaitForSeconds(bbr));
+                    return Yield(5, new WaitForSeconds(burstInterval));
                 }
                 return ScreamRush();
             }

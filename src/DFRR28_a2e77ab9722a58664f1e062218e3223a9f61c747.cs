@@ -220,11 +220,11 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 	[System.Serializable]
 	internal sealed partial class ks : global::Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 bzt;
+		internal DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 owner;
 		
 		public ks(DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 self_)
 		{
-			this.bzt = self_;
+			this.owner = self_;
 		}
 		
 		/// <summary>
@@ -233,7 +233,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 		/// </summary>
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
-			return new ks.kt(bzt);
+			return new ks.kt(owner);
 		}
 		
 		[System.Serializable]
@@ -258,11 +258,11 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 			internal float cak;
 			internal PlayerHandler cal;
 			internal float can;
-			internal DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 cao;
+			internal DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 owner;
 			
 			public kt(DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 self_)
 			{
-				this.cao = self_;
+				this.owner = self_;
 			}
 		}
 	}

@@ -146,7 +146,7 @@ public partial class EnemyMelee
             public override bool MoveNext()
             {
                 if (routine == null)
-                    routine = bbf.DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();
+                    routine = owner.DFRR28_37a1a0d638ff236a27c03a4143a670719ca88d37();
                 if (!routine.MoveNext())
                 {
                     YieldDefault(1);

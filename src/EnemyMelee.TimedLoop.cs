@@ -29,11 +29,11 @@ public partial class EnemyMelee : MonoBehaviour
     [System.Serializable]
     internal sealed partial class gv : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal EnemyMelee bah;
+        internal EnemyMelee owner;
 
         public gv(EnemyMelee self_)
         {
-            bah = self_;
+            owner = self_;
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ public partial class EnemyMelee : MonoBehaviour
         /// </summary>
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new EnemyMelee.gv.gw(bah);
+            return new EnemyMelee.gv.gw(owner);
         }
 
         [System.Serializable]
@@ -75,11 +75,11 @@ public partial class EnemyMelee : MonoBehaviour
             internal int bbc;
             internal PlayerHandler bbd;
             internal UnityEngine.Rigidbody bbe;
-            internal EnemyMelee bbf;
+            internal EnemyMelee owner;
 
             public gw(EnemyMelee self_)
             {
-                bbf = self_;
+                owner = self_;
             }
         }
     }

@@ -83,27 +83,27 @@ public partial class GrenadeExplosion
             {
                 if (blast == null)
                 {
-                    DelayedExplosion pass = cld.gameObject.AddComponent<DelayedExplosion>();
-                    pass.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = cld.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
-                    pass.wUniqueAttributes = cld.wUniqueAttributes;
-                    pass.pWeapon = cld.pWeapon;
-                    pass.wSelected = cld.wSelected;
-                    pass.explodeAltFire = cld.explodeAltFire;
-                    pass.explodeDirection = cld.explodeDirection;
-                    pass.explosionDamage = cld.explosionDamage;
-                    pass.gKnockbackMulti = cld.gKnockbackMulti;
-                    pass.willGrantExp = cld.willGrantExp;
-                    pass.maxDamStamp = cld.maxDamStamp;
-                    pass.wElementalType = cld.wElementalType;
-                    pass.wElementalDuration = cld.wElementalDuration;
-                    pass.wElementalAmount = cld.wElementalAmount;
-                    pass.playerNum = cld.playerNum;
-                    pass.memberID = cld.memberID;
+                    DelayedExplosion pass = owner.gameObject.AddComponent<DelayedExplosion>();
+                    pass.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38 = owner.DFRR28_1d3f7061e133d3d443c0429cf544932928abae38;
+                    pass.wUniqueAttributes = owner.wUniqueAttributes;
+                    pass.pWeapon = owner.pWeapon;
+                    pass.wSelected = owner.wSelected;
+                    pass.explodeAltFire = owner.explodeAltFire;
+                    pass.explodeDirection = owner.explodeDirection;
+                    pass.explosionDamage = owner.explosionDamage;
+                    pass.gKnockbackMulti = owner.gKnockbackMulti;
+                    pass.willGrantExp = owner.willGrantExp;
+                    pass.maxDamStamp = owner.maxDamStamp;
+                    pass.wElementalType = owner.wElementalType;
+                    pass.wElementalDuration = owner.wElementalDuration;
+                    pass.wElementalAmount = owner.wElementalAmount;
+                    pass.playerNum = owner.playerNum;
+                    pass.memberID = owner.memberID;
                     blast = new DelayedExplosion.iw(pass).GetEnumerator();
                 }
                 if (!blast.MoveNext())
                 {
-                    cld.doHitTimes = 0;
+                    owner.doHitTimes = 0;
                     YieldDefault(1);
                     return false;
                 }

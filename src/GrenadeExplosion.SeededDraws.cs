@@ -62,9 +62,9 @@ public partial class GrenadeExplosion : MonoBehaviour {
 	}
 	[System.Serializable]
 	internal sealed partial class ng : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
-		internal GrenadeExplosion ckj;
-		public ng(GrenadeExplosion self_) => ckj = self_;
-		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ng.nh(ckj);
+		internal GrenadeExplosion owner;
+		public ng(GrenadeExplosion self_) => owner = self_;
+		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new ng.nh(owner);
 		[System.Serializable]
 		internal sealed partial class nh : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
 			internal float ckk;
@@ -86,8 +86,8 @@ public partial class GrenadeExplosion : MonoBehaviour {
 			internal float cla;
 			internal PlayerHandler clb;
 			internal float clc;
-			internal GrenadeExplosion cld;
-			public nh(GrenadeExplosion self_) => cld = self_;
+			internal GrenadeExplosion owner;
+			public nh(GrenadeExplosion self_) => owner = self_;
 		}
 	}
 }

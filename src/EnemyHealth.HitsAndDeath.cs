@@ -107,27 +107,27 @@ public partial class EnemyHealth
     public Vector3 headScale;
     public Vector3 RThighScale;
     public Vector3 LLegScale;
-    public CriticalMeleeHitbox DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86;
-    public CriticalMeleeHitbox DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57;
-    public LimbHitbox DFRR28_09df572b5b10fd5256ee3e263680f21dc2f30b4a;
-    public CriticalMeleeHitbox DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df;
-    public CriticalMeleeHitbox DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d;
-    public LimbHitbox DFRR28_535b4e2907291c54fe7e1525ae470b37f64cbe9f;
-    public LimbHitbox DFRR28_84daab1edb24a81148c2506a60fde8d31bf38502;
-    public CriticalMeleeHitbox DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5;
-    public LimbHitbox DFRR28_9731dfd49e7a7593acff97bb20e9904d5f1aee69;
-    public LimbHitbox DFRR28_9f8eae10e9a43e396456ff8f40582d3900840eb5;
+    public CriticalMeleeHitbox torsoCritHitbox;
+    public CriticalMeleeHitbox RLegCritHitbox;
+    public LimbHitbox RLegLimbHitbox;
+    public CriticalMeleeHitbox RShoulderCritHitbox;
+    public CriticalMeleeHitbox LShoulderCritHitbox;
+    public LimbHitbox RThighLimbHitbox;
+    public LimbHitbox headLimbHitbox;
+    public CriticalMeleeHitbox LThighCritHitbox;
+    public LimbHitbox LLegLimbHitbox;
+    public LimbHitbox RShoulderLimbHitbox;
     public GlobalEnemyManifest manifest;
-    public CriticalMeleeHitbox DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1;
-    public LimbHitbox DFRR28_b56ca053ab0ba8ae435e508c1470b64277c77ac6;
-    public LimbHitbox DFRR28_b66a8af7f247978713a4bc0d1bfdba9717ebffb5;
-    public CriticalMeleeHitbox DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82;
-    public LimbHitbox DFRR28_d61c0d750770eb4989075b906b4876fbfef8ab2a;
-    public LimbHitbox DFRR28_e54ceaca7541bbe5113e7e106fedc102d2770c71;
-    public CriticalMeleeHitbox DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd;
-    public CriticalMeleeHitbox DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322;
-    public LimbHitbox DFRR28_f8853647ff401330ecf38526ddf1987546f14dcc;
-    public CriticalMeleeHitbox DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11;
+    public CriticalMeleeHitbox headCritHitbox;
+    public LimbHitbox LArmLimbHitbox;
+    public LimbHitbox torsoLimbHitbox;
+    public CriticalMeleeHitbox LArmCritHitbox;
+    public LimbHitbox RArmLimbHitbox;
+    public LimbHitbox LShoulderLimbHitbox;
+    public CriticalMeleeHitbox RThighCritHitbox;
+    public CriticalMeleeHitbox RArmCritHitbox;
+    public LimbHitbox LThighLimbHitbox;
+    public CriticalMeleeHitbox LLegCritHitbox;
 
     // The elemental (cryo) slow a weapon hit sets: on for a duration, with the slow applied to a
     // boss and to a regular enemy; both multipliers back to 1 when it ends.

@@ -102,26 +102,26 @@ public partial class EnemyHealth : MonoBehaviour
             DFRR28_7b53e3830b9d22397752a4c35d385f8f2c213484 = 130f;
             // Every listed effect component is switched off, so a reused enemy starts with no
             // visual effects from its previous life.
-            DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86.enabled = false;
+            torsoCritHitbox.enabled = false;
             DFRR28_7f7985701012b678d4438e832db6d502c2998f4a =
                 DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83 - DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44;
-            DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5.enabled = false;
+            LThighCritHitbox.enabled = false;
             DFRR28_b34a5c9f60ff6c0a9ff211e8d6e1a291770bcd1a = (int) (86.25f + DFRR28_95d0a06f0cb50294069f68e7faa15791a4ccbf2c);
-            DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd.enabled = false;
+            RThighCritHitbox.enabled = false;
             DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b = 88.5f;
-            DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11.enabled = false;
+            LLegCritHitbox.enabled = false;
             DFRR28_09278f332d3d672e726b53fdaa173720c14049d1 = (int) scratchD;
-            DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57.enabled = false;
+            RLegCritHitbox.enabled = false;
             DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int) scratchE;
-            DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d.enabled = false;
+            LShoulderCritHitbox.enabled = false;
             DFRR28_09278f332d3d672e726b53fdaa173720c14049d1 = (int) (7f + DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a);
-            DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df.enabled = false;
+            RShoulderCritHitbox.enabled = false;
             DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = -15.75f;
-            DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82.enabled = false;
+            LArmCritHitbox.enabled = false;
             DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83 = -58.25f;
-            DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322.enabled = false;
+            RArmCritHitbox.enabled = false;
             DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57 = 122.75f;
-            DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1.enabled = false;
+            headCritHitbox.enabled = false;
             DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b =
                 DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b - DFRR28_356f50043095ec4a29dc730a8b9731df426c6465;
         }

@@ -80,47 +80,47 @@ public partial class EnemyHealth : MonoBehaviour
 		DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = 72;
 		// Each bone gets a fresh helper. Running this setup twice would add a second copy to every
 		// bone.
-		DFRR28_06782f9427fb0d419207c259e180e57f20ee8b86 = ((Component)torsoBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		torsoCritHitbox = ((Component)torsoBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_f7656c815fa80fb24ab7425bd8a81e6f3767712b = -19.5f;
-		DFRR28_92b0554ab2f0563843f328a44261f8d5ed13e9d5 = ((Component)LThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		LThighCritHitbox = ((Component)LThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_48e57e71d017a8bd85ec551cf12a734ae99e016c = 109.75f;
-		DFRR28_e617c396f82e497cd1f2160c54ec11225bbb5ddd = ((Component)RThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		RThighCritHitbox = ((Component)RThighBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int)(DFRR28_a1634ac95193d87185d19a9cb5e637c0707f3cc7 - DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9);
-		DFRR28_ffd2c9b1e00c1dd76fb3b8eef7caf89cb700fe11 = ((Component)LLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		LLegCritHitbox = ((Component)LLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_7f7985701012b678d4438e832db6d502c2998f4a = 68f;
-		DFRR28_082815a96d5ff96187ea7644eb18b253e17d2b57 = ((Component)RLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		RLegCritHitbox = ((Component)RLegBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_16cb6008e9a62e0c991a565743666f4e9b367d44 = 118;
-		DFRR28_30896064b8d54651b66cbb3a51ee60c6876a857d = ((Component)LShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		LShoulderCritHitbox = ((Component)LShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int)(31 - DFRR28_59a321df3ab44f69f47354be3edf9b924b473e15);
-		DFRR28_1f47a1354e3e7ea1ff427af9dc2fdbf197bd19df = ((Component)RShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		RShoulderCritHitbox = ((Component)RShoulderBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_9007a05c64f33671bd5d8c52537a44607e7dff3a = (int)detailOffset;
-		DFRR28_cc18b71aa0df5c68ab815e06e495d540f0822a82 = ((Component)LArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		LArmCritHitbox = ((Component)LArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_637dbb85df74232af247d6b175e8b0f63d4868e3 = (int)(72.5f - DFRR28_f91184704174b765330e54fb4bec21d659ddd852);
-		DFRR28_eca09178eb793b7fada5619862683cc6f9d9c322 = ((Component)RArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		RArmCritHitbox = ((Component)RArmBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 - DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42;
-		DFRR28_a364887abd234c2ed7ac723e3aba2ebc2fd976d1 = ((Component)HeadBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
+		headCritHitbox = ((Component)HeadBone).gameObject.AddComponent(typeof(CriticalMeleeHitbox)) as CriticalMeleeHitbox;
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int)(7.25f - DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1);
 		// This component is looked up, not added, on the same bones. A bone without it leaves its
 		// field null.
-		DFRR28_b66a8af7f247978713a4bc0d1bfdba9717ebffb5 = ((Component)torsoBone).gameObject.GetComponent<LimbHitbox>();
+		torsoLimbHitbox = ((Component)torsoBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e = (int)(96.25f - DFRR28_228ea061ff3a464da4300020e6e9f6ab24b2e64b);
-		DFRR28_f8853647ff401330ecf38526ddf1987546f14dcc = ((Component)LThighBone).gameObject.GetComponent<LimbHitbox>();
+		LThighLimbHitbox = ((Component)LThighBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_4f6079c0801fa06bfd115fb0baab7574ed205c7b = (int)rangeValue;
-		DFRR28_535b4e2907291c54fe7e1525ae470b37f64cbe9f = ((Component)RThighBone).gameObject.GetComponent<LimbHitbox>();
+		RThighLimbHitbox = ((Component)RThighBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83 = 150.5f;
-		DFRR28_9731dfd49e7a7593acff97bb20e9904d5f1aee69 = ((Component)LLegBone).gameObject.GetComponent<LimbHitbox>();
+		LLegLimbHitbox = ((Component)LLegBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9 = (int)spanValue;
-		DFRR28_09df572b5b10fd5256ee3e263680f21dc2f30b4a = ((Component)RLegBone).gameObject.GetComponent<LimbHitbox>();
+		RLegLimbHitbox = ((Component)RLegBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_73fd6fab5752646fd966edeb8c41ff66413b7ab9 = (int)(DFRR28_828c70aff768bf061d54b8b17db820e1dc6c10c8 - DFRR28_356f50043095ec4a29dc730a8b9731df426c6465);
-		DFRR28_e54ceaca7541bbe5113e7e106fedc102d2770c71 = ((Component)LShoulderBone).gameObject.GetComponent<LimbHitbox>();
+		LShoulderLimbHitbox = ((Component)LShoulderBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = (int)thresholdValue;
-		DFRR28_9f8eae10e9a43e396456ff8f40582d3900840eb5 = ((Component)RShoulderBone).gameObject.GetComponent<LimbHitbox>();
+		RShoulderLimbHitbox = ((Component)RShoulderBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_3a260885d0c09313b6bd82b2eb1bfc3c1ed24e83 = 88f - DFRR28_0118fadafd3dea0ac5d8d40bc4e54f8fe44b708e;
-		DFRR28_b56ca053ab0ba8ae435e508c1470b64277c77ac6 = ((Component)LArmBone).gameObject.GetComponent<LimbHitbox>();
+		LArmLimbHitbox = ((Component)LArmBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_f145ab9acfe15ad33b32e3e7ef856d38c211f3b6 = DFRR28_0872eb8602fc872e3c5f6253722ec858a3ac76f1 + DFRR28_ac380720844cf188c111ef5445f8ca7485e96f57;
-		DFRR28_d61c0d750770eb4989075b906b4876fbfef8ab2a = ((Component)RArmBone).gameObject.GetComponent<LimbHitbox>();
+		RArmLimbHitbox = ((Component)RArmBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_a49ee12f7e244a5adec327a27ef3934df0c511e1 = DFRR28_372659ecaef9eb163b924d5cb76112b0714b8a42 - DFRR28_3457588c0e6c2c2074443192503dc85068396c0c;
-		DFRR28_84daab1edb24a81148c2506a60fde8d31bf38502 = ((Component)HeadBone).gameObject.GetComponent<LimbHitbox>();
+		headLimbHitbox = ((Component)HeadBone).gameObject.GetComponent<LimbHitbox>();
 		DFRR28_47b3554263e8a132d06fa6be9c51d7c601cfb632 = (int)limitValue;
 		// An empty or unset alternate texture array keeps the prefab's skin. Nothing in the skin
 		// block runs and no blood texture is built.

@@ -197,9 +197,9 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
             internal UnityEngine.Vector3 anh;
             internal float ani;
             internal UnityEngine.Vector3 anj;
-            internal float ank;
-            internal UnityEngine.Vector3 anl;
-            internal int anm;
+            internal float damage;
+            internal UnityEngine.Vector3 pushForce;
+            internal int willGrantExp;
             internal object ann;
             internal object ano;
             internal int anp;
@@ -210,7 +210,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
             internal object anu;
             internal object anv;
             internal UnityEngine.Vector3 anw;
-            internal float anx;
+            internal float knockbackFactor;
             internal EnemyHealth any;
             /// <summary>
             /// Copies the generator's arguments into this enumerator's own fields, so changes made
@@ -218,9 +218,9 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
             /// </summary>
             public ey(float amount, UnityEngine.Vector3 force, int kind, object crit, object source, int count, object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, UnityEngine.Vector3 origin, float factor, EnemyHealth self_)
             {
-                ank = amount;
-                anl = force;
-                anm = kind;
+                damage = amount;
+                pushForce = force;
+                willGrantExp = kind;
                 ann = crit;
                 ano = source;
                 anp = count;
@@ -231,7 +231,7 @@ public partial class EnemyHealth : UnityEngine.MonoBehaviour
                 anu = arg5;
                 anv = arg6;
                 anw = origin;
-                anx = factor;
+                knockbackFactor = factor;
                 any = self_;
             }
         }

@@ -254,15 +254,15 @@ public partial class EnemyHealth
                 EnemyHealth body = any;
                 float health = SecureValue.Restore(body.health);
                 if (!(health > 0)) return false;
-                health -= ank;
+                health -= damage;
                 // A hit that grants experience (its flag is the shooter's player number; a blast past its first
                 // targets passes -1) earns its share of the type's experience as a bandit's hit does (BanditUnit):
                 // the total scaled by the share of the starting health the hit took, at most the total. It is the
                 // run's score (the loot store's AddScore) and its reward check.
-                if (anm > -1)
+                if (willGrantExp > -1)
                 {
                     float total = SecureValue.Restore(body.totalEnemyExp);
-                    int experience = Mathf.RoundToInt(total * (ank / body.maxHealth));
+                    int experience = Mathf.RoundToInt(total * (damage / body.maxHealth));
                     if (experience > total) experience = (int)total;
                     SecureValue.lastExperienceReward = PlayerProgress.ExperienceReward(experience);
                     PlayerProgress.AddExperience(experience);
@@ -277,13 +277,13 @@ public partial class EnemyHealth
                     if (ans as string == GameStrings.CryoElement())
                         body.elementalBossSlowMulti = body.elementalRegularSlowMulti = amount;
                 }
-                if (body.physicsBody) body.physicsBody.AddForce(anl * anx);
+                if (body.physicsBody) body.physicsBody.AddForce(pushForce * knockbackFactor);
                 if (!(health > 0))
                 {
                     if (body.movementComp) body.movementComp.AllowMovement(false, 0);
                     // A player's kill (a hit granting experience) marks the corpse as every death of the first commit marks
                     // a player's kill: the loot count key of the player and its zone, which the corpse's loot takes.
-                    body.Die(anm > -1 ? Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()) : null);
+                    body.Die(willGrantExp > -1 ? Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(Keys.DFRR28_d893d1fd9895efe3a6e9a14fb145111fa3844b7af(), Keys.DFRR28_2888657d85e9e57f8c6189d66465e520db3460acf()) : null);
                 }
                 return false;
             }

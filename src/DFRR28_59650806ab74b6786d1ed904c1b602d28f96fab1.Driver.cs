@@ -186,7 +186,7 @@ public partial class DFRR28_59650806ab74b6786d1ed904c1b602d28f96fab1
             }
             if (!animationMesh[anim])
             {
-                if (movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+                if (movementComp) movementComp.AllowMovement(true, 0);
                 if (attackWhileMoving && movementComp) movementComp.state = savedState;
                 DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
                 DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;

@@ -151,7 +151,7 @@ public partial class DFRR28_b7f06024e0e39d335642e6d7433eab8f6056f132 : MonoBehav
 				}
 			}
 			if (!(bool)(TrackedReference)animationMesh[anim]) {
-				if ((bool)movementComp) movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+				if ((bool)movementComp) movementComp.AllowMovement(true, 0);
 				if (attackWhileMoving && (bool)movementComp) movementComp.state = previousState;
 				DFRR28_e7d3ab52012aa4df17ad51064443ea7aedfe69aa = false;
 				DFRR28_838d60511d010fd626b12ebaee5b0c5110600871 = false;

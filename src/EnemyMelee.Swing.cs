@@ -170,7 +170,7 @@ public partial class EnemyMelee : MonoBehaviour {
 			}
 			if (((bool) animationMesh[anim]) != true) {
 				if (((bool) movementComp)) {
-					movementComp.DFRR28_eab10f11fe1a5ffa4478045ec34cc836b5c0c9a1(true, 0);
+					movementComp.AllowMovement(true, 0);
 				}
 				if ((attackWhileMoving && ((bool) movementComp)) == true) {
 					movementComp.state = savedState;

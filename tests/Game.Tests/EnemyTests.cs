@@ -414,10 +414,10 @@ public class EnemyTests
         for (; frame < 300 && siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28 == 0; frame++)
             PlayerLoop.RunFrame();
         Assert.Equal(1, siren.DFRR28_f29a7c1a27791b3b0688110b979b225efacb0f28);
-        Assert.False(mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897);
-        for (; frame < 600 && !mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897; frame++)
+        Assert.False(mover.movementAllowed);
+        for (; frame < 600 && !mover.movementAllowed; frame++)
             PlayerLoop.RunFrame();
-        Assert.True(mover.DFRR28_ab2adb57a051bf8ba13e7a90dadcc5e8b823e897);
+        Assert.True(mover.movementAllowed);
         Assert.False(siren.DFRR28_838d60511d010fd626b12ebaee5b0c5110600871);
         Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
         SecureValue.SetAndCommit(health, 100);
@@ -439,7 +439,7 @@ public class EnemyTests
         int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
         Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
         var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
-        siren.GetComponent<EnemyHealth>().DFRR28_1a6b1be7128e8a0977a514fe3dadfe6558824967 = true;
+        siren.GetComponent<EnemyHealth>().stunned = true;
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         for (int frame = 0; frame < 900 && !(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0); frame++)
             PlayerLoop.RunFrame();

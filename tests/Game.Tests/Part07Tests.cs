@@ -398,7 +398,7 @@ public class Part07Tests
         var body = ExplosionsAndHazardsTests.Enemy(new Vector3(0f, 0f, 2f));
         body.tag = Keys.DFRR28_c56a866281dce18a60394b0c2df8dc646122ab97f();
         body.gameObject.AddComponent<EnemyMovement>().enabled = false;
-        body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2 = SecureValue.Protect(100f);
+        body.health = SecureValue.Protect(100f);
         var area = new GameObject("Area").AddComponent<MeleeHitBox>();
         area.wUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
         area.wWeaponName = string.Empty;
@@ -412,7 +412,7 @@ public class Part07Tests
         Object.Destroy(gone);
         PlayerLoop.RunFrames(5);
         Assert.False(area.gameObject.activeSelf);
-        Assert.Equal(97.5f, SecureValue.Restore(body.DFRR28_c8a4ebf1dafc090a0ac5e023675ceefa251c39c2), 3);
+        Assert.Equal(97.5f, SecureValue.Restore(body.health), 3);
     }
     // A homing shot (HomingShot on its projectile) picks the nearer of two zombies ahead; that one gone, its next
     // search a second later picks the farther one, off to the side, and it turns toward it.

@@ -478,6 +478,7 @@ public class Part07Tests
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
         saved.Remove(health);
         Weapon.shakeAmount[0] = 0;
+        var queued = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.ToArray();
         try {
             Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
                 "--at", "30", "--player", "60,80", "--", "4711 a1b2c3d4e5f6g7" });
@@ -494,6 +495,12 @@ public class Part07Tests
             // The run store outlives the run: the next tests find the health they found before.
             saved.Clear();
             foreach (var entry in before) saved[entry.Key] = entry.Value;
+            // The hit that crosses the quarter mark also asks for the player's data (with a reload) and the run ends on its
+            // frame: the request stays in the web API's queue, which outlives the run too. The next start sent it first, so
+            // its weapon had its slots at once and the main loop's half-minute reply reloaded the player under the next
+            // case (its selected slot's rounds -1).
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Clear();
+            foreach (var request in queued) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Enqueue(request);
         }
     }
     // The damage routine's frame-rate steps: an attacker's hit of 4 on the placed player (past the shield) counts 1.5

@@ -476,6 +476,8 @@ public class Part07Tests
         string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
         var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
         var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        var checksum = typeof(SecureValue).GetField("DFRR28_ff339487b034baa99524152da49ba949e9c0c252", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        object sum = checksum.GetValue(null);
         saved.Remove(health);
         Weapon.shakeAmount[0] = 0;
         var queued = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.ToArray();
@@ -495,6 +497,9 @@ public class Part07Tests
             // The run store outlives the run: the next tests find the health they found before.
             saved.Clear();
             foreach (var entry in before) saved[entry.Key] = entry.Value;
+            // With the checksum of its values that the next commit checks them against (else the next start's first
+            // commit found them changed and reported it, an [Error] in its log).
+            checksum.SetValue(null, sum);
             // The hit that crosses the quarter mark also asks for the player's data (with a reload) and the run ends on its
             // frame: the request stays in the web API's queue, which outlives the run too. The next start sent it first, so
             // its weapon had its slots at once and the main loop's half-minute reply reloaded the player under the next

@@ -307,36 +307,60 @@ public class Part07Tests
                 (cells[12], cells[16], cells[17]) = ("1", "0.5", "3");
             return string.Join("\t", cells) + "\t" + (row == 0 ? StatKeys.ElementalTypeColumn() : cells[0] == "pistol" ? GameStrings.CryoElement() : "");
         });
-        var weapon = PlacedPlayersWeapon(folder);
-        PressAndReload(Equip);
-        // A zombie of the enemy pool handed out 4 ahead, held still.
-        Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
-        body.GetComponent<EnemyMovement>().enabled = false;
-        Input.SetButton(Fire, true);
-        PlayerLoop.RunFrames(10);
-        Input.SetButton(Fire, false);
-        Assert.Equal(2, weapon.GetSlotAmount(1));
-        GameObject projectile = Assert.Single(ObjectPooling.instance.flameProjectilePool);
-        Assert.True(projectile.activeSelf);
-        Assert.Equal(100f, SecureValue.Decode(body.health), 3);
-        PlayerLoop.RunFrames(60);
-        Assert.False(projectile.activeSelf);
-        Assert.Equal(75f, SecureValue.Decode(body.health), 3);
-        Assert.True(body.elementalEffectActive);
-        Assert.InRange(body.elementalDurationTimer, 2f, 3f);
-        Assert.Equal(0.5f, body.GetComponent<EnemyMovement>().speedFactor);
-        Input.SetButton(Fire, true);
-        PlayerLoop.RunFrames(30);
-        Input.SetButton(Fire, false);
-        Assert.Same(projectile, Assert.Single(ObjectPooling.instance.flameProjectilePool));
-        Assert.True(projectile.activeSelf);
-        // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
-        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
-        // Once the effect ends its model takes back the colour it woke with, opaque (it stayed at alpha 0).
-        PlayerLoop.RunFrames(200);
-        Assert.False(body.elementalEffectActive);
-        Assert.Equal(1f, body.renderBody.GetComponent<Renderer>().material.color.a);
+        PutsBackThePlayersDeath(() =>
+        {
+            var weapon = PlacedPlayersWeapon(folder);
+            PressAndReload(Equip);
+            // A zombie of the enemy pool handed out 4 ahead, held still.
+            Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 4f, Quaternion.identity, "", 0, false, 0);
+            var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
+            body.GetComponent<EnemyMovement>().enabled = false;
+            Input.SetButton(Fire, true);
+            PlayerLoop.RunFrames(10);
+            Input.SetButton(Fire, false);
+            Assert.Equal(2, weapon.GetSlotAmount(1));
+            GameObject projectile = Assert.Single(ObjectPooling.instance.flameProjectilePool);
+            Assert.True(projectile.activeSelf);
+            Assert.Equal(100f, SecureValue.Decode(body.health), 3);
+            PlayerLoop.RunFrames(60);
+            Assert.False(projectile.activeSelf);
+            Assert.Equal(75f, SecureValue.Decode(body.health), 3);
+            Assert.True(body.elementalEffectActive);
+            Assert.InRange(body.elementalDurationTimer, 2f, 3f);
+            Assert.Equal(0.5f, body.GetComponent<EnemyMovement>().speedFactor);
+            Input.SetButton(Fire, true);
+            PlayerLoop.RunFrames(30);
+            Input.SetButton(Fire, false);
+            Assert.Same(projectile, Assert.Single(ObjectPooling.instance.flameProjectilePool));
+            Assert.True(projectile.activeSelf);
+            // The zombie, woken with the pool at the start and handed out later, is no stalled attack loop.
+            Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Error]"));
+            // Once the effect ends its model takes back the colour it woke with, opaque (it stayed at alpha 0).
+            PlayerLoop.RunFrames(200);
+            Assert.False(body.elementalEffectActive);
+            Assert.Equal(1f, body.renderBody.GetComponent<Renderer>().material.color.a);
+        });
+    }
+    // The zombie of these runs downs the placed player (its profile's 20): the death leaves the run store's health at 0
+    // and its flags up (in a menu, paused, player 0's slot flag), all outliving the run, so the next start played dead
+    // (no data request for its weapon, no hazard hits). The case puts back the store it found (with its checksum, as
+    // HitBelowAQuarterOfHealthShakesThePlayersCamera does) and a live player's flags.
+    static void PutsBackThePlayersDeath(System.Action play)
+    {
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var before = new System.Collections.Generic.Dictionary<string, string>(saved);
+        var checksum = typeof(SecureValue).GetField("DFRR28_ff339487b034baa99524152da49ba949e9c0c252", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        object sum = checksum.GetValue(null);
+        try {
+            play();
+        } finally {
+            BarricadeStore.DFRR28_3f1c6e4eefc03f4c8889770a145609ff500f858e = 0;
+            BarricadeStore.DFRR28_d9b7abbe5e6adb2f6b69e65aa4703d98851f2964 = 0;
+            NetworkSettings.DFRR28_edf89a283f6278ac1c0adbff7aa1e3e244b367fe[0] = false;
+            saved.Clear();
+            foreach (var entry in before) saved[entry.Key] = entry.Value;
+            checksum.SetValue(null, sum);
+        }
     }
     // A run's data folder holding a copy of the server's data (ServerData), each row of its weapon table made anew
     // from its number and cells.
@@ -365,24 +389,27 @@ public class Part07Tests
                 cells[9] = "1";
             return string.Join("\t", cells);
         });
-        var weapon = PlacedPlayersWeapon(folder);
-        PressAndReload(Equip);
-        // A zombie of the enemy pool handed out 1.5 ahead, held still.
-        Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
-        var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
-        body.GetComponent<EnemyMovement>().enabled = false;
-        Input.SetButton(Fire, true);
-        PlayerLoop.RunFrames(5);
-        Input.SetButton(Fire, false);
-        PlayerLoop.RunFrames(70);
-        Assert.Equal(75f, SecureValue.Decode(body.health), 3);
-        Assert.False(weapon.sMB.activeSelf);
-        // Let go, the zombie comes to arm's length and swings: the player's parts are no obstacle to its forward ray (the
-        // ground contact's solid box was: it refused each swing, its guard reporting every frame).
-        int reports = IntegrityGuard.reportCount;
-        body.GetComponent<EnemyMovement>().enabled = true;
-        PlayerLoop.RunFrames(200);
-        Assert.Equal(reports, IntegrityGuard.reportCount);
+        PutsBackThePlayersDeath(() =>
+        {
+            var weapon = PlacedPlayersWeapon(folder);
+            PressAndReload(Equip);
+            // A zombie of the enemy pool handed out 1.5 ahead, held still.
+            Difficulty.HandOutEnemy(0, weapon.transform.position + weapon.gNozz.transform.forward * 1.5f, Quaternion.identity, "", 0, false, 0);
+            var body = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyHealth>();
+            body.GetComponent<EnemyMovement>().enabled = false;
+            Input.SetButton(Fire, true);
+            PlayerLoop.RunFrames(5);
+            Input.SetButton(Fire, false);
+            PlayerLoop.RunFrames(70);
+            Assert.Equal(75f, SecureValue.Decode(body.health), 3);
+            Assert.False(weapon.sMB.activeSelf);
+            // Let go, the zombie comes to arm's length and swings: the player's parts are no obstacle to its forward ray (the
+            // ground contact's solid box was: it refused each swing, its guard reporting every frame).
+            int reports = IntegrityGuard.reportCount;
+            body.GetComponent<EnemyMovement>().enabled = true;
+            PlayerLoop.RunFrames(200);
+            Assert.Equal(reports, IntegrityGuard.reportCount);
+        });
     }
     // An attack area (MeleeHitBox) whose swing touched an enemy since gone, a player the versus rules let it hit and a
     // zombie: its splash reads each target's own flag, so it passes over the player, the zombie (second in the splash)

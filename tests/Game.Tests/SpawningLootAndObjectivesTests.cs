@@ -277,40 +277,49 @@ public class SpawningLootAndObjectivesTests
         PlayerLoop.Reset();
         string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
         Program.Run(new[] { "--frames", "20", "--data", folder, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        StringPrefs.SetPendingValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
-        StringPrefs.Commit();
-        // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
-        // 24 points in the 50-74 band.
-        var bandit = new GameObject("bandit").AddComponent<BanditUnit>();
-        bandit.banditStartingHP = IntPrefs.Protect(19000f);
-        bandit.banditTotalEXP = IntPrefs.Protect(200f);
-        bandit.ResetHealth(19000f);
-        bandit.TakeDamage(1900);
-        Assert.Equal("24", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
-        Assert.Equal(24, IntPrefs.lastExperienceReward);
-        bandit.TakeDamage(1900);
-        Assert.Equal("48", BarricadeStore.GetPendingExperienceText());
-        Assert.DoesNotContain("_", IntPrefs.GetSavedValue(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
-        // The run's task counters: an event counts the task of its type only (three of type 4, none of
-        // type 5); the count reaching the event's target (3) completes the task, which saves the progress to
-        // the account at once: only a counted task is written, with its count in plain figures.
-        var counted = new EventTask { type = 4 };
-        EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Clear();
-        EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(counted);
-        EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(new EventTask { type = 5 });
-        EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.AddRange(new[] { 2, 1 });
-        EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = counted;
-        EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[2] = EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce[1];
-        EventSettings.DFRR28_b10702a417274b4d66cd7cd60727019432837897 = IntPrefs.Protect(3);
-        for (int i = 0; i < 3; i++)
-        {
-            Assert.Equal(string.Empty, AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
-            EventSettings.CountEvent(4, true);
+        // The saved band outlives the run (a later kill's experience was scaled by it): the case puts back what it found.
+        string band = Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f();
+        var prefs = (System.Collections.Generic.Dictionary<string, string>)typeof(StringPrefs).GetField("savedValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        bool had = prefs.TryGetValue(band, out string found);
+        try {
+            StringPrefs.SetPendingValue(Keys.DFRR28_2cade2995fb825ef9aee821687ecd88cf1fddd24f(), "60", null);
+            StringPrefs.Commit();
+            // The encounter's bandit: 19000 health, 200 experience; a tenth of its health is 20 experience,
+            // 24 points in the 50-74 band.
+            var bandit = new GameObject("bandit").AddComponent<BanditUnit>();
+            bandit.banditStartingHP = IntPrefs.Protect(19000f);
+            bandit.banditTotalEXP = IntPrefs.Protect(200f);
+            bandit.ResetHealth(19000f);
+            bandit.TakeDamage(1900);
+            Assert.Equal("24", DFRR28_fe0b937c3723de22e14550df0ea2a5eee9d8b496.GetScoreText());
+            Assert.Equal(24, IntPrefs.lastExperienceReward);
+            bandit.TakeDamage(1900);
+            Assert.Equal("48", BarricadeStore.GetPendingExperienceText());
+            Assert.DoesNotContain("_", IntPrefs.GetSavedValue(Keys.DFRR28_401e5712d3755bf9b87b4db79a63879db1073aeef()));
+            // The run's task counters: an event counts the task of its type only (three of type 4, none of
+            // type 5); the count reaching the event's target (3) completes the task, which saves the progress to
+            // the account at once: only a counted task is written, with its count in plain figures.
+            var counted = new EventTask { type = 4 };
+            EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Clear();
+            EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(counted);
+            EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce.Add(new EventTask { type = 5 });
+            EventSettings.DFRR28_957d4d8781bbf540d6e0524173c24e787fc131cc.AddRange(new[] { 2, 1 });
+            EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[1] = counted;
+            EventSettings.DFRR28_e8e5efcc9712363e161aefe6c968f64ab72d8cbc[2] = EventSettings.DFRR28_9fef066d938ae2b5ef8e8737e7508b6eb8c729ce[1];
+            EventSettings.DFRR28_b10702a417274b4d66cd7cd60727019432837897 = IntPrefs.Protect(3);
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal(string.Empty, AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
+                EventSettings.CountEvent(4, true);
+            }
+            LitJson.JsonData saved = LitJson.JsonMapper.ToObject(AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
+            Assert.Equal(1, saved.Count);
+            Assert.Equal(3, (int)saved[0]["count"]);
+            Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
+        } finally {
+            if (had) prefs[band] = found;
+            else prefs.Remove(band);
         }
-        LitJson.JsonData saved = LitJson.JsonMapper.ToObject(AccountPrefs.GetAccountString(Keys.DFRR28_475a9aaee8952326cdf3cc7fe0461d560fafde57f(), false));
-        Assert.Equal(1, saved.Count);
-        Assert.Equal(3, (int)saved[0]["count"]);
-        Assert.Equal(3, counted.DFRR28_6d4902425b7dcb82f38e82fdb1f450d6db1243b0());
     }
 
     // In the started game of a new account, once the area's level stands, the player stands on a kept box

@@ -542,8 +542,16 @@ public class Part07Tests
     public void AttackersHitCountsTwiceBelowTwelveFramesASecond()
     {
         PlayerLoop.Reset();
-        Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
-            "--at", "30", "--player", "40,145", "--", "4711 a1b2c3d4e5f6g7" });
+        // The run store and the web API's queue outlive the run: the case starts with no health in the store, as a new
+        // process does (the profile's 20 then), and puts back what it found, the store (and its checksum) and the queue,
+        // which holds, unsent, the player-data request of the hit that crosses the half mark (as
+        // HitBelowAQuarterOfHealthShakesThePlayersCamera does).
+        var saved = (System.Collections.Generic.Dictionary<string, string>)typeof(SecureValue).GetField("DFRR28_50c1e964ff00b9b4466a445e13b54a77c11b1192", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        var stored = new System.Collections.Generic.Dictionary<string, string>(saved);
+        var checksum = typeof(SecureValue).GetField("DFRR28_ff339487b034baa99524152da49ba949e9c0c252", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        object sum = checksum.GetValue(null);
+        var queued = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.ToArray();
+        saved.Remove(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f());
         float Health() => float.Parse(SecureValue.GetSavedValue(Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f()));
         float Hit(float frameRate)
         {
@@ -553,10 +561,17 @@ public class Part07Tests
             return before - Health();
         }
         try {
+            Program.Run(new[] { "--frames", "31", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf",
+                "--at", "30", "--player", "40,145", "--", "4711 a1b2c3d4e5f6g7" });
             Assert.Equal(4f, Hit(15));
             Assert.Equal(6f, Hit(10));
         } finally {
             GraphicsOptions.averageFrameRate = 60;
+            saved.Clear();
+            foreach (var entry in stored) saved[entry.Key] = entry.Value;
+            checksum.SetValue(null, sum);
+            DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Clear();
+            foreach (var request in queued) DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.requestQueue.Enqueue(request);
         }
     }
     // A burst weapon from the start: a trigger pull fires its three shots (a round each) at the burst's

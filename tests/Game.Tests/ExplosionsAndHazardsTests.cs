@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// Explosions and hazards (weapons, projectiles and damage are in Part07Tests).
+// Explosions and hazards (weapons, projectiles and damage are in WeaponsProjectilesAndDamageTests).
 public class ExplosionsAndHazardsTests
 {
     // An enemy body: a solid box, its rendered mesh, and the rig whose bone scales it keeps.

@@ -279,7 +279,7 @@ public class MenusAndHudTests
     }
 
     // The HUD's ammunition readouts in play, which the HUD's weapon info draw hands the held weapon's rounds:
-    // the placed player's pistol (a clip of 3, as in Part07Tests) shows the reload notice while the reload key's reload runs,
+    // the placed player's pistol (a clip of 3, as in WeaponsProjectilesAndDamageTests) shows the reload notice while the reload key's reload runs,
     // then, fired once, 2 rounds in GameSession's ammunition line and the weapon panel (the figures in the game's number
     // format, a hidden text). Beside them the experience bar under the level line, the time-of-day icon (picked once the
     // weather step has recorded the time), and the outpost pointer over the player turned to the street's outpost (its
@@ -289,7 +289,7 @@ public class MenusAndHudTests
     {
         PlayerLoop.Reset();
         PlayStatics.Reset();
-        Part07Tests.PlacedPlayersWeapon();
+        WeaponsProjectilesAndDamageTests.PlacedPlayersWeapon();
         foreach (string button in new[] { Keys.DFRR28_6052fb72e83bc2413f007ff63bcdc379c079711af(), Keys.DFRR28_70d1793b483ac37be9c7be91aff0035a582cea26f() })
         {
             Input.SetButton(button, true);

@@ -354,7 +354,7 @@ public class PlayerAndCameraTests
     {
         PlayerLoop.Reset();
         // The account's loadout handed over (a weapon in each of slots 1 to 3).
-        var weapon = Part07Tests.PlacedPlayersWeapon();
+        var weapon = WeaponsProjectilesAndDamageTests.PlacedPlayersWeapon();
         void Press(string button)
         {
             Input.SetButton(button, true);
@@ -431,7 +431,7 @@ public class PlayerAndCameraTests
     public void PlacedPlayersBodyTakesTheSpawnAngle()
     {
         PlayerLoop.Reset();
-        Part07Tests.StartAndPlacePlayer(120);
+        WeaponsProjectilesAndDamageTests.StartAndPlacePlayer(120);
         GameObject player = SceneCache.instance.cached_player0;
         Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
     }

@@ -1,10 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// Weapons, projectiles and damage. The class keeps its name: xunit orders a class's cases by a hash of the class
-// and method names, and some of these cases pass only in the order this name gives them (one leaves the run's state
-// so that a weapon start after it finds no slot stats).
-public class Part07Tests
+// Weapons, projectiles and damage.
+public class WeaponsProjectilesAndDamageTests
 {
     [Fact]
     public void BulletTracerDrawsToTheShotEndAndFadesOut()

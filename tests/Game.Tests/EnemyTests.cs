@@ -358,22 +358,29 @@ public class EnemyTests
         SecureValue.SetAndCommit(health, 100);
     }
 
+    // The started game with the player's health at 100 and a pooled siren that only vomits (the manifest's type 5)
+    // handed out 6 beside the player.
+    static EnemyMelee HandedOutVomitSiren(out GameObject player, out string health)
+    {
+        PlayerLoop.Reset();
+        PlayStatics.Reset();
+        health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
+        SecureValue.SetAndCommit(health, 100);
+        player = SceneCache.instance.cached_player0;
+        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
+        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
+        return System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
+    }
+
     // From the started game: a pooled siren that only vomits (the manifest's type 5), handed out
     // beside the player and alerted, runs to it; its timed loop finds the player in its vomit box and no swing
     // running and starts its vomit, whose box hits the player once (then the vomit cools down for 10 s).
     [Fact]
     public void PooledSirensVomitHurtsThePlayerOnce()
     {
-        PlayerLoop.Reset();
-        PlayStatics.Reset();
-        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.SetAndCommit(health, 100);
-        GameObject player = SceneCache.instance.cached_player0;
-        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
+        var siren = HandedOutVomitSiren(out GameObject player, out string health);
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         System.Func<int> playerHealth = () => int.Parse(SecureValue.GetSavedValue(health));
         bool sprayed = false;
@@ -397,16 +404,7 @@ public class EnemyTests
     [Fact]
     public void SirenWithoutItsRootScreamsAndMovesOn()
     {
-        PlayerLoop.Reset();
-        PlayStatics.Reset();
-        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.SetAndCommit(health, 100);
-        GameObject player = SceneCache.instance.cached_player0;
-        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
+        var siren = HandedOutVomitSiren(out GameObject player, out string health);
         siren.DFRR28_94d1acf7457543e4a0bb940846d8c1a1c9673392 = null;
         var mover = siren.GetComponent<EnemyMovement>();
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
@@ -429,16 +427,7 @@ public class EnemyTests
     [Fact]
     public void StunnedSirensVomitHurtsNoOne()
     {
-        PlayerLoop.Reset();
-        PlayStatics.Reset();
-        string health = Keys.DFRR28_5b63986754b4c548dc1556516bdd1652befb9ca1f();
-        string folder = System.IO.Directory.CreateTempSubdirectory().FullName;
-        Program.Run(new[] { "--data", folder, "--frames", "300", "--at", "2", "--click", "@Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf", "--", "4711 a1b2c3d4e5f6g7" });
-        SecureValue.SetAndCommit(health, 100);
-        GameObject player = SceneCache.instance.cached_player0;
-        int type = System.Array.FindIndex(SceneCache.instance.cached_globalEnemyManifest.zombiePrefab, prefab => prefab.name == "vomitSirenPrefab");
-        Difficulty.HandOutEnemy(type, player.transform.position + new Vector3(6f, 0f, 0f), Quaternion.identity, "", 0, false, 0);
-        var siren = System.Array.Find(Difficulty.enemiesInPlay, o => o).GetComponent<EnemyMelee>();
+        var siren = HandedOutVomitSiren(out GameObject player, out string health);
         siren.GetComponent<EnemyHealth>().stunned = true;
         Difficulty.DFRR28_4e0cd2de144901f7494a93faacbef4aec9011f52(player, 30f, 0);
         for (int frame = 0; frame < 900 && !(siren.DFRR28_a31b4dc8535c524a513b5af666b1d6cba4875f64 > 0); frame++)

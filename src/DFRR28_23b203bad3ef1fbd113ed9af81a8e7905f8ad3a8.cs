@@ -185,7 +185,7 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
                 DFRR28_5827d76f6b7926f5ec3651e933d88c191f89768d = 129.0f;
                 // The 13-character prefix is stripped only when it matches. Without the prefix,
                 // the argument is used as it stands.
-                if ((commandLine[1].Substring(0, 13) == Keys.DFRR28_2f1f3e66b3a45a6c567961d146d90c623a97b06ef()))
+                if ((commandLine[1].Length >= 13 && commandLine[1].Substring(0, 13) == Keys.DFRR28_2f1f3e66b3a45a6c567961d146d90c623a97b06ef()))
                 {
                     commandLine[1] = commandLine[1].Substring(13);
                     DFRR28_4d8f7b8e0e1104be3cbbfc8f8215f7ceba8c5f75 = DFRR28_52d5204f514a95ffb92132dcefba0813df5aec7c - DFRR28_67a90c81b4705f627495b1e79fd4c6bd94e42a86;

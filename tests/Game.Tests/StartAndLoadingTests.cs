@@ -216,6 +216,15 @@ public class StartAndLoadingTests
         Assert.Contains("[HUD]", GUIHost.lastFrameText);
     }
 
+    // A launch token shorter than the prefix the start strips is used as it stands: the game starts.
+    [Fact]
+    public void ShortLaunchTokenStartsTheGame()
+    {
+        RunFirstScene("4711 a1b2c3");
+        Assert.DoesNotContain(PlayerLoop.log, line => line.StartsWith("[Exception] ArgumentOutOfRangeException"));
+        Assert.Contains("[MenuScreen]", GUIHost.lastFrameText);
+    }
+
     // The weather from the start: before the first level the start asks for the account's data, whose reply
     // brings the server's time; the level setup's weather step applies the time of day and weather of its cycle.
     [Fact]

@@ -86,61 +86,6 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 					}
 				}
 			}
-			bool serversChanged = false;
-			SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
-			SmartFoxHandler handler = SceneCache.instance.cached_sfsHandler;
-			if (encodedServerIps.Length > 0)
-			{
-				string currentIps = string.Join(",", multiplayer.serverIPs, 0, ((System.Array)multiplayer.serverIPs).Length);
-				DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)(6f + DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8);
-				string newIps = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerIps, -13);
-				DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)firstValue;
-				if (currentIps != newIps)
-				{
-					multiplayer.serverIPs = newIps.Split(new char[] { ",".ToCharArray()[0] });
-					DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b = (int)secondValue;
-					serversChanged = true;
-					DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 16.25f;
-				}
-			}
-			if (encodedServerPorts.Length > 0)
-			{
-				string current = string.Join(",", multiplayer.serverPorts, 0, ((System.Array)multiplayer.serverPorts).Length);
-				DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)(DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 - DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42);
-				string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerPorts, -29);
-				DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = 107.5f;
-				if (current != updated)
-				{
-					multiplayer.serverPorts = updated.Split(new char[] { ",".ToCharArray()[0] });
-					DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)(DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295 + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab);
-					serversChanged = true;
-					DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = 29;
-				}
-			}
-			if (encodedCdPorts.Length > 0)
-			{
-				string current = string.Join(",", multiplayer.cdPorts, 0, ((System.Array)multiplayer.cdPorts).Length);
-				DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = -21.5f;
-				string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedCdPorts, -11);
-				DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 += DFRR28_9c858b26c229b254b82dab0367c861724adace55;
-				if (current != updated)
-				{
-					multiplayer.cdPorts = updated.Split(new char[] { ",".ToCharArray()[0] });
-					DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 = (int)thirdValue;
-					serversChanged = true;
-					DFRR28_c0710464f47232fe87d64e30399e4936825571d4 = 1 + DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6;
-				}
-			}
-			if (serversChanged)
-			{
-				handler.serverIndex = 0;
-				DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 - DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b;
-				if (!GameSession.singlePlayerOn && multiplayer.smartFox != null)
-				{
-					multiplayer.DisconnectFromMP();
-					DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(41 - DFRR28_3d34c0632c798c97e68387ff05b299bff2956017);
-				}
-			}
 			string payload = string.Empty;
 			signatureText.Length = 0;
 			DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 85.75f - DFRR28_aa3be500d21b171637c4ce8590083c20659dffd9;
@@ -227,6 +172,61 @@ public partial class DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226
 					}
 					else
 					{
+						bool serversChanged = false;
+						SFSMultiplayer multiplayer = SceneCache.instance.cached_sfsMultiplayer;
+						SmartFoxHandler handler = SceneCache.instance.cached_sfsHandler;
+						if (encodedServerIps.Length > 0)
+						{
+							string currentIps = string.Join(",", multiplayer.serverIPs, 0, ((System.Array)multiplayer.serverIPs).Length);
+							DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)(6f + DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8);
+							string newIps = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerIps, -13);
+							DFRR28_9c858b26c229b254b82dab0367c861724adace55 = (int)firstValue;
+							if (currentIps != newIps)
+							{
+								multiplayer.serverIPs = newIps.Split(new char[] { ",".ToCharArray()[0] });
+								DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b = (int)secondValue;
+								serversChanged = true;
+								DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 = 16.25f;
+							}
+						}
+						if (encodedServerPorts.Length > 0)
+						{
+							string current = string.Join(",", multiplayer.serverPorts, 0, ((System.Array)multiplayer.serverPorts).Length);
+							DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)(DFRR28_00b39ba38fb6c8ff505980227a40d969157221f8 - DFRR28_7ca7196b3660d98ca75b99bbf217aec103893f42);
+							string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedServerPorts, -29);
+							DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 = 107.5f;
+							if (current != updated)
+							{
+								multiplayer.serverPorts = updated.Split(new char[] { ",".ToCharArray()[0] });
+								DFRR28_c7fad13dd223d746e53a88c56db53c74506bb614 = (int)(DFRR28_2f3d3c7e0d39ab616b920ffe32cf74c18da4d295 + DFRR28_7dcddd1d6714c1313ff56fd8a191c0e6d2bb74ab);
+								serversChanged = true;
+								DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = 29;
+							}
+						}
+						if (encodedCdPorts.Length > 0)
+						{
+							string current = string.Join(",", multiplayer.cdPorts, 0, ((System.Array)multiplayer.cdPorts).Length);
+							DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6 = -21.5f;
+							string updated = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(encodedCdPorts, -11);
+							DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 += DFRR28_9c858b26c229b254b82dab0367c861724adace55;
+							if (current != updated)
+							{
+								multiplayer.cdPorts = updated.Split(new char[] { ",".ToCharArray()[0] });
+								DFRR28_0e78322f68e2696ddef8bebc0bec20861b81a311 = (int)thirdValue;
+								serversChanged = true;
+								DFRR28_c0710464f47232fe87d64e30399e4936825571d4 = 1 + DFRR28_9135f6d593088aa96bb77f6539e9dcc754a620c6;
+							}
+						}
+						if (serversChanged)
+						{
+							handler.serverIndex = 0;
+							DFRR28_3d34c0632c798c97e68387ff05b299bff2956017 = DFRR28_b637bd1bea3462e186ad62cc6fec04760627e776 - DFRR28_d80b0575ddb9fca7f377b5f1359b8b8acef8722b;
+							if (!GameSession.singlePlayerOn && multiplayer.smartFox != null)
+							{
+								multiplayer.DisconnectFromMP();
+								DFRR28_5530a917bbf4e8acd49cc5476338ba8d7478e40f = (int)(41 - DFRR28_3d34c0632c798c97e68387ff05b299bff2956017);
+							}
+						}
 						result = response;
 					}
 				}

@@ -374,4 +374,17 @@ public class StartAndLoadingTests
         Assert.True(signedForm);
         Assert.Equal("250", SecurePrefs.GetValue(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(PrefKeys.DataSection(), "coins")));
     }
+
+    // A rejected reply that carries a server list is dropped whole: the game keeps its servers.
+    [Fact]
+    public void RejectedReplyKeepsTheServerList()
+    {
+        RunFirstScene("4711 a1b2c3d4e5f6g7");
+        string[] servers = SceneCache.instance.cached_sfsMultiplayer.serverIPs;
+        string reply = Path.Combine(Directory.CreateTempSubdirectory().FullName, "reply.txt");
+        File.WriteAllText(reply, Keys.DFRR28_f5cab8354dd7bf8685b46c444e61328fb1d23068f() + "=1&" + Keys.DFRR28_8375ee223f6e3a2f8fbae39a2fbb722f44d0d04af() + "=mp9.test&");
+        var response = DFRR28_7339c2a2d89fd99a6fed92a0c1fe416f5e09b226.ReadResponse(new WWW(new System.Uri(reply).AbsoluteUri));
+        Assert.Null(response.Key);
+        Assert.Equal(servers, SceneCache.instance.cached_sfsMultiplayer.serverIPs);
+    }
 }

@@ -324,7 +324,7 @@ public partial class GameSession : MonoBehaviour
                 // the preview surface.
                 if ((UnityEngine.Object) HUDManager.instance != (UnityEngine.Object) null)
                 {
-                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) GameSession.mapSnapshot as RenderTexture;
+                    HUDManager.instance.playerMinimapUI.minimapRenderTexture = GameSession.mapTexture;
                     GameSession.DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 =
                         (int) (11 - GameSession.DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
                     // The render texture itself is also handed to the minimap display. It stays

@@ -238,9 +238,9 @@ public partial class GameSession : MonoBehaviour
 		DFRR28_c141a2bbbad6d9d198b8a58070d13ff288cc6c86 = (int) scratchF;
 		if (HUDManager.instance != null)
 		{
-			// A Texture2D is not a RenderTexture, so this 'as' cast always stores null here. The
-			// render texture itself is passed on in the next call.
-			HUDManager.instance.playerMinimapUI.minimapRenderTexture = (object) mapSnapshot as RenderTexture;
+			// The display's render-texture field takes the render texture the capture was made in,
+			// which the next call also shows in its image.
+			HUDManager.instance.playerMinimapUI.minimapRenderTexture = mapTexture;
 			DFRR28_d46c21c0b1b899c6b898b528e464c71114182c18 = (int) (11 - DFRR28_7e3a2a05b91ba44777714ca3623613f899c18078);
 			HUDManager.instance.playerMinimapUI.DFRR28_584f8b72231754d41b0f783abb96e536236b42b1(mapTexture);
 			DFRR28_a91893e7b29499b4b848c035414f549da695d92c = (float) 78.5f - DFRR28_88f0b0eaef1128b511c48141c8f79936637c18cf;

@@ -341,6 +341,16 @@ public class MenusAndHudTests
         Assert.Equal(player.transform.position.z + 9900f, marker.transform.position.z, 3);
     }
 
+    // The level setup's course map capture hands the HUD's minimap display the render texture it rendered the map into.
+    [Fact]
+    public void MinimapDisplayTakesTheCourseMapCapture()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--", "4711 a1b2c3d4e5f6g7" });
+        Assert.NotNull(GameSession.mapTexture);
+        Assert.Same(GameSession.mapTexture, HUDManager.instance.playerMinimapUI.minimapRenderTexture);
+    }
+
     // The HUD's status bars panel (PlayerStatusDisplay's bars) shows the local player's health and maximum,
     // which the start's import puts in the run store (the profile's 20 of 40), and a hit through the handler's damage
     // entry (10) takes the bar down to 13; with no maximum armour its bar stays hidden. The run store outlives the run,

@@ -76,9 +76,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(10, UnityEngine.Screen.height - 70, weaponIcon.width, weaponIcon.height), weaponIcon);
 				DFRR28_4e95cd7098fc9dfdff9a579ce93f10f92bc769c7 = 103f;
 			}
-			// The alt-fire label appears only when both player conditions hold. The label's rect
-			// takes its size from the current icon.
-			if (DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire) == 1)
+			// The alt-fire label appears only when both player conditions hold and there is an icon,
+			// as the label's rect takes its size from the current icon.
+			if (weaponIcon && DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 && SecureValue.Restore(DFRR28_454a231b570ccb0a63979a255055fc5f3930ac8e.wHasAltFire) == 1)
 			{
 				// The green tint is applied only to the label, and the colour held before it is
 				// restored right after the draw.

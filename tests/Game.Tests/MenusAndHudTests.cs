@@ -351,6 +351,22 @@ public class MenusAndHudTests
         Assert.Same(GameSession.mapTexture, HUDManager.instance.playerMinimapUI.minimapRenderTexture);
     }
 
+    // The placed player's weapon with its alt fire on (the flag the network sync sets, and a row with alt fire) in a
+    // slot with no icon (none of the start's): the weapon panel draws, with no alt-fire label, whose size is the icon's.
+    [Fact]
+    public void WeaponPanelWithAltFireOnAndNoIconDraws()
+    {
+        PlayerLoop.Reset();
+        Program.Run(new[] { "--frames", "10", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        var weapon = SceneCache.instance.cached_player0.GetComponent<Weapon>();
+        weapon.DFRR28_02de1655af2bf147fcef94d1d4b550a919724a24 = true;
+        weapon.wHasAltFire = SecureValue.Encode(1);
+        PlayerLoop.RunFrame();
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
+        Assert.DoesNotContain(Keys.DFRR28_dba69d90931e7d137cdea87e8c1f360d98f529bff(), GUIHost.lastFrameText);
+    }
+
     // The HUD's status bars panel (PlayerStatusDisplay's bars) shows the local player's health and maximum,
     // which the start's import puts in the run store (the profile's 20 of 40), and a hit through the handler's damage
     // entry (10) takes the bar down to 13; with no maximum armour its bar stays hidden. The run store outlives the run,

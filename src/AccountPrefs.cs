@@ -103,7 +103,7 @@ public class AccountPrefs
 			h = -1;
 			for (int r = 0; r < a.length; r++)
 			{
-				i = Convert.ToDateTime(GetAccountString(Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f(), true));
+				i = Convert.ToDateTime(PlayerPrefs.GetString(ResolveKey(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5(a[r].ToString(), "$"), Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f())));
 				// The first entry seeds the minimum, and later entries replace it only when
 				// strictly earlier. On a tie, the lowest index wins.
 				if (h == -1)

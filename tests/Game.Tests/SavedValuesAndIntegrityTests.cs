@@ -80,6 +80,41 @@ public class SavedValuesAndIntegrityTests
         Assert.Equal(-1, AccountPrefs.GetAccountInt(key, true));
     }
 
+    // With ten accounts listed, setting a new one drops the account whose time entry is the
+    // oldest (here the fourth), not the first listed.
+    [Fact]
+    public void NewEleventhAccountDropsTheLeastRecentlyUsedAccount()
+    {
+        Reset();
+        string list = Keys.DFRR28_2c67bcd1f5040783b2e3a265a3aa0becb9680cc5f();
+        string savedList = PlayerPrefs.GetString(list, null);
+        FieldInfo current = typeof(AccountPrefs).GetField("currentAccount", BindingFlags.Static | BindingFlags.NonPublic);
+        FieldInfo prefix = typeof(AccountPrefs).GetField("accountPrefix", BindingFlags.Static | BindingFlags.NonPublic);
+        object savedCurrent = current.GetValue(null), savedPrefix = prefix.GetValue(null);
+        try
+        {
+            var names = new List<string>();
+            for (int k = 0; k < 10; k++)
+            {
+                names.Add("p02c" + k);
+                string time = AccountPrefs.ResolveKey(Keys.DFRR28_50c0690ee73ffb648a41abb6dc09c09e3e480aa5("p02c" + k, "$"), Keys.DFRR28_2dd9a324612294c9f4856e4cfc680c70c90b9a36f());
+                PlayerPrefs.SetString(time, new System.DateTime(2025, 1, 10).AddDays(k == 3 ? -5 : k).ToString());
+            }
+            PlayerPrefs.SetString(list, string.Join(",", names));
+            AccountPrefs.SetAccount("p02c10");
+            names.Remove("p02c3");
+            names.Add("p02c10");
+            Assert.Equal(string.Join(",", names), PlayerPrefs.GetString(list));
+        }
+        finally
+        {
+            for (int k = 0; k <= 10; k++) AccountPrefs.DeleteAccount("p02c" + k);
+            if (savedList == null) PlayerPrefs.DeleteKey(list); else PlayerPrefs.SetString(list, savedList);
+            current.SetValue(null, savedCurrent);
+            prefix.SetValue(null, savedPrefix);
+        }
+    }
+
     // From the start: the first scene's assembly scanner takes its snapshot as it starts; an assembly loaded
     // later is found by the scan a travel's level load runs (on a draw of one in seven) and reported until acknowledged.
     [Fact]

@@ -110,10 +110,9 @@ public partial class MinimapManager : MonoBehaviour
         if ( ! enlargedMinimap && ! enlargeMinimapAFKVersion && mapButtonPressCount >= 1 )
         {
             mapButtonPressTimer += Time.deltaTime;
-            // mapButtonPressTimer is never negative after adding deltaTime, so this branch runs on
-            // the first Update after the first press. Any second press must land in that same
-            // frame to count toward the AFK path.
-            if ( ! ( mapButtonPressTimer < 0 ) )
+            // The presses are resolved 0.3 s after the first press, so a second press within that
+            // time counts toward the AFK path.
+            if ( ! ( mapButtonPressTimer < 0.3f ) )
             {
                 if ( mapButtonPressCount >= 2 && WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 )
                 {

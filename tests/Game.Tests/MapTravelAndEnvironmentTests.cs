@@ -115,7 +115,7 @@ public class MapTravelAndEnvironmentTests
 
     // In the started game the map's camera (MapController's, MinimapCameraScript) follows the
     // map marker of the placed player on x and z inside the map area (clamped to 9930..10070), and looks
-    // at the middle of the map while the HUD's minimap is enlarged (the map button).
+    // at the middle of the map while the HUD's minimap is enlarged (the map button, 0.3 s after its press).
     [Fact]
     public void MinimapCameraFollowsItsTargetInsideTheMapArea()
     {
@@ -131,7 +131,7 @@ public class MapTravelAndEnvironmentTests
         Input.SetButton(map, true);
         PlayerLoop.RunFrame();
         Input.SetButton(map, false);
-        PlayerLoop.RunFrames(2);
+        PlayerLoop.RunFrames(20);
         Assert.Equal(new Vector3(10000f, 10005f, 10000f), cam.position);
     }
 

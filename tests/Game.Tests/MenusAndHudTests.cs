@@ -196,8 +196,8 @@ public class MenusAndHudTests
     }
 
     // Over the first start's HUD (GameSession's status row drawn with the HUD's icons), the map
-    // button enlarges Hud's minimap (450 on this screen: GameSession's centred map box 470 wide, Hud's
-    // footer line under it) with the party list beside it: a peer's slot under the name the game's spawn gave
+    // button enlarges Hud's minimap 0.3 s after its press (450 on this screen: GameSession's centred
+    // map box 470 wide, Hud's footer line under it) with the party list beside it: a peer's slot under the name the game's spawn gave
     // its handler (the slot's name, which the user's variables put in the handler's names: bob);
     // a second press shrinks it back to 180.
     [Fact]
@@ -213,7 +213,7 @@ public class MenusAndHudTests
         Input.SetButton(map, true);
         PlayerLoop.RunFrame();
         Input.SetButton(map, false);
-        PlayerLoop.RunFrames(2);
+        PlayerLoop.RunFrames(20);
         Assert.True(Hud.instance.enlargedMinimap);
         Assert.Equal(450f, Hud.instance.minimapSize);
         Assert.Contains("Box \"\" (277, 139, 470, 480)", GUIHost.lastFrameText);
@@ -225,6 +225,34 @@ public class MenusAndHudTests
         PlayerLoop.RunFrames(2);
         Assert.False(Hud.instance.enlargedMinimap);
         Assert.Equal(180f, Hud.instance.minimapSize);
+    }
+
+    // Where the flag that allows it is set, two presses of the map button a few frames apart start
+    // Hud's AFK countdown (the AFK view, the map still small) instead of enlarging the map.
+    [Fact]
+    public void MapButtonPressedTwiceStartsTheAfkCountdown()
+    {
+        string map = Keys.DFRR28_c19f476058e0877552546dbaced866c454ea252ef();
+        PlayerLoop.Reset();
+        GameSession.DFRR28_05440928a082e0821c1b952759f63125d7f14dee = false;
+        Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName,
+            "--at", "2", "--click", "@" + Keys.DFRR28_0ce732a587262420cfddee38b49f5e83a62b40baf(), "--", "4711 a1b2c3d4e5f6g7" });
+        bool savedFlag = WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9;
+        WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = true;
+        try
+        {
+            for (int press = 0; press < 2; press++)
+            {
+                Input.SetButton(map, true);
+                PlayerLoop.RunFrame();
+                Input.SetButton(map, false);
+                PlayerLoop.RunFrames(4);
+            }
+            PlayerLoop.RunFrames(20);
+            Assert.True(Hud.instance.enlargeMinimapAFKVersion);
+            Assert.False(Hud.instance.enlargedMinimap);
+        }
+        finally { WorldFlags.DFRR28_1863605524f460cfa96d0e045c3e9374fbfa9da9 = savedFlag; }
     }
 
     // The HUD's health gauge follows the player's saved health (60 of 80, which a hit reads and

@@ -51,9 +51,9 @@ public partial class Weapon : MonoBehaviour {
 		for(int shot = 2; shot <= SecureValue.Decode(wShotsFired); shot++)
 		{
 			target = new Vector3(
-				target.x + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 7) - SecureValue.Decode(fAccuracy)) * 0.12f,
+				target.x + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 2) - SecureValue.Decode(fAccuracy)) * 0.12f,
 				1f,
-				target.z + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 7) - SecureValue.Decode(fAccuracy)) * 0.12f);
+				target.z + (RandomUtil.Rand(0, SecureValue.Decode(fAccuracy) * 2) - SecureValue.Decode(fAccuracy)) * 0.12f);
 			SpawnProjectile(target, damage, damageType);
 		}
 	}

@@ -289,6 +289,36 @@ public class WeaponsProjectilesAndDamageTests
         Assert.NotNull(GameObject.Find("grenadeExplosion(Clone)"));
         Assert.Equal(100f, SecureValue.Decode(body.health), 3);
     }
+
+    // From the start: the explosive pistol's row with 5 shots a pull (its shots-fired column, in the run's data folder),
+    // the weapon's accuracy at 10: a shot that meets nothing sets off a grenade at the aim and four more, each within
+    // the accuracy's spread of the one before (10 x 0.12 either way on x and z), not drifting to one side (its spread
+    // ran from -1.2 to 7.2).
+    [Fact]
+    public void ExplosivesExtraShotsScatterEvenlyAroundThePreviousOne()
+    {
+        PlayerLoop.Reset();
+        int shots = 0;
+        string folder = DataFolder((row, cells) =>
+        {
+            if (row == 0) shots = System.Array.IndexOf(cells, StatKeys.ShotsFiredColumn());
+            else if (cells[0] == "grenadepistol") cells[shots] = "5";
+            return string.Join("\t", cells);
+        });
+        var weapon = PlacedPlayersWeapon(folder);
+        PressAndReload(Keys.DFRR28_18918f319f88c65a59c4cf805311e20e7d72964cf());
+        weapon.fAccuracy = SecureValue.Encode(10);
+        Input.SetButton(Fire, true);
+        PlayerLoop.RunFrames(10);
+        Input.SetButton(Fire, false);
+        var blasts = System.Array.ConvertAll(Object.FindObjectsOfType<GrenadeExplosion>(), blast => blast.transform.position);
+        Assert.Equal(5, blasts.Length);
+        for (int shot = 1; shot < blasts.Length; shot++)
+        {
+            Assert.InRange(blasts[shot].x - blasts[shot - 1].x, -1.21f, 1.21f);
+            Assert.InRange(blasts[shot].z - blasts[shot - 1].z, -1.21f, 1.21f);
+        }
+    }
     // From the start: a flamethrower's shot is a pooled projectile (the weapon's projectile shot, Weapon_Ranged).
     // The server's data in the run's data folder (ServerData) with the pistol's row a flamethrower (its flamethrower
     // column 1) of element cryo (an element type column added, amount 0.5, 3 s): the equip button loads it, a pull

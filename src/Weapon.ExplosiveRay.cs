@@ -40,15 +40,15 @@ public partial class Weapon : MonoBehaviour {
                 // runs, but the first hit is still sent. wShotsFired is read back on every pass.
                 shot = 2;
                 while (shot <= SecureValue.Restore(wShotsFired)) {
-                    // The offset is (Rand(0, a*7) - a) * 0.12, where a is fAccuracy. For a = 10,
-                    // with Rand returning a value within its bounds, it runs from -1.2 to 7.2.
+                    // The offset is (Rand(0, a*2) - a) * 0.12, where a is fAccuracy. For a = 10,
+                    // with Rand returning a value within its bounds, it runs from -1.2 to 1.2.
                     // Each extra hit is scattered around the original hit.point, not around the
                     // previous extra hit.
-                    float spreadX = hit.point.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f;
+                    float spreadX = hit.point.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f;
                     // Height is fixed at world y = 1, whatever height the surface was hit at.
                     float spreadY = 1;
                     Vector3 hitPoint = hit.point;
-                    spreadPoint = new Vector3(spreadX, spreadY, hitPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f);
+                    spreadPoint = new Vector3(spreadX, spreadY, hitPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f);
                     EffectPools.SpawnGrenadeExplosion((object)spreadPoint, 0.01f, shotData, shotIndex, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wShotSize)) / 40f)), ((object)(playerNum)), ((object)(memberID)), ((object)(pvpStatus)), ((object)(SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1)), ((object)(heavyGrenade)), ((object)(DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)), this, ((object)(DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit)), SecureValue.Restore(wElementalType), SecureValue.Restore(wElementalAmount), SecureValue.Restore(wElementalDuration), wUniqueAttributes, true, direction, grenadeKnockbackMulti);
                     shot += 1;
                 }
@@ -85,10 +85,10 @@ public partial class Weapon : MonoBehaviour {
                     while (shot <= SecureValue.Restore(wShotsFired)) {
                         // Extra hits use the same offset formula as the direct branch, centred on
                         // bounceHit.point.
-                        float bounceX = bounceHit.point.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f;
+                        float bounceX = bounceHit.point.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f;
                         float bounceY = 1;
                         Vector3 bounceHitPoint = bounceHit.point;
-                        bounceSpreadPoint = new Vector3(bounceX, bounceY, bounceHitPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f);
+                        bounceSpreadPoint = new Vector3(bounceX, bounceY, bounceHitPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f);
                         EffectPools.SpawnGrenadeExplosion((object)bounceSpreadPoint, 0.01f, shotData, shotIndex, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wShotSize)) / 40f)), ((object)(playerNum)), ((object)(memberID)), ((object)(pvpStatus)), ((object)(SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1)), ((object)(heavyGrenade)), ((object)(DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)), this, ((object)(DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit)), SecureValue.Restore(wElementalType), SecureValue.Restore(wElementalAmount), SecureValue.Restore(wElementalDuration), wUniqueAttributes, true, bounceDirection, grenadeKnockbackMulti);
                         shot += 1;
                     }
@@ -113,7 +113,7 @@ public partial class Weapon : MonoBehaviour {
                     while (shot <= SecureValue.Restore(wShotsFired)) {
                         // Each point is offset from the previous point, not from the landing
                         // point, so later shots drift further in a random walk.
-                        groundPoint = new Vector3(groundPoint.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f, 1f, groundPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f);
+                        groundPoint = new Vector3(groundPoint.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f, 1f, groundPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f);
                         DFRR28_1c31a3d33479b11a105330989028e7cc49fca744 = -54;
                         EffectPools.SpawnGrenadeExplosion((object)groundPoint, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wExplosive)) / 30f)), shotData, shotIndex, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wShotSize)) / 40f)), ((object)(playerNum)), ((object)(memberID)), ((object)(pvpStatus)), ((object)(SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1)), ((object)(heavyGrenade)), ((object)(DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)), this, ((object)(DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit)), SecureValue.Restore(wElementalType), SecureValue.Restore(wElementalAmount), SecureValue.Restore(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         DFRR28_e2271849dca73f04182e8efcc590250d7db33f47 = -1.75f;
@@ -137,7 +137,7 @@ public partial class Weapon : MonoBehaviour {
                     while (shot <= SecureValue.Restore(wShotsFired)) {
                         // Like the landing loop, each offset builds on the previous miss point
                         // rather than on the first one.
-                        missPoint = new Vector3(missPoint.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f, 1f, missPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 7) - SecureValue.Restore(fAccuracy)) * 0.12f);
+                        missPoint = new Vector3(missPoint.x + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f, 1f, missPoint.z + (SeededRandom.Rand(0, SecureValue.Restore(fAccuracy) * 2) - SecureValue.Restore(fAccuracy)) * 0.12f);
                         DFRR28_3779f8e510ac501c6cfebdd3619b8c9fbe0c56c0 = ((int)(88.75f + DFRR28_91cc847746b64de3542f8323071e9dded1812286));
                         EffectPools.SpawnGrenadeExplosion((object)missPoint, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wExplosive)) / 30f)), shotData, shotIndex, ((object)(UnityScript.Lang.UnityBuiltins.parseFloat(SecureValue.Restore(wShotSize)) / 40f)), ((object)(playerNum)), ((object)(memberID)), ((object)(pvpStatus)), ((object)(SecureValue.DFRR28_808b887d235620a1ba2a6d11ed69ab1fc5362ea1)), ((object)(heavyGrenade)), ((object)(DFRR28_ead6470aa48217b40f1ed9af0059d7d4805dc04a)), this, ((object)(DFRR28_b86e9e8dcece0282782ef7fed5b0789711fa64d0.isABandit)), SecureValue.Restore(wElementalType), SecureValue.Restore(wElementalAmount), SecureValue.Restore(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
                         DFRR28_2e3cd8893c8c908870714c7f3664e50fe52a23d3 = DFRR28_07e5e2841bcf74e97124197820ed718c85469aa7 + DFRR28_25edf501eec8861cf0db80e24e4c253faa263fb2;

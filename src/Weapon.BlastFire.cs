@@ -11,7 +11,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
         if (SecureValue.Get(wSelectiveFireSplit) != String.Empty)
             fireIfLower = SecureValue.Get(wSelectiveFireSplit).Split(";"[0]);
         // Without a split list every step gets an equal share of blastLength, e.g. 30 over 3 steps
-        // gives 10 each.
+        // gives 10 each; the force (blastOrigin) is always shared that way.
         float fireIf = Convert.ToSingle(blastLength) / selectiveFireAmount;
         while(burstFiring)
         {
@@ -67,7 +67,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
             // up across pellets.
             float currentY = gNozz.transform.rotation.eulerAngles.y;
             if (shotsFired > 1) UseAmmo(currentSlot);
-            FireShot(direction, fireIf, blastOrigin, shotDataA, shotDataB, shotDataC, shotDataD, false);
+            FireShot(direction, fireIf, (UnityEngine.Vector3)blastOrigin / selectiveFireAmount, shotDataA, shotDataB, shotDataC, shotDataD, false);
             for (int i = 2; i <= SecureValue.Get(wShotsFired); i++)
             {
                 // This shifts 0..4a down by 2a so the spread centres on the aim, e.g. a = 5 gives
@@ -81,7 +81,7 @@ public partial class Weapon : UnityEngine.MonoBehaviour
                 gNozz.transform.rotation = rotation;
                 gNozz.transform.Rotate(UnityEngine.Vector3.up, offset);
                 direction = gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
-                FireShot(direction, fireIf, blastOrigin, shotDataA, shotDataB, shotDataC, shotDataD, true);
+                FireShot(direction, fireIf, (UnityEngine.Vector3)blastOrigin / selectiveFireAmount, shotDataA, shotDataB, shotDataC, shotDataD, true);
             }
             // Checked before the wait so the last step adds no trailing delay.
             if (shotsFired >= SecureValue.Get(wSelectiveFireAmount))

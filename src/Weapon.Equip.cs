@@ -201,8 +201,8 @@ public partial class Weapon : MonoBehaviour
             filler04 = 71.75f;
         }
         // The clip check keeps each repeat call from restarting the loop. It only proceeds when
-        // the current clip is not the chainsaw clip.
-        if (ValueUtil.ToInt(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(Strings.ChainsawClipName()))
+        // the current clip is not the chainsaw clip (the override's, when the weapon has one).
+        if (ValueUtil.ToInt(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.GetAudioClip(wUniqueAttributes.ContainsKey(Strings.SoundOverrideKey()) ? wUniqueAttributes[Strings.SoundOverrideKey()] : Strings.ChainsawClipName()))
         {
             gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
             filler14 = (int)c;
@@ -212,8 +212,8 @@ public partial class Weapon : MonoBehaviour
             filler20 = (int)e;
             gNozzAudioSource.clip = globalManifest.GetAudioClip(Strings.ChainsawClipName());
             filler34 = -8.75f;
-            // An override replaces the chainsaw clip. After that, the check above compares against
-            // the chainsaw clip, not the override.
+            // An override replaces the chainsaw clip; the check above compares against the override
+            // too.
             if (wUniqueAttributes.ContainsKey(Strings.SoundOverrideKey()))
             {
                 gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[Strings.SoundOverrideKey()]);

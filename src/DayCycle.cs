@@ -132,6 +132,8 @@ public class DayCycle : MonoBehaviour
         {
             appliedWeather = (string)RuntimeServices.Coerce(weather, typeof(string));
         }
+        // The time of day is recorded before the steps too, as the map and weather steps read it.
+        appliedTimeOfDay = (string)RuntimeServices.Coerce(timeOfDay, typeof(string));
         // The clip is cleared first, so a state that picks no clip ends with the camera audio
         // stopped and empty, not left playing the old clip.
         ambientClip = null;
@@ -185,10 +187,9 @@ public class DayCycle : MonoBehaviour
         // The clamps run after the weather offsets. For example, rain at night gives a target
         // intensity of 0 - 0.2 / 2.5 = -0.08, which is raised to 0 here.
         ClampLighting();
-        // These four assignments record the inputs just applied, for the early-return check at the
-        // top. They must stay after all the work above so that an apply cut short is not
-        // remembered as done.
-        appliedTimeOfDay = (string)RuntimeServices.Coerce(timeOfDay, typeof(string));
+        // These three assignments record the other inputs just applied, for the early-return check
+        // at the top. They must stay after all the work above so that an apply cut short with a new
+        // blackout or map is not remembered as done.
         appliedBlackout = RuntimeServices.UnboxBoolean(blackout);
         DFRR28_386f52cf2bb3482f4c53b14af6b5a194837f517e = appliedWeather;
         DFRR28_e77ed767f4475e6b4b36ac46ca02157667e13116 = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;

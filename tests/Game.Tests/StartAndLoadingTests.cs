@@ -241,6 +241,33 @@ public class StartAndLoadingTests
         Assert.NotEqual("-1", DayCycle.appliedTimeOfDay);
     }
 
+    // The weather step reads the time of day it applies: with the time override saved as night and the weather
+    // override as rain, rain's fog offset is divided by the night's 2.5 (0.05 + 0.007 / 2.5), not added whole.
+    [Fact]
+    public void NightRainTakesTheNightsFogOffsetAtTheFirstApply()
+    {
+        string timeKey = Keys.DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f();
+        string weatherKey = Keys.DFRR28_5074c47571b8d879fbdf2ee250a2d1ac1e466a43f();
+        StringPrefs.SetString(timeKey, Keys.DFRR28_beb72a78dfbef58c2b65e7adcb7b90eca6cbc5a4f(), null);
+        StringPrefs.SetString(weatherKey, Keys.DFRR28_7e825aa98d919e683587a678e840453e156e74f4f(), null);
+        StringPrefs.Save();
+        DayCycle.appliedTimeOfDay = "-1";
+        try
+        {
+            Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(0.0528f, DayCycle.targetFogDensity, 4);
+        }
+        finally
+        {
+            // The overrides' "none" back, and the next start applies its own time and weather, as a new process does.
+            StringPrefs.SetString(timeKey, Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.SetString(weatherKey, Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.Save();
+            DayCycle.appliedTimeOfDay = "-1";
+            DayCycle.appliedWeather = "-1";
+        }
+    }
+
     // The music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro
     // entries); with five in play, at its next aggro check the music moves to its middle layer, which fades in.
     [Fact]

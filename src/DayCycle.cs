@@ -644,7 +644,7 @@ public class DayCycle : MonoBehaviour
             baseSunIntensity = 0f;
             if (appliedTimeOfDay == Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f() || appliedTimeOfDay == Keys.DFRR28_900841bb395335bc51afa38706b14f5f534cfbb2f())
             {
-                targetSunIntensity = 0.15f;
+                baseSunIntensity = 0.15f;
             }
             else if (appliedTimeOfDay == Keys.DFRR28_6e585051867b392a6c4ff85eea4c9164e77c4cc6f())
             {

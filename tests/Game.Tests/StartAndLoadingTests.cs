@@ -268,6 +268,30 @@ public class StartAndLoadingTests
         }
     }
 
+    // The map step's sun: on the area kind whose sun the map sets (no file sets the kind: --set), a morning outdoors
+    // keeps the map's 0.15, which the weather step copies from the base into the live target.
+    [Fact]
+    public void MapsMorningSunReachesTheLiveTarget()
+    {
+        string timeKey = Keys.DFRR28_2296ae6ef1b3a02f8b0eceb1f9536eed0f1b9489f();
+        string kind = WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b;
+        StringPrefs.SetString(timeKey, Keys.DFRR28_995a354d6f1dc7c8b9aba07267022ae4ec754bb2f(), null);
+        StringPrefs.Save();
+        DayCycle.appliedTimeOfDay = "-1";
+        try
+        {
+            Program.Run(new[] { "--frames", "40", "--data", NewDataFolder(), "--set", "@WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b=@Keys.DFRR28_5aad6718c67cd38e920854d5d87e64a2477176c4f()", "--", "4711 a1b2c3d4e5f6g7" });
+            Assert.Equal(0.15f, DayCycle.targetSunIntensity, 4);
+        }
+        finally
+        {
+            StringPrefs.SetString(timeKey, Keys.DFRR28_caeb8f35b87dd627afdf1e6f72d8eec1fca3b5baf(), null);
+            StringPrefs.Save();
+            WorldFlags.DFRR28_712f65b075f80b5cb44b640cdcc504fde5f7f53b = kind;
+            DayCycle.appliedTimeOfDay = "-1";
+        }
+    }
+
     // The music level: the main loop's music routine counts the enemies in play for MusicAI (its aggro
     // entries); with five in play, at its next aggro check the music moves to its middle layer, which fades in.
     [Fact]

@@ -37,9 +37,11 @@ public partial class classScriptWeaponEffectTeslaCoil : MonoBehaviour
 
     public virtual void ShowLine(Vector3 origin, Vector3 direction, float range, Transform anchor)
     {
+        // A line without an anchor drops the one an earlier line set, so Update leaves it where it
+        // is drawn here.
+        lockedOrigin = anchor;
         if (anchor != null)
         {
-            lockedOrigin = anchor;
             // The end point is fixed here, so later moves of the anchor only shift the start;
             // range 10 ends the line 9 units along direction.
             lockedEndPoint = origin + direction * (range - 1f);

@@ -21,6 +21,23 @@ public class WeaponsProjectilesAndDamageTests
         Assert.False(tracer.gameObject.activeSelf);
     }
 
+    // The tesla line: a line shown without an anchor after an anchored one stays where it is drawn; the frame no
+    // longer draws it from the earlier anchor.
+    [Fact]
+    public void TeslaLineWithoutAnAnchorDropsTheEarlierAnchor()
+    {
+        PlayerLoop.Reset();
+        var line = new GameObject("Tesla");
+        line.AddComponent<LineRenderer>();
+        var tesla = line.AddComponent<classScriptWeaponEffectTeslaCoil>();
+        var charger = new GameObject("Charger").transform;
+        tesla.ShowLine(Vector3.zero, Vector3.forward, 10, charger);
+        PlayerLoop.RunFrame();
+        tesla.ShowLine(new Vector3(5f, 0f, 0f), Vector3.forward, 10);
+        PlayerLoop.RunFrame();
+        Assert.Null(tesla.lockedOrigin);
+    }
+
     [Fact]
     public void HookIndicatorShowsWhileTheHookFliesOrHolds()
     {

@@ -436,6 +436,32 @@ public class PlayerAndCameraTests
         Assert.InRange(player.GetComponent<PlayerAnimator>().animationBody.eulerAngles.y, 265f, 275f);
     }
 
+    // The appearance preview: in the started game (its start sets up the preview camera and quad; the HUD's quad is
+    // given a renderer, as a quad has) a preview renders one material into a render texture of its own and hands back
+    // the picture read from it; the render texture is then destroyed, as the next preview makes another.
+    [Fact]
+    public void PreviewDestroysItsRenderTextureOnceRead()
+    {
+        PlayerLoop.Reset();
+        DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 kept = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.instance;
+        try
+        {
+            Program.Run(new[] { "--frames", "60", "--data", System.IO.Directory.CreateTempSubdirectory().FullName, "--first-scene", "Quad=MeshRenderer", "--set", "HUD.textureQuad=Quad", "--", "4711 a1b2c3d4e5f6g7" });
+            var preview = new GameObject("Preview").AddComponent<DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87>();
+            var entries = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<Material, float[]>> { new(new Material(Shader.Find("skin")), null) };
+            System.Collections.IEnumerator steps = preview.RenderPreview(entries);
+            preview.StartCoroutine(steps);
+            RenderTexture target = DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270.targetTexture;
+            PlayerLoop.RunFrame();
+            Assert.IsType<Texture2D>(steps.Current);
+            Assert.False(target);
+        }
+        finally
+        {
+            DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87.instance = kept;
+        }
+    }
+
     // Against a wall: the placed player walking right stops at a solid box 1 wide at x 53 (its face at 52.5):
     // the movement's step probes 0.7 above its target with radius 0.25 and takes the half step, then none.
     [Fact]

@@ -216,6 +216,8 @@ public class DFRR28_6ba6f045bf432e52010ef0c76d3caa41fa65cb87 : MonoBehaviour
 		texite.ReadPixels(new Rect(0,0,256,256),0,0);
 		texite.Apply();
 		RenderTexture.active = _active;
+		DFRR28_4257098db7dea4aa329f7a0107292a1ba6230270.targetTexture = null;
+		Destroy(rt1);
 		texite.name = Keys.DFRR28_e3d413964daa73fb10570af70257112fee3b99cef();
 		if(target){
 			target.SetTexture(texite, false);

@@ -95,7 +95,7 @@ public partial class curses : MonoBehaviour
 										overlayCapture.showDamageEffectAtPosition (possibleTarget.playerNum);
 								if (pWeapon)
 										pWeapon.accountForImbueNotFiringOnTowers (1, wSelected);
-						} else if (l.Count > 0) {
+						} else if (l.Count > 0 && pWeapon) {
 								float num2 = 1f;
 								int swarmMove4 = 0;
 								swarmMove4 = swarmMove;

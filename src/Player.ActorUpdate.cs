@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class Player : Actor
+public partial class Player : MonoBehaviour
 {
 	public override Rigidbody GetRigidbody()
 	{

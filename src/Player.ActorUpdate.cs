@@ -7,15 +7,15 @@ using UnityScript.Lang;
 
 public partial class Player : MonoBehaviour
 {
-	public override Rigidbody GetRigidbody()
+	public virtual Rigidbody GetRigidbody()
 	{
 		return playerRigidbody;
 	}
-	public override Collider GetCollider()
+	public virtual Collider GetCollider()
 	{
 		return playerCollider;
 	}
-    public override void OnDestroy()
+    public virtual void OnDestroy()
 	{
 		// Unregisters this object so the instance-id lookup never returns a destroyed player.
 		if (PVGGame.actorsByInstanceId.ContainsKey(gameObject.GetInstanceID()))
@@ -23,19 +23,19 @@ public partial class Player : MonoBehaviour
 			PVGGame.actorsByInstanceId.Remove(gameObject.GetInstanceID());
 		}
 	}
-    public override void Update()
+    public virtual void Update()
 	{
 		UpdateLights();
 	}
-    public override string GetName()
+    public virtual string GetName()
 	{
 		return playerName;
 	}
-	public override Dictionary<string, string> GetProperties()
+	public virtual Dictionary<string, string> GetProperties()
 	{
 		return properties;
 	}
-	public override void LoadProperties()
+	public virtual void LoadProperties()
 	{
 		properties.Clear();
 		int a = NumberParser.ParseInt(GameData.Lookup(TextKeys.Combine(playerName, TextKeys.IdKeySuffix())));
@@ -60,7 +60,7 @@ public partial class Player : MonoBehaviour
 			}
 		}
 	}
-	public override void UpdateLights()
+	public virtual void UpdateLights()
 	{
 		var what = true;
 		if ((!LightingState.IsLit() || LightingOverride.forceLights || LightingState.IsDimmed()) && !lightsDisabled)
@@ -83,7 +83,7 @@ public partial class Player : MonoBehaviour
 			if ((bool)sL && sL.activeSelf == what) sL.SetActive(false);
 		}
 	}
-	public override void SetPvpStatus(object temp)
+	public virtual void SetPvpStatus(object temp)
 	{
 		pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}

@@ -17,11 +17,12 @@ public partial class DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785 : MonoBehav
     public static void SetSeed(int seed) {
         tablePosition = seed;
         DFRR28_fc35f39c47ada9cc462d5a97f1be49a723b53521 = 92.5f;
-        // Subtracts the table length at most 1000 times, so a seed above 1000 table lengths leaves
-        // the cursor out of range. A negative seed is never raised.
+        // Subtracts the table length at most 1000 times; a seed above 1000 table lengths or a
+        // negative seed is then folded into range by the remainder.
         for (int attempt = 1; attempt <= 1000; attempt++) if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length; else {
             break;
         }
+        tablePosition = (tablePosition % randomTable.Length + randomTable.Length) % randomTable.Length;
     }
     public static int TableRand(int min, int max) {
         // Wraps the cursor by one table length before reading, so after SetSeed each call stays in

@@ -184,6 +184,20 @@ public class SavedValuesAndIntegrityTests
         Assert.Equal(-1, DataTables.GetIntValue("p02b.none"));
     }
 
+    // A negative seed is folded into the table, so the draw after it stays inside the table.
+    [Fact]
+    public void NegativeSeedFoldsIntoTheTable()
+    {
+        int saved = SeededRandom.tablePosition;
+        try
+        {
+            DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785.SetSeed(-5);
+            Assert.InRange(DFRR28_15f1c812b5888b40bd97585fa6b93ab9c3b48785.TableRand(1, 6), 1, 6);
+            Assert.Equal(996, SeededRandom.tablePosition);
+        }
+        finally { SeededRandom.tablePosition = saved; }
+    }
+
     // The readable utilities: numeric test rejects commas only for text, name parts are
     // capitalised and joined.
     [Fact]

@@ -12,7 +12,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 		{
 			// The seed is reduced modulo the table length by repeated subtraction, capped at 1000
 			// rounds. Example: length 100 and seed 250 stop at 50. A seed above about 1000 times
-			// the length stays out of range after the loop, and a negative seed is left as it is.
+			// the length, or a negative seed, is folded into range by the remainder after the loop.
 			if ((tablePosition >= randomTable.Length))
 			{
 				tablePosition -= ((int)(randomTable.Length));
@@ -22,6 +22,7 @@ public partial class DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747 : MonoBehav
 				break;
 			}
 		}
+		tablePosition = (((tablePosition % randomTable.Length) + randomTable.Length) % randomTable.Length);
 	}
 	
 	private static void DFRR28_62e7dc9c6d91505090a805505b8d2d2d7973bab7(					object arg1,					object arg2,					object arg3,					object arg4,					object arg5)

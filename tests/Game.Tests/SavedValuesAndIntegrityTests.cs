@@ -198,6 +198,20 @@ public class SavedValuesAndIntegrityTests
         finally { SeededRandom.tablePosition = saved; }
     }
 
+    // A time-based seed, past a thousand table lengths, is folded into the table before the next draw.
+    [Fact]
+    public void LargeSeedFoldsIntoTheTable()
+    {
+        int saved = SeededRandom.tablePosition;
+        try
+        {
+            DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.SeedTable(1700000123);
+            Assert.InRange(DFRR28_a2e77ab9722a58664f1e062218e3223a9f61c747.NextTableRandom(1, 6), 1, 6);
+            Assert.Equal(124, SeededRandom.tablePosition);
+        }
+        finally { SeededRandom.tablePosition = saved; }
+    }
+
     // The readable utilities: numeric test rejects commas only for text, name parts are
     // capitalised and joined.
     [Fact]

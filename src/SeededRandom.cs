@@ -35,7 +35,7 @@ public partial class SeededRandom
 
 	/// <summary>
 	/// Sets the read position, folding the seed into the table by subtracting its length, at most
-	/// 1000 times.
+	/// 1000 times, then by the remainder (a seed past 1000 lengths, or a negative one).
 	/// </summary>
 	public static void SeedTable(int seed)
 	{
@@ -43,6 +43,7 @@ public partial class SeededRandom
 		for (int i = 1; i <= 1000; i++)
 			if (tablePosition >= randomTable.Length) tablePosition -= randomTable.Length;
 			else break;
+		tablePosition = (tablePosition % randomTable.Length + randomTable.Length) % randomTable.Length;
 	}
 	public static void SetSeed(int seed) { SeedTable(seed); }
 	public static void Seed(int seed) { SeedTable(seed); }

@@ -164,7 +164,7 @@ public class SavedValuesAndIntegrityTests
     }
 
     // The same seed gives the same sequence, under both names callers use, inside the
-    // inclusive bounds; a seed past the table folds back onto it.
+    // inclusive bounds; a seed past the table, or below it, folds back onto it.
     [Fact]
     public void SameSeedGivesSameSequence()
     {
@@ -177,6 +177,8 @@ public class SavedValuesAndIntegrityTests
 
         SeededRandom.SeedTable(1025);
         for (int i = 0; i < 20; i++) Assert.Equal(first[i], SeededRandom.Range(1, 6));
+        SeededRandom.SeedTable(-975);
+        Assert.Equal(first[0], SeededRandom.Range(1, 6));
 
         // Table lookups: a protected entry comes back restored, a missing one as -1.
         DataTables.DFRR28_7fb0345e19820a2e73dae682f3c515cd38615367["p02b.rate"] = SecureValue.Protect(7);

@@ -201,8 +201,9 @@ public partial class DFRR28_23b203bad3ef1fbd113ed9af81a8e7905f8ad3a8 : UnityEngi
                 SceneCache.instance.cached_dfServerObject.SendUserID(dta[0]);
                 DFRR28_e3c128e14642f10967b0ab4342eb9e8502803665 = 48.75f;
                 // dta[1] is the second space-separated token. Its decoded form holds both the
-                // session id and the password.
-                string encQuery = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(dta[1], -5);
+                // session id and the password; without it both stay empty, which the server
+                // object takes as not yet given.
+                string encQuery = SecureValue.DFRR28_b521e7c72cf80bde37a3dd5aa2d97b4e165a6839(dta.Length > 1 ? dta[1] : string.Empty, -5);
                 bool good = true;
                 string instanceID = string.Empty;
                 string pword = string.Empty;

@@ -225,6 +225,16 @@ public class StartAndLoadingTests
         Assert.Contains("[MenuScreen]", GUIHost.lastFrameText);
     }
 
+    // A launch token of the user id alone, with no second field, starts the game with the session
+    // and password not yet given, as an empty second field does.
+    [Fact]
+    public void LaunchTokenWithoutSecondFieldStartsTheGame()
+    {
+        RunFirstScene("4711");
+        Assert.DoesNotContain(PlayerLoop.log, Faults.Unexpected);
+        Assert.Contains(PlayerLoop.log, line => line.StartsWith("[ExternalEval]"));
+    }
+
     // The weather from the start: before the first level the start asks for the account's data, whose reply
     // brings the server's time; the level setup's weather step applies the time of day and weather of its cycle.
     [Fact]

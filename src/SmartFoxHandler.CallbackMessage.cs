@@ -159,7 +159,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							removeFlag = 93;
 							EnemyManager.Refresh();
 							syncCounter = (int)(50.75f + idleTimerBuffer);
-							break;
+							continue;
 						}
 						if (EnemyManager.GetValue(enemyId, PlayerValues.HealthKey()) > 0 && EnemyManager.GetValue(enemyId, PlayerValues.HealthKey()) < EnemyManager.GetStoredValue(enemyId, PlayerValues.HealthKey()))
 						{
@@ -170,7 +170,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 						updateTimer = 48 + updateBase;
 						EnemyManager.Refresh();
 						refreshTimer = (int)(24.25f + refreshBase);
-						break;
+						continue;
 					}
 					if (EnemyManager.GetValue(enemyId, PlayerValues.StateKey()) == 0 && EnemyManager.GetPendingObject(enemyId, PlayerValues.ObjectKey()) && EnemyManager.GetValue(enemyId, PlayerValues.HealthKey()) > 0)
 					{

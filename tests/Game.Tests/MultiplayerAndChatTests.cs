@@ -139,6 +139,42 @@ public class MultiplayerAndChatTests
         return cache.cached_sfsHandler;
     }
 
+    // A peer's update (bob, user 2) to a bare handler whose agent fields are a unit's number and health, with these
+    // "$"-joined agent records, checksummed as the sender does.
+    private static void SyncAgents(string records)
+    {
+        PlayerLoop.Reset();
+        SmartFoxHandler handler = Multiplayer("localhost");
+        handler.ConnectToReplyHandler();
+        var names = (List<string>)typeof(SmartFoxHandler).GetField("refreshZoneMiscNames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(handler);
+        names.Clear();
+        names.AddRange(new[] { PlayerValues.EnemyIdKey(), PlayerValues.HealthKey() });
+        var bob = (SmartFoxClientAPI.Data.User)System.Activator.CreateInstance(typeof(SmartFoxClientAPI.Data.User), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { 2, "bob" }, null);
+        handler.OnUserMessage("x", bob, new CallbackDataHolder(null) { callbackEnemyArray = records.Split('$'), callbackCheckString = "x", callbackHash = SecureValue.DFRR28_6b46803f36a21396edc0116a6a40786fa2c74875("x") });
+    }
+
+    // An update listing two units, the first one this client already holds (its copy dropped, as it has no object here),
+    // the second one it holds no copy of: the second is taken too.
+    [Fact]
+    public void AgentUpdateTakesEveryUnitAfterOneHeldHere()
+    {
+        try
+        {
+            Difficulty.SetSyncedValue(5, PlayerValues.StateKey(), 1);
+            Difficulty.SetSyncedValue(6, PlayerValues.StateKey(), -1);
+            SyncAgents("5$10$6$10");
+            Assert.Equal(-1, Difficulty.GetValue(5, PlayerValues.HealthKey()));
+            Assert.Equal(10, Difficulty.GetValue(6, PlayerValues.HealthKey()));
+        }
+        finally
+        {
+            Difficulty.SetSyncedValue(5, PlayerValues.StateKey(), -1);
+            Difficulty.SetSyncedValue(6, PlayerValues.StateKey(), -1);
+            Difficulty.Remove(5);
+            Difficulty.Remove(6);
+        }
+    }
+
     private const string Bridge = nameof(DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3);
 
     // The host started with the launcher's token and these options before it.

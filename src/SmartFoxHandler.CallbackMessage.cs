@@ -180,7 +180,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 						activateOffset = updateBase - activateBase;
 						EnemyManager.Refresh();
 						reviveCounter = (int)(70.75f - reviveCounter);
-						break;
+						continue;
 					}
 					spawned = false;
 					if (EnemyManager.GetValue(enemyId, PlayerValues.DeadKey()) != 1 && EnemyManager.GetObject(enemyId, PlayerValues.ObjectKey()) == null && EnemyManager.GetPendingObject(enemyId, PlayerValues.ObjectKey()) == null && EnemyManager.GetValue(enemyId, PlayerValues.TargetKey()) == -1 && EnemyManager.GetStoredValue(enemyId, PlayerValues.TargetKey()) == -1 && EnemyManager.GetValue(enemyId, PlayerValues.HealthKey()) > 0 && GameUtils.IndexOf(EnemyManager.pendingSpawns, enemyId) == -1)

@@ -147,6 +147,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							}
 						}
 					}
+					if (varIndex < _enemyVarsArray.Count) continue; //the field loop stopped: a unit number below 1, or an active unit a higher user id holds
 					EnemyManager.SetValue(enemyId, PlayerValues.ControllerKey(), playername);
 					controllerFlag = 90;
 					EnemyManager.SetValue(enemyId, PlayerValues.OwnerKey(), UnityScript.Lang.UnityBuiltins.parseInt(user.GetId()));

@@ -175,6 +175,38 @@ public class MultiplayerAndChatTests
         }
     }
 
+    // An update from bob (user 2) for an active unit that user 7 owns: the unit stays user 7's.
+    [Fact]
+    public void AgentUpdateLeavesAUnitAHigherUserOwns()
+    {
+        try
+        {
+            Difficulty.SetValue(5, PlayerValues.StateKey(), 1);
+            Difficulty.SetValue(5, PlayerValues.OwnerKey(), 7);
+            SyncAgents("5$10");
+            Assert.Equal(7, Difficulty.GetValue(5, PlayerValues.OwnerKey()));
+        }
+        finally
+        {
+            Difficulty.Remove(5);
+        }
+    }
+
+    // An update whose unit number is below 1: no unit of that number is made.
+    [Fact]
+    public void AgentUpdateSkipsAUnitNumberBelowOne()
+    {
+        try
+        {
+            SyncAgents("-3$10");
+            Assert.Equal(-1, Difficulty.GetValue(-3, PlayerValues.OwnerKey()));
+        }
+        finally
+        {
+            Difficulty.Remove(-3);
+        }
+    }
+
     private const string Bridge = nameof(DFRR28_7bb67c5564b76473fe8612565c3b54dc8ba597b3);
 
     // The host started with the launcher's token and these options before it.
